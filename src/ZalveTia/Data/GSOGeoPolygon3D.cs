@@ -1,0 +1,126 @@
+using GSC;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace ZalveTia.Data
+{
+	public partial class GSOGeoPolygon3D : GSOGeometry
+	{
+		public unsafe double Area
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					return ((GSGeoPolygon3D*)this.m_pGeometry)->GetArea();
+				}
+				return 0;
+			}
+		}
+
+		/// <summary>
+		/// Always returns 0; nothing native is consulted.
+		/// </summary>
+		public double Perimeter
+		{
+			get
+			{
+				return 0;
+			}
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemovePart(int index)
+		{
+			if (this.m_pGeometry == null)
+			{
+				return false;
+			}
+			return (((GSGeoPolygon3D*)this.m_pGeometry)->RemovePart(index) != 0) ? true : false;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Reverse()
+		{
+			if (this.m_pGeometry == null)
+			{
+				return false;
+			}
+			return (((GSGeoPolygon3D*)this.m_pGeometry)->Reverse() != 0) ? true : false;
+		}
+
+		public unsafe void SmoothToSpline([MarshalAs(UnmanagedType.U1)] bool bIgnoreZ)
+		{
+			if (this.m_pGeometry != null)
+			{
+				((GSGeoPolygon3D*)this.m_pGeometry)->SmoothToSpline(bIgnoreZ ? ((byte)1) : ((byte)0));
+			}
+		}
+
+		public unsafe void RemoveRedundant(double dToleranceXY, [MarshalAs(UnmanagedType.U1)] bool bIgnoreZ, double dToleranceZ)
+		{
+			if (this.m_pGeometry != null)
+			{
+				((GSGeoPolygon3D*)this.m_pGeometry)->RemoveRedundant(dToleranceXY, bIgnoreZ ? ((byte)1) : ((byte)0), dToleranceZ);
+			}
+		}
+
+		public unsafe void InsertPointsToLine(double dMaxGap, [MarshalAs(UnmanagedType.U1)] bool bIgnoreZ)
+		{
+			if (this.m_pGeometry != null)
+			{
+				((GSGeoPolygon3D*)this.m_pGeometry)->InsertPointsToLine(dMaxGap, bIgnoreZ ? ((byte)1) : ((byte)0));
+			}
+		}
+
+		public unsafe void RemoveSelfIntersection()
+		{
+			if (this.m_pGeometry != null)
+			{
+				((GSGeoPolygon3D*)this.m_pGeometry)->RemoveSelfIntersection(1);
+			}
+		}
+
+		public override GSOGeometry Clone()
+		{
+			return new GSOGeoPolygon3D(this);
+		}
+
+		/// <summary>
+		/// The subclass finalizer and dispose hooks run first, and the finally block makes sure the
+		/// base still releases the native pointer even if they throw.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				try
+				{
+					this.OnDispose();
+					return;
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			try
+			{
+				this.OnFinalize();
+			}
+			finally
+			{
+				base.Dispose(false);
+			}
+		}
+
+		private void OnDispose()
+		{
+		}
+
+		private void OnFinalize()
+		{
+		}
+	}
+}

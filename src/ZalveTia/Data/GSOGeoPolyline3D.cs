@@ -1,0 +1,147 @@
+using GSC;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace ZalveTia.Data
+{
+	public partial class GSOGeoPolyline3D : GSOGeometry
+	{
+		public unsafe int PartCount
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					return ((GSGeoPolyline3D*)this.m_pGeometry)->GetPartCount();
+				}
+				return 0;
+			}
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Reverse()
+		{
+			if (this.m_pGeometry == null)
+			{
+				return false;
+			}
+			return (((GSGeoPolyline3D*)this.m_pGeometry)->Reverse() != 0) ? true : false;
+		}
+
+		public unsafe void SmoothToSpline([MarshalAs(UnmanagedType.U1)] bool bIgnoreZ)
+		{
+			if (this.m_pGeometry != null)
+			{
+				((GSGeoPolyline3D*)this.m_pGeometry)->SmoothToSpline(bIgnoreZ ? ((byte)1) : ((byte)0));
+			}
+		}
+
+		public unsafe void RemoveRedundant(double dToleranceXY, [MarshalAs(UnmanagedType.U1)] bool bIgnoreZ, double dToleranceZ)
+		{
+			if (this.m_pGeometry != null)
+			{
+				((GSGeoPolyline3D*)this.m_pGeometry)->RemoveRedundant(dToleranceXY, bIgnoreZ ? ((byte)1) : ((byte)0), dToleranceZ);
+			}
+		}
+
+		public unsafe void InsertPointsToLine(double dMaxGap, [MarshalAs(UnmanagedType.U1)] bool bIgnoreZ)
+		{
+			if (this.m_pGeometry != null)
+			{
+				((GSGeoPolyline3D*)this.m_pGeometry)->InsertPointsToLine(dMaxGap, bIgnoreZ ? ((byte)1) : ((byte)0));
+			}
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemovePart(int index)
+		{
+			if (this.m_pGeometry == null)
+			{
+				return false;
+			}
+			return (((GSGeoPolyline3D*)this.m_pGeometry)->RemovePart(index) != 0) ? true : false;
+		}
+
+		/// <summary>
+		/// The index is clamped into range: -3 becomes 0, and 7 becomes the last part when there
+		/// are 3 parts. After a successful SetPart, the part following it is removed, and the call
+		/// succeeds only when that removal returns 1.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool SetPartToInner(int index, GSPoint3d* pPoint2Ds, int pointCount)
+		{
+			if (this.m_pGeometry != null)
+			{
+				GSGeoPolyline3D* mPGeometry = (GSGeoPolyline3D*)this.m_pGeometry;
+				int num = index;
+				if (index < 0)
+				{
+					num = 0;
+				}
+				int num1 = num;
+				if (num1 >= mPGeometry->GetPartCount())
+				{
+					num1 = mPGeometry->GetPartCount() - 1;
+				}
+				if (mPGeometry->SetPart(num1, pPoint2Ds, pointCount) != 0)
+				{
+					return (mPGeometry->RemovePart(num1 + 1) == 1) ? true : false;
+				}
+			}
+			return false;
+		}
+
+		internal unsafe List<GSOPoint3d> GetPart(int index)
+		{
+			if (this.m_pGeometry == null)
+			{
+				return null;
+			}
+			// Null when detached; otherwise the points are read as a managed list sized by the
+			// native part point count.
+			return GSOConverter.ToPoint3DList(((GSGeoPolyline3D*)this.m_pGeometry)->GetPart(index), ((GSGeoPolyline3D*)this.m_pGeometry)->GetPartPointCount(index));
+		}
+
+		public override GSOGeometry Clone()
+		{
+			return new GSOGeoPolyline3D(this);
+		}
+
+		/// <summary>
+		/// Same chaining as the polygon: the base release always runs through finally.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				try
+				{
+					this.OnDispose();
+					return;
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			try
+			{
+				this.OnFinalize();
+			}
+			finally
+			{
+				base.Dispose(false);
+			}
+		}
+
+		private void OnDispose()
+		{
+		}
+
+		private void OnFinalize()
+		{
+		}
+	}
+}

@@ -1,0 +1,511 @@
+using GSC;
+using ZalveTia.Globe;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace ZalveTia.Data
+{
+	public abstract partial class GSOGeometry : IDisposable
+	{
+		/// <summary>
+		/// Null once the native geometry has been released; every member below checks it and falls
+		/// back to a default instead of touching native memory.
+		/// </summary>
+		private protected unsafe GSGeometry* m_pGeometry;
+
+		/// <summary>
+		/// Raw native pointer, handed to other wrappers so they can attach this geometry; it is not
+		/// copied.
+		/// </summary>
+		internal unsafe GSGeometry* gscHandle
+		{
+			get
+			{
+				return this.m_pGeometry;
+			}
+		}
+
+		public unsafe GSORect2d Bounds
+		{
+			get
+			{
+				// Without a native geometry, an all-zero rectangle is returned rather than
+				// throwing.
+				if (this.m_pGeometry != null)
+				{
+					return GSOConverter.ToRect2d(this.m_pGeometry->GetEnvelope());
+				}
+				return new GSORect2d(0.0, 0.0, 0.0, 0.0);
+			}
+		}
+
+		public unsafe int ID
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					return (int)this.m_pGeometry->GetID();
+				}
+				return 0;
+			}
+		}
+
+		public unsafe int CustomID
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					return (int)this.m_pGeometry->GetCustomID();
+				}
+				return 0;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					this.m_pGeometry->SetCustomID(value);
+				}
+			}
+		}
+
+		public unsafe string Name
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					return GSOConverter.ToString(this.m_pGeometry->GetName());
+				}
+				return "";
+			}
+		}
+
+		public unsafe GSOExtrudeStyle ExtrudeStyle
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					// The returned wrapper borrows the native style (bClone 0), so it stays valid
+					// only while this geometry keeps that style.
+					GSExtrudeStyle* extrudeStyle = this.m_pGeometry->GetExtrudeStyle();
+					if (extrudeStyle != null)
+					{
+						return new GSOExtrudeStyle(extrudeStyle, 0);
+					}
+				}
+				return null;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					// Null clears the extrude style on the native side; otherwise the caller's
+					// native object is attached directly, not copied.
+					if (value == null)
+					{
+						this.m_pGeometry->SetExtrudeStyle(null);
+						return;
+					}
+					this.m_pGeometry->SetExtrudeStyle(value.gscHandle);
+				}
+			}
+		}
+
+		public unsafe GSOCameraState CameraState
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					// Borrowed wrapper, as with ExtrudeStyle; disposing it explicitly is not meant
+					// to free the camera state.
+					GSCameraState* cameraState = this.m_pGeometry->GetCameraState();
+					if (cameraState != null)
+					{
+						return new GSOCameraState(cameraState, 0);
+					}
+				}
+				return null;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					if (value == null)
+					{
+						this.m_pGeometry->SetCameraState(null);
+						return;
+					}
+					this.m_pGeometry->SetCameraState(value.gscHandle);
+				}
+			}
+		}
+
+		public unsafe GSOLabel Label
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					// The label wrapper borrows the native label (m_bDisposable false), so calling
+					// Dispose on it throws InvalidOperationException.
+					GSLabel* label = this.m_pGeometry->GetLabel();
+					if (label != null)
+					{
+						return new GSOLabel(label, 0);
+					}
+				}
+				return null;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					if (value == null)
+					{
+						this.m_pGeometry->SetLabel(null);
+						return;
+					}
+					// The caller's native label is attached by pointer, so it must stay alive as
+					// long as this geometry uses it.
+					this.m_pGeometry->SetLabel(value.gscHandle);
+				}
+			}
+		}
+
+		public unsafe bool LatLonCoord
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				bool flag;
+				if (this.m_pGeometry != null)
+				{
+					flag = ((this.m_pGeometry->IsLatLonGeoPoint() != 0) ? true : false);
+				}
+				else
+				{
+					// A detached geometry reports latitude/longitude coordinates by default.
+					flag = true;
+				}
+				return flag;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					this.m_pGeometry->SetLatLonFlag(value ? ((byte)1) : ((byte)0));
+				}
+			}
+		}
+
+		public unsafe bool IsPlaying
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				bool flag;
+				if (this.m_pGeometry != null)
+				{
+					flag = ((this.m_pGeometry->GetAnimePlayState() != 0) ? true : false);
+				}
+				else
+				{
+					flag = false;
+				}
+				return flag;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					// Setting true starts playback and false stops it, exactly like Play and Stop.
+					if (value)
+					{
+						this.m_pGeometry->AnimationPlay();
+					}
+					else
+					{
+						this.m_pGeometry->AnimationStop();
+					}
+				}
+			}
+		}
+
+		public unsafe int TimerInterval
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					return this.m_pGeometry->GetAnimeInterval();
+				}
+				// Defaults for a detached geometry: interval 50, speed 20, repeat count 0.
+				return 50;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					this.m_pGeometry->SetAnimeInterval(value);
+				}
+			}
+		}
+
+		public unsafe float PlaySpeed
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					return this.m_pGeometry->GetAnimeRate();
+				}
+				return 20f;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					this.m_pGeometry->SetAnimeRate(value);
+				}
+			}
+		}
+
+		public unsafe int RepeatCount
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					return this.m_pGeometry->GetAnimeRepetition();
+				}
+				return 0;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					this.m_pGeometry->SetAnimeRepetition(value);
+				}
+			}
+		}
+
+		public unsafe int MeshUVMoveParamCount
+		{
+			get
+			{
+				if (this.m_pGeometry != null)
+				{
+					return this.m_pGeometry->GetMeshUVMoveParamCount();
+				}
+				return 0;
+			}
+		}
+
+		public unsafe void PlayMeshUVMove(int nMeshID)
+		{
+			if (this.m_pGeometry != null)
+			{
+				this.m_pGeometry->PlayMeshUVMove(nMeshID);
+			}
+		}
+
+		public unsafe void StopMeshUVMove(int nMeshID)
+		{
+			if (this.m_pGeometry != null)
+			{
+				this.m_pGeometry->StopMeshUVMove(nMeshID);
+			}
+		}
+
+		public unsafe void PlayAllMeshUVMove()
+		{
+			if (this.m_pGeometry != null)
+			{
+				this.m_pGeometry->PlayAllMeshUVMove();
+			}
+		}
+
+		public unsafe void StopAllMeshUVMove()
+		{
+			if (this.m_pGeometry != null)
+			{
+				this.m_pGeometry->StopAllMeshUVMove();
+			}
+		}
+
+		/// <summary>
+		/// Lookup by position in the parameter list, unlike GetMeshUVMoveParamByMeshID, which looks
+		/// up by mesh ID; both return a borrowed wrapper or null.
+		/// </summary>
+		public unsafe GSOMeshUVMoveParam GetMeshUVMoveParamByIndex(int nIndex)
+		{
+			if (this.m_pGeometry != null)
+			{
+				GSSMeshUVMoveParam* meshUVMoveParamByIndex = this.m_pGeometry->GetMeshUVMoveParamByIndex(nIndex);
+				if (meshUVMoveParamByIndex != null)
+				{
+					return new GSOMeshUVMoveParam(meshUVMoveParamByIndex, 0);
+				}
+			}
+			return null;
+		}
+
+		public unsafe GSOMeshUVMoveParam GetMeshUVMoveParamByMeshID(int nMeshID)
+		{
+			if (this.m_pGeometry != null)
+			{
+				GSSMeshUVMoveParam* meshUVMoveParamByMeshId = this.m_pGeometry->GetMeshUVMoveParamByMeshID(nMeshID);
+				if (meshUVMoveParamByMeshId != null)
+				{
+					return new GSOMeshUVMoveParam(meshUVMoveParamByMeshId, 0);
+				}
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Despite the parameter name, the value is passed on as an index.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveMeshUVMoveParamByIndex(int nMeshID)
+		{
+			bool flag;
+			if (this.m_pGeometry != null)
+			{
+				flag = ((this.m_pGeometry->RemoveMeshUVMoveParamByIndex(nMeshID) == 0) ? false : true);
+			}
+			else
+			{
+				flag = false;
+			}
+			return flag;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveMeshUVMoveParamByMeshID(int nMeshID)
+		{
+			bool flag;
+			if (this.m_pGeometry != null)
+			{
+				flag = ((this.m_pGeometry->RemoveMeshUVMoveParamByMeshID(nMeshID) == 0) ? false : true);
+			}
+			else
+			{
+				flag = false;
+			}
+			return flag;
+		}
+
+		public unsafe void RemoveAllMeshUVMoveParam()
+		{
+			if (this.m_pGeometry != null)
+			{
+				this.m_pGeometry->RemoveAllMeshUVMoveParam();
+			}
+		}
+
+		public unsafe void SetMeshUVMoveParam(int nMeshID, float fUSpeed, float fVSpeed)
+		{
+			if (this.m_pGeometry != null)
+			{
+				this.m_pGeometry->SetMeshUVMoveParam(nMeshID, fUSpeed, fVSpeed);
+			}
+		}
+
+		public unsafe void Play()
+		{
+			if (this.m_pGeometry != null)
+			{
+				this.m_pGeometry->AnimationPlay();
+			}
+		}
+
+		public unsafe void Stop()
+		{
+			if (this.m_pGeometry != null)
+			{
+				this.m_pGeometry->AnimationStop();
+			}
+		}
+
+		/// <summary>
+		/// Direction matters: the argument's native object calls Copy with this geometry's native
+		/// object, and nothing happens if either side is detached.
+		/// </summary>
+		public unsafe void Copy(GSOGeometry geometry)
+		{
+			GSGeometry* mPGeometry;
+			if (this.m_pGeometry != null)
+			{
+				if (geometry != null)
+				{
+					mPGeometry = geometry.m_pGeometry;
+					if (mPGeometry != null)
+					{
+						mPGeometry->Copy(this.m_pGeometry);
+					}
+				}
+			}
+		}
+
+		protected unsafe GSOGeometry()
+		{
+			this.m_pGeometry = null;
+		}
+
+		/// <summary>
+		/// Disposing and finalizing both release the native pointer; subclasses chain into this
+		/// override from their own finally blocks.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+		{
+			if (A_0)
+			{
+				this.OnDispose();
+			}
+			else
+			{
+				this.OnFinalize();
+			}
+		}
+
+		public abstract GSOGeometry Clone();
+
+		public void Dispose()
+		{
+			this.Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		~GSOGeometry()
+		{
+			this.Dispose(false);
+		}
+
+		/// <summary>
+		/// The false flag means the wrapper borrows the native geometry rather than cloning it.
+		/// </summary>
+		internal static unsafe GSOGeometry CreateManagedInstance(GSGeometry* pGSGeometry)
+		{
+			return GSOGeometry.CreateInstance(pGSGeometry, false);
+		}
+
+		private void OnDispose()
+		{
+			this.ReleaseInnerPointer();
+		}
+
+		private void OnFinalize()
+		{
+			this.ReleaseInnerPointer();
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using GSC = ZalveTia.Data.ngen.GSC;
+using GSY = ZalveTia.Data;
+
+namespace ZalveTia.Engine
+{
+    unsafe public partial class GSOFeatureDataset : GSODataset
+    {
+        protected GSOFeatureDataset()
+        {
+            // The try/finally disposes the base if construction fails partway; the ownership flag
+            // stays false.
+            bool bOK = false;
+            try
+            {
+                m_pDataset = null;
+                m_bDisposable = false;
+                
+                bOK = true;
+            }
+            finally
+            {
+                if (!bOK)
+                    base.Dispose(true);
+            }
+        }
+        internal GSOFeatureDataset(GSC.GSFeatureDataset* pFeatureDataset)
+        {
+            bool bOK = false;
+            try
+            {
+                // The feature dataset pointer is stored as a base dataset pointer and is not
+                // owned.
+                m_pDataset = (GSC.GSDataset*)pFeatureDataset;
+                m_bDisposable = false;
+                bOK = true;
+            }
+            finally
+            {
+                if (!bOK)
+                    base.Dispose(true);
+            }
+        }
+        /// <summary>
+        /// 获取要素数据集中的所有要素
+        /// </summary>
+        /// <returns>要素数据集中的所有要素</returns>
+        new public GSY.GSOFeatures GetAllFeatures()
+        {
+            // This overload fills in false for the parameter of the wider overload.
+            return GetAllFeatures(false);
+        }
+    }
+}

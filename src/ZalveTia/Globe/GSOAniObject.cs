@@ -1,0 +1,1160 @@
+using System;
+using ZalveTia;
+using ZalveTia.Data;
+using System.Runtime.InteropServices;
+
+namespace ZalveTia.Globe{
+	/// <summary>
+	/// Animation object class
+	/// </summary>
+	public abstract partial class GSOAniObject:IDisposable
+	{
+
+		~GSOAniObject()
+		{
+			Dispose(false);
+		}
+		
+		#region Properties
+
+		/// <summary>
+		/// Get internal handle
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal unsafe GSC.GSAniObject* gscHandle{
+			
+			get{return m_pAniObject;}
+			
+			set{
+				// Attaching an existing native handle makes this wrapper a non-owner. The flag is
+				// cleared in the next line so that disposing the wrapper is not treated as
+				// disposing the engine's object.
+				m_pAniObject=value;
+				// This must follow the handle assignment. Reversing the order changes nothing, but
+				// removing it would leave a stale ownership flag from an earlier handle.
+				m_bDisposable=false;
+			}
+		}
+		#endregion
+
+		#region Protected Members
+
+		/// <summary>
+		/// Pointer to internal handle
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		private protected unsafe GSC.GSAniObject* m_pAniObject;
+
+		/// <summary>
+		/// Disposable flag of internal object
+		/// </summary>
+		private protected bool m_bDisposable;
+		
+		#endregion
+
+		#region Public methods
+		
+		/// <summary>
+		/// Copy.
+		/// </summary>
+		public unsafe void Copy(GSOAniObject aniobject)
+		{
+			// This is a silent no-op when either wrapper has no handle or the argument is null.
+			if(m_pAniObject!=(void*)0 && aniobject!=null)
+			{
+				GSC.GSAniObject* pAniObject=
+					aniobject.m_pAniObject;
+				if(pAniObject!=(void*)0)
+				{
+					NativeMethods.gsAniObjectCopy(pAniObject,m_pAniObject);
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Clone.
+		/// </summary>
+		/// <returns>
+		/// The cloned object
+		/// </returns>
+		public abstract GSOAniObject Clone();
+
+		/// <summary>
+		/// Create managed instance from internal handle
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal static unsafe GSOAniObject CreateManagedInstance(GSC.GSAniObject* pAniObject)
+		{
+			// The false flag is passed straight to CreateInstance. The returned wrapper type is
+			// chosen there, which is why callers cast it (for example to GSOLayer).
+			return CreateInstance(pAniObject,false);
+		}
+		
+		/// <summary>
+		/// Constructor
+		/// </summary> 
+		protected unsafe GSOAniObject()
+		{
+			// A wrapper starts with no handle and no ownership. Every member checks for the null
+			// handle before calling the engine.
+			m_pAniObject=null;
+			m_bDisposable = false;
+		}
+		
+		/// <summary>
+		/// Destructor.
+		/// </summary>
+		/// <param name="disposing">If is disposing, true. Otherwise false.</param>
+		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose(
+			[MarshalAs(UnmanagedType.U1)] bool disposing
+		)
+		{
+			// Both branches call Dis, so finalization and explicit disposal take the same path.
+			// Any exception from Dis on the finalizer thread is not caught here.
+			if(disposing)
+            {
+				Dis();
+            }
+			else
+            {
+				Dis();
+            }
+		}
+		
+		public void Dispose()
+		{
+			Dispose(true);
+			// Finalization is suppressed only after Dispose(true) returns. If Dis throws, the
+			// finalizer still runs later.
+			GC.SuppressFinalize(this);
+		}
+		#endregion
+		#region Attribute Handling
+	#region Dispose methods.
+	private void DisposeInternal()
+	{
+		Dis();
+	}
+	#endregion
+	#endregion
+	}
+
+	/// <summary>
+	/// This class provides animation of layer type operation.
+	/// </summary>
+	public partial class GSOAniLayer : GSOAniObject
+	{
+		
+		#region Public Members
+		
+		/// <summary>
+		/// Get or set a associated layer zalvetia.
+		/// </summary>
+		public unsafe GSOLayer Layer{
+			get{
+				GSC.GSAniObject* pAniObject=m_pAniObject;
+				if(pAniObject!=(void*)0)
+				{
+					GSC.GSLayer* pLayer=
+						NativeMethods.gsAniGetLayer((GSC.GSAniLayer*)pAniObject);
+					if(pLayer!=(void*)0)
+					{
+						// The cast assumes CreateManagedInstance returns a GSOLayer for a layer
+						// pointer. Any other type would throw InvalidCastException.
+						return (GSOLayer)GSOLayer.CreateManagedInstance(pLayer);
+					}
+				}
+				return null;
+			}
+			set{
+				GSC.GSAniObject* pAniObject=m_pAniObject;
+				if(pAniObject!=(void*)0)
+				{
+					if(value==null)
+					{
+						// A null layer is forwarded as a null native handle rather than rejected.
+						NativeMethods.gsAniSetLayer((GSC.GSAniLayer*)pAniObject,null);
+					}
+					else
+					{
+						NativeMethods.gsAniSetLayer((GSC.GSAniLayer*)m_pAniObject,value.gscHandle);
+					}
+				}
+			}
+		}
+		#endregion
+		#region Override Methods
+		
+		/// <summary>
+		/// Clone.
+		/// </summary>
+		/// <returns>
+		/// The cloned object
+		/// </returns>
+		public override GSOAniObject Clone()
+		{
+			return new GSOAniLayer(this);
+		}
+		#endregion
+	}
+
+	/// <summary>
+	/// This class provides animation of feature type operation.
+	/// </summary>
+	public partial class GSOAniFeature : GSOAniObject
+	{
+		
+		#region Public Members
+		
+		/// <summary>
+		/// Get or set a associated feature zalvetia.
+		/// </summary>
+		public unsafe ZalveTia.Data.GSOFeature Feature{
+			get{
+				GSC.GSAniObject* pAniObject=m_pAniObject;
+				if(pAniObject!=(void*)0)
+				{
+					GSC.GSFeature* pFeature=
+						NativeMethods.gsAniGetFeature((GSC.GSAniFeature*)pAniObject);
+					if(pFeature!=(void*)0)
+					{
+						// Each read builds a new GSOFeature around the same native pointer. Two
+						// reads never return the same reference, so compare features by handle
+						// rather than by reference.
+						return new GSOFeature(pFeature,(byte)0);
+					}
+				}
+				return null;
+			}
+			set{
+				GSC.GSAniObject* pAniObject=m_pAniObject;
+				if(pAniObject!=(void*)0)
+				{
+					if(value==null)
+					{
+						// A null feature is forwarded as a null native handle rather than
+						// rejected.
+						NativeMethods.gsAniSetFeature((GSC.GSAniFeature*)pAniObject,null);
+					}
+					else
+					{
+						NativeMethods.gsAniSetFeature((GSC.GSAniFeature*)m_pAniObject,value.gscHandle);
+					}
+				}
+			}
+		}
+		#endregion
+		#region Override Methods
+		
+		/// <summary>
+		/// Clone.
+		/// </summary>
+		/// <returns>
+		/// The cloned object
+		/// </returns>
+		public override GSOAniObject Clone()
+		{
+			return new GSOAniFeature(this);
+		}
+		#endregion
+	}
+
+	/// <summary>
+	/// This class provides animation of terrain type operation.
+	/// </summary>
+	public partial class GSOAniTerrain : GSOAniObject
+	{
+		
+		#region Public Members
+		
+		/// <summary>
+		/// Get or set a associated terrain zalvetia.
+		/// </summary>
+		public unsafe GSOTerrain Terrain{
+			get{
+				GSC.GSAniObject* pAniObject=m_pAniObject;
+				if(pAniObject!=(void*)0)
+				{
+					GSC.GSTerrain* pTerrain=
+						NativeMethods.gsAniGetTerrain((GSC.GSAniTerrain*)pAniObject);
+					if(pTerrain!=(void*)0)
+					{
+						// Each read builds a new GSOTerrain, so repeated reads are distinct
+						// managed objects over one native terrain.
+						return new GSOTerrain(pTerrain,(byte)0);
+					}
+				}
+				return null;
+			}
+			set{
+				GSC.GSAniObject* pAniObject=m_pAniObject;
+				if(pAniObject!=(void*)0)
+				{
+					if(value==null)
+					{
+						// A null terrain is forwarded as a null native handle rather than
+						// rejected.
+						NativeMethods.gsAniSetTerrain((GSC.GSAniTerrain*)pAniObject,null);
+					}
+					else
+					{
+						NativeMethods.gsAniSetTerrain((GSC.GSAniTerrain*)m_pAniObject,value.gscHandle);
+					}
+				}
+			}
+		}
+		#endregion
+		#region Override Methods
+		
+		/// <summary>
+		/// Clone.
+		/// </summary>
+		/// <returns>
+		/// The cloned object
+		/// </returns>
+		public override GSOAniObject Clone()
+		{
+			return new GSOAniTerrain(this);
+		}
+		#endregion
+	}
+
+	/// <summary>
+	/// This class provides animation of scene type operation.
+	/// </summary>
+	public partial class GSOAniScene : GSOAniObject
+	{
+		
+		#region Override Methods
+		
+		/// <summary>
+		/// Clone.
+		/// </summary>
+		/// <returns>
+		/// The cloned object
+		/// </returns>
+		public override GSOAniObject Clone()
+		{
+			return new GSOAniScene(this);
+		}
+		#endregion
+	}
+
+	/// <summary>
+	/// This class provides animation of camera type operation.
+	/// </summary>
+	public partial class GSOAniCamera : GSOAniObject
+	{
+		
+		#region Override Methods
+		
+		/// <summary>
+		/// Clone.
+		/// </summary>
+		/// <returns>
+		/// The cloned object
+		/// </returns>
+		public override GSOAniObject Clone()
+		{
+			return new GSOAniCamera(this);
+		}
+		#endregion
+	}
+
+	/// <summary>
+	/// This class provides animation of sun type operation.
+	/// </summary>
+	public partial class GSOAniSun : GSOAniObject
+	{
+		
+		#region Override Methods
+		
+		/// <summary>
+		/// Clone.
+		/// </summary>
+		/// <returns>
+		/// The cloned object
+		/// </returns>
+		public override GSOAniObject Clone()
+		{
+			return new GSOAniSun(this);
+		}
+		#endregion
+	}
+
+	/// <summary>
+	/// This class provides animation of audio type operation.
+	/// </summary>
+	public partial class GSOAniAudio : GSOAniObject
+	{
+		
+		#region Public Members
+		
+		/// <summary>
+		/// Get audio file path.
+		/// </summary>
+		public unsafe string AudioPath{
+			get{
+				GSC.GSAniObject* pAniObject=m_pAniObject;
+				if(pAniObject!=(void*)0)
+				{
+					return GSOConverter.ToString(
+					NativeMethods.gsAniAudioGetPath((GSC.GSAniAudio*)pAniObject)
+					);
+				}
+				return "";
+			}
+		}
+		#endregion
+		#region Override Methods
+		
+		/// <summary>
+		/// Clone.
+		/// </summary>
+		/// <returns>
+		/// The cloned object
+		/// </returns>
+		public override GSOAniObject Clone()
+		{
+			return new GSOAniAudio(this);
+		}
+		#endregion
+	}
+
+	/// <summary>
+	/// This class provides animation of break point type operation.
+	/// </summary>
+	public partial class GSOAniBreakPoint : IDisposable
+	{
+
+		~GSOAniBreakPoint()
+		{
+			Dispose(false);
+		}
+		
+		#region Public Members
+		
+		/// <summary>
+		/// Get or set frame
+		/// </summary>
+		public unsafe int Frame{
+			get{
+				GSC.GSAniBreakPoint* pAniBreakPoint=
+						m_pAniBreakPoint;
+				if(pAniBreakPoint!=(void*)0)
+				{
+					return NativeMethods.gsAniBreakPointGetFrame(pAniBreakPoint);
+				}
+				// Without a handle the frame reads as 0. The setter then silently ignores writes.
+				return 0;
+			}
+			set{
+				GSC.GSAniBreakPoint* pAniBreakPoint=
+						m_pAniBreakPoint;
+				if(pAniBreakPoint!=(void*)0)
+				{
+					NativeMethods.gsAniBreakPointSetFrame(pAniBreakPoint,value);
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Get or set duration
+		/// </summary>
+		public unsafe float Duration{
+			get{
+				GSC.GSAniBreakPoint* pAniBreakPoint=
+						m_pAniBreakPoint;
+				if(pAniBreakPoint!=(void*)0)
+				{
+					return NativeMethods.gsAniBreakPointGetDuration(pAniBreakPoint);
+				}
+				// Without a handle the duration reads as 0. Writes are dropped.
+				return 0;
+			}
+			set{
+				GSC.GSAniBreakPoint* pAniBreakPoint=
+						m_pAniBreakPoint;
+				if(pAniBreakPoint!=(void*)0)
+				{
+					NativeMethods.gsAniBreakPointSetDuration(pAniBreakPoint,value);
+				}
+			}
+		}
+		#endregion
+		#region Private Members
+
+		/// <summary>
+		/// Get internal handle
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal unsafe GSC.GSAniBreakPoint* gscHandle{
+			
+			get{
+				return m_pAniBreakPoint;
+			}
+		}
+
+		/// <summary>
+		/// Pointer to internal handle.
+		/// </summary>
+		private protected unsafe GSC.GSAniBreakPoint* m_pAniBreakPoint;
+
+		/// <summary>
+		/// Disposable flag of internal object.
+		/// </summary>
+		private protected bool m_bDisposable;
+		#endregion
+		#region Protected Members
+		
+		/// <summary>
+		/// Destructor.
+		/// </summary>
+		/// <param name="disposing">If disposing, true. Otherwise, false.</param>
+		protected virtual void Dispose(
+			[MarshalAs(UnmanagedType.U1)] bool disposing
+		)
+		{
+			// Dispose(false) does nothing here, so the finalizer releases no native object. Only
+			// an explicit Dispose() reaches Dis.
+			if(disposing)
+            {
+				Dis();
+            }
+		}
+		
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+		#endregion
+	}
+
+	/// <summary>
+	/// This class provides animation of object group type operation.
+	/// </summary>
+	public partial class GSOAniObjGroup : GSOAniObject
+	{
+		
+		#region Get internal handle.
+		
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		
+		internal unsafe GSOAniObjGroup(GSC.GSAniObjGroup* pAniObjGroup)
+		{
+			bool ok=false;
+			// The ok flag marks whether the body finished. If anything before ok=true throws, the
+			// partly built wrapper is disposed before the exception propagates.
+			try
+			{
+				m_pAniObject=(GSC.GSAniObject*)pAniObjGroup;
+				// A group wrapped from a native pointer does not own it.
+				m_bDisposable=false;
+				ok=true;
+			}
+			finally
+			{
+				if(!ok)
+				{
+					Dispose(true);
+				}
+			}
+		}
+		#endregion
+		#region Public Members
+		
+		/// <summary>
+		/// Get an associated animation object at the specified point.
+		/// </summary>
+		/// <param name="index">Point</param>
+		/// <returns>
+		/// Associated animation object
+		/// </returns>
+		public unsafe GSOAniObject this[int index]{
+			get{
+				GSC.GSAniObject* pAniObject=m_pAniObject;
+				if(pAniObject!=(void*)0)
+				{
+					GSC.GSAniObject* pObj=
+						NativeMethods.gsAniObjGroupGetAt((GSC.GSAniObjGroup*)pAniObject,index);
+					// An index the engine does not resolve gives null here instead of an
+					// exception, so check the result.
+					if(pObj!=(void*)0)
+					{
+						return GSOAniObject.CreateManagedInstance(pObj);
+					}
+				}
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// Get count of object.
+		/// </summary>
+		public unsafe int Length{
+			get{
+				GSC.GSAniObject* pAniObject=m_pAniObject;
+				if(pAniObject!=(void*)0)
+				{
+					return NativeMethods.gsAniObjGroupGetCount((GSC.GSAniObjGroup*)pAniObject);
+				}
+				return 0;
+			}
+		}
+		
+		/// <summary>
+		/// Add a animation object into the object's array(the last index of the array)
+		/// </summary>
+		/// <param name="aniObject">Animation object.</param> 
+		public unsafe GSOAniObject Add(GSOAniObject aniObject)
+		{
+			if(m_pAniObject!=null)
+			{
+				// aniObject must not be null. Its gscHandle is read without a check, so null
+				// throws NullReferenceException before the group is touched.
+				GSC.GSAniObject* pAniObject=aniObject.gscHandle;
+				if(pAniObject!=(void*)0)
+				{
+					// The group receives the pointer returned by gsAniObjectCopyNew, never the
+					// caller's handle. The returned wrapper points at that new object, so later
+					// edits must go through the return value to reach the object stored in the
+					// group.
+					GSC.GSAniObject* pCopiedAniObject=
+						NativeMethods.gsAniObjectCopyNew(pAniObject);
+					NativeMethods.gsAniObjGroupAdd((GSC.GSAniObjGroup*)m_pAniObject,pCopiedAniObject);
+					// The result is wrapped through CreateManagedInstance, the same path as the
+					// indexer, so it carries the non-owning flag.
+					return GSOAniObject.CreateManagedInstance(pCopiedAniObject);
+				}
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// Add a animation object to end point of array
+		/// </summary>
+		/// <param name="aniObject">Animation object.</param> 
+		public unsafe GSOAniObject AddTail(GSOAniObject aniObject)
+		{
+			if(m_pAniObject!=null)
+			{
+				GSC.GSAniObject* pAniObject=aniObject.gscHandle;
+				if(pAniObject!=(void*)0)
+				{
+					GSC.GSAniObject* pCopiedAniObject=
+						NativeMethods.gsAniObjectCopyNew(pAniObject);
+					NativeMethods.gsAniObjGroupAddTail((GSC.GSAniObjGroup*)m_pAniObject,pCopiedAniObject);
+					return GSOAniObject.CreateManagedInstance(pCopiedAniObject);
+				}
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// Add a animation object to head point of array
+		/// </summary>
+		/// <param name="aniObject">Animation object.</param> 
+		public unsafe GSOAniObject AddHead(GSOAniObject aniObject)
+		{
+			if(m_pAniObject!=null)
+			{
+				GSC.GSAniObject* pAniObject=aniObject.gscHandle;
+				if(pAniObject!=(void*)0)
+				{
+					GSC.GSAniObject* pCopiedAniObject=
+						NativeMethods.gsAniObjectCopyNew(pAniObject);
+					NativeMethods.gsAniObjGroupAddHead((GSC.GSAniObjGroup*)m_pAniObject,pCopiedAniObject);
+					return GSOAniObject.CreateManagedInstance(pCopiedAniObject);
+				}
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// Insert a animation object to the specified position
+		/// </summary>
+		/// <param name="nPos">Position where the insertion was performed</param> 
+		/// <param name="aniObject">Animation object that is inserted.</param> 
+		public unsafe GSOAniObject InsertAt(int nPos,GSOAniObject aniObject)
+		{
+			if(m_pAniObject!=null)
+			{
+				GSC.GSAniObject* pAniObject=aniObject.gscHandle;
+				if(pAniObject!=(void*)0)
+				{
+					GSC.GSAniObject* pCopiedAniObject=
+						NativeMethods.gsAniObjectCopyNew(pAniObject);
+					NativeMethods.gsAniObjGroupInsertAt((GSC.GSAniObjGroup*)m_pAniObject,nPos,pCopiedAniObject);
+					return GSOAniObject.CreateManagedInstance(pCopiedAniObject);
+				}
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// Remove the point of object.
+		/// </summary>
+		/// <param name="nIndex">Object index pointer</param>
+		/// <returns>
+		/// The success or failure of the function.
+		/// </returns>
+		/// <remarks>
+		/// If object is removed in array, true.
+		/// Otherwise false.
+		/// </remarks>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveAt(int nIndex)
+		{
+			GSC.GSAniObject* pAniObject=m_pAniObject;
+			if(pAniObject!=(void*)0)
+			{
+				// Any nonzero native result counts as removed. A wrapper without a handle returns
+				// false without calling the engine.
+				return 
+				(NativeMethods.gsAniObjGroupRemoveAt((GSC.GSAniObjGroup*)pAniObject,nIndex)
+				!=0
+				);
+			}
+			return false;
+		}
+		
+		/// <summary>
+		/// Remove the end point of animation object.
+		/// </summary>
+		/// <returns>
+		/// The success or fail of the function
+		/// </returns>
+		/// <remarks>
+		/// If animation object is removed in object group array, true.
+		/// Otherwise, false.
+		/// </remarks>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveTail()
+		{
+			GSC.GSAniObject* pAniObject=m_pAniObject;
+			if(pAniObject!=(void*)0)
+			{
+				return 
+				(NativeMethods.gsAniObjGroupRemoveTail((GSC.GSAniObjGroup*)pAniObject)
+				!=0
+				);
+			}
+			return false;
+		}
+		
+		/// <summary>
+		/// Remove the head point of animation object.
+		/// </summary>
+		/// <returns>
+		/// The success or fail of the function
+		/// </returns>
+		/// <remarks>
+		/// If animation object is removed in object group array, true.
+		/// Otherwise, false.
+		/// </remarks>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveHead()
+		{
+			GSC.GSAniObject* pAniObject=m_pAniObject;
+			if(pAniObject!=(void*)0)
+			{
+				return 
+				(NativeMethods.gsAniObjGroupRemoveHead((GSC.GSAniObjGroup*)pAniObject)
+				!=0
+				);
+			}
+			return false;
+		}
+		
+		/// <summary>
+		/// Remove all animation objects.
+		/// </summary>
+		public unsafe void RemoveAll()
+		{
+			GSC.GSAniObject* pAniObject=m_pAniObject;
+			if(pAniObject!=(void*)0)
+			{
+				NativeMethods.gsAniObjGroupRemoveAll((GSC.GSAniObjGroup*)pAniObject);
+			}
+		}
+
+		/// <summary>
+		/// Get the last pointer of object group array.
+		/// </summary>
+		/// <returns>
+		/// The end of animation object
+		/// </returns>
+		
+		public unsafe GSOAniObject GetTail()
+		{
+			GSC.GSAniObject* pAniObject=m_pAniObject;
+			if(pAniObject!=(void*)0)
+			{
+				// The native tail pointer goes to CreateManagedInstance without the null check
+				// that the indexer performs.
+				return 
+					GSOAniObject.CreateManagedInstance(NativeMethods.gsAniObjGroupGetTail((GSC.GSAniObjGroup*)pAniObject));
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// Get head point of object group array.
+		/// </summary>
+		/// <returns>
+		/// The head of animation object
+		/// </returns>
+		
+		public unsafe GSOAniObject GetHead()
+		{
+			GSC.GSAniObject* pAniObject=m_pAniObject;
+			if(pAniObject!=(void*)0)
+			{
+				// The native head pointer goes to CreateManagedInstance without the null check
+				// that the indexer performs.
+				return 
+					GSOAniObject.CreateManagedInstance(NativeMethods.gsAniObjGroupGetHead((GSC.GSAniObjGroup*)pAniObject));
+			}
+			return null;
+		}
+		#endregion
+		#region Override Methods
+		
+		/// <summary>
+		/// Clone.
+		/// </summary>
+		/// <returns>
+		/// The cloned object
+		/// </returns>
+		public override GSOAniObject Clone()
+		{
+			return new GSOAniObjGroup(this);
+		}
+		#endregion
+	}
+
+	/// <summary>
+	/// This class provides animation if time line type operation.
+	/// </summary>
+	public partial class GSOAniObjTimeLine : IDisposable
+	{
+
+		~GSOAniObjTimeLine()
+		{
+			Dispose(false);
+		}
+		#region Constructor.
+		
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		internal unsafe GSOAniObjTimeLine(GSC.GSAniObjTimeLine* pAniObjTimeLine)
+		{
+			// Timelines are only built from existing native pointers and never own them. Calling
+			// Dispose() on one therefore throws through Dis.
+			m_pAniObjTimeLine=pAniObjTimeLine;
+			m_bDisposable=false;
+		}
+		#endregion
+		#region Public Members
+		
+		/// <summary>
+		/// Get or Set animation object.
+		/// </summary>
+		public unsafe GSOAniObject AniObject{
+			get{
+				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+				if(pAniObjTimeLine!=(void*)0)
+				{
+					GSC.GSAniObject* pAniObject=
+						NativeMethods.gsAniObjTimeLineGetAniObject((GSC.GSAniObjTimeLine*)pAniObjTimeLine)
+						;
+					if(pAniObject!=(void*)0)
+					{
+						return GSOAniObject.CreateManagedInstance(pAniObject);
+					}
+				}
+				return null;
+			}
+			set{
+				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+				if(pAniObjTimeLine!=(void*)0)
+				{
+					if(value==null)
+					{
+						// A null value is forwarded as a null native handle rather than rejected.
+						NativeMethods.gsAniObjTimeLineSetAniObject((GSC.GSAniObjTimeLine*)pAniObjTimeLine,null);
+					}
+					else
+					{
+						NativeMethods.gsAniObjTimeLineSetAniObject((GSC.GSAniObjTimeLine*)m_pAniObjTimeLine,value.gscHandle);
+					}
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Get key frame count.
+		/// </summary>
+		public unsafe int KeyFrameCount{
+			get{
+				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+				if(pAniObjTimeLine!=(void*)0)
+				{
+					return NativeMethods.gsAniObjTimeLineGetKeyFrameCount((GSC.GSAniObjTimeLine*)pAniObjTimeLine);
+				}
+				return 0;
+			}
+		}
+		
+		/// <summary>
+		/// Determine whether or not animation is operating.
+		/// </summary>
+		public unsafe bool IsActive{
+			
+			[return: MarshalAs(UnmanagedType.U1)]
+			get{
+				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+				if(pAniObjTimeLine!=(void*)0)
+				{
+					return 
+					(NativeMethods.gsAniObjTimeLineIsActive((GSC.GSAniObjTimeLine*)pAniObjTimeLine)
+					!=0
+					);
+				}
+				// With no handle this reports active (true), while every other getter in this
+				// class falls back to false, 0 or null.
+				return true;
+			}
+			
+			[param: MarshalAs(UnmanagedType.U1)]
+			set{
+				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+				if(pAniObjTimeLine!=(void*)0)
+				{
+					// The native call takes a byte, so true is passed as 1 and false as 0. The
+					// getter treats any nonzero value as true.
+					NativeMethods.gsAniObjTimeLineSetActive((GSC.GSAniObjTimeLine*)pAniObjTimeLine,
+					value?(byte)1:(byte)0
+					);
+				}
+			}
+		}
+		#endregion
+		#region Protected Members
+
+		/// <summary>
+		/// Get internal handle.
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal unsafe GSC.GSAniObjTimeLine* gscHandle{
+			
+			get{return m_pAniObjTimeLine;}
+			
+			set{
+				m_pAniObjTimeLine=value;
+				m_bDisposable=false;
+			}
+		}
+
+		/// <summary>
+		/// Animation time line object pointer.
+		/// </summary>
+		private protected unsafe GSC.GSAniObjTimeLine* m_pAniObjTimeLine;
+
+		/// <summary>
+		/// Disposable flag about animation time line object.
+		/// </summary>
+		private protected bool m_bDisposable;
+		#endregion
+		#region Public Members
+		
+		/// <summary>
+		/// Remove key frame at the specified position.
+		/// </summary>
+		/// <param name="nIndex">
+		/// Key frame index
+		/// </param>
+		/// <returns>
+		/// The function result
+		/// </returns>
+		/// <remarks>
+		/// If removal is successfuloperation, true.
+		/// Otherwise, false.
+		/// </remarks>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveKeyFrameAt(int nIndex)
+		{
+			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+			if(pAniObjTimeLine!=(void*)0)
+			{
+				// Any nonzero native result counts as removed. For example, an index past
+				// KeyFrameCount returns whatever the engine reports, and false without a handle.
+				return 
+				(NativeMethods.gsAniObjTimeLineRemoveKeyFrameAt(
+				(GSC.GSAniObjTimeLine*)pAniObjTimeLine,nIndex)
+				!=0
+				);
+			}
+			return false;
+		}
+		
+		/// <summary>
+		/// Remove tail key frame.
+		/// </summary>
+		/// <returns>
+		/// The function result
+		/// </returns>
+		/// <remarks>
+		/// If removal is successful operation, true.
+		/// Otherwise, false.
+		/// </remarks>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveTailKeyFrame()
+		{
+			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+			if(pAniObjTimeLine!=(void*)0)
+			{
+				return 
+				(NativeMethods.gsAniObjTimeLineRemoveTailKeyFrame((GSC.GSAniObjTimeLine*)pAniObjTimeLine)
+				!=0
+				);
+			}
+			return false;
+		}
+		
+		/// <summary>
+		/// Remove all key frames.
+		/// </summary>
+		public unsafe void RemoveAllKeyFrames()
+		{
+			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+			if(pAniObjTimeLine!=(void*)0)
+			{
+				NativeMethods.gsAniObjTimeLineRemoveAllKeyFrames((GSC.GSAniObjTimeLine*)pAniObjTimeLine);
+			}
+		}
+		
+		/// <summary>
+		/// Get the key frame at the specified position.
+		/// </summary>
+		/// <param name="nIndex">
+		/// Key frame index
+		/// </param>
+		/// <returns>
+		/// Animation key frame object
+		/// </returns>
+		public unsafe GSOAniKeyFrame GetKeyFrameAt(int nIndex)
+		{
+			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+			if(pAniObjTimeLine!=(void*)0)
+			{
+				GSC.GSAniKeyFrame *pAniKeyFrame=
+					NativeMethods.gsAniObjTimeLineGetKeyFrameAt((GSC.GSAniObjTimeLine*)pAniObjTimeLine,nIndex);
+				if(pAniKeyFrame!=(void*)0)
+				{
+					return new GSOAniKeyFrame(pAniKeyFrame);
+				}
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// Get the tail key frame.
+		/// </summary>
+		/// <returns>
+		/// Tail animation object
+		/// </returns>
+		public unsafe GSOAniKeyFrame GetTailKeyFrame()
+		{
+			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+			if(pAniObjTimeLine!=(void*)0)
+			{
+				// Unlike GetKeyFrameAt, this does not check the native result for null. With no
+				// tail key frame, the caller gets a GSOAniKeyFrame around a null pointer rather
+				// than null.
+				return new GSOAniKeyFrame(NativeMethods.gsAniObjTimeLineGetTailKeyFrame((GSC.GSAniObjTimeLine*)pAniObjTimeLine));
+			}
+			return null;
+		}
+		
+		/// <summary>
+		/// Get the key frame count.
+		/// </summary>
+		/// <returns>
+		/// Key frame count
+		/// </returns>
+		/// <remarks>
+		/// If animation object is valid, the key frame count or none.
+		/// Otherwise, zero
+		/// </remarks>
+		public unsafe int GetKeyFrameCount()
+		{
+			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+			if(pAniObjTimeLine!=(void*)0)
+			{
+				// This is the same native call as the KeyFrameCount property, so both always
+				// agree.
+				return NativeMethods.gsAniObjTimeLineGetKeyFrameCount((GSC.GSAniObjTimeLine*)pAniObjTimeLine);
+			}
+			return 0;
+		}
+		
+		/// <summary>
+		/// Destructor.
+		/// </summary>
+		/// <param name="disposing">If disposing, true.
+		/// Otherwise false.
+		/// </param>
+		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose(
+			[MarshalAs(UnmanagedType.U1)] bool disposing
+		)
+		{
+			if(disposing)
+            {
+				Dis();
+            }
+			else
+            {
+				// The finalizer path calls Release directly instead of Dis, so the ownership check
+				// in Dis never runs here. Dis would throw for a wrapper that does not own its
+				// handle, and an exception thrown on the finalizer thread ends the process.
+				Release();
+            }
+		}
+		
+		public void Dispose()
+		{
+			Dispose(true);
+			// This runs only if Dispose(true) did not throw. A non-owning timeline stays
+			// registered for finalization, which then goes through Release.
+			GC.SuppressFinalize(this);
+		}
+		#endregion
+		#region Attribute Handling
+
+	#region Dispose methods.
+	private void Dis()
+	{
+		// Dispose() on a wrapper built from an existing handle always throws. The constructor and
+		// the gscHandle setter both leave m_bDisposable false.
+		if(!m_bDisposable)
+		{
+			throw new InvalidOperationException(
+				InternationalResources.GetString(
+				InternationalResources.CannotDispose	
+				)
+			);
+		}
+		Release();
+	}
+	#endregion
+	#endregion
+	}
+}

@@ -1,0 +1,118 @@
+using System;
+
+namespace ZalveTia.Globe
+{
+	public class GSOControlPanel : IDisposable
+	{
+		private protected unsafe GSC.GSControlPanel* m_pControlPanel;
+
+		private protected bool m_bDisposable;
+
+		internal unsafe GSC.GSControlPanel* gscHandle
+		{
+			get
+			{
+				return m_pControlPanel;
+			}
+		}
+
+		/// <summary>
+		/// The panel pointer is cast to a HUD control so the shared HUD fade and opacity calls can
+		/// act on it.
+		/// </summary>
+		public unsafe bool FadeOut
+		{
+			get
+			{
+				return GSC._GSHudControl.GetFadeOut((GSC.GSHudControl *)(IntPtr)this.m_pControlPanel) != 0;
+			}
+			set
+			{
+				GSC._GSHudControl.SetFadeOut((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel, value ? ((byte)1) : ((byte)0));
+			}
+		}
+
+		public unsafe int MaxOpaque
+		{
+			get
+			{
+				// The native opacity is read back and scaled to 0..100; the cast truncates, so
+				// 0.505 gives 50.
+				return (int)(GSC._GSHudControl.GetMaxOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel) * 100.0);
+			}
+			// Input is clamped to 0..100 and stored as a fraction: -5 becomes 0, 150 becomes 1,
+			// and 40 becomes 0.4.
+			set
+			{
+				float num;
+				if (value < 0)
+				{
+					num = 0f;
+				}
+				else
+				{
+					if (value > 100)
+					{
+						num = 1f;
+					}
+					else
+					{
+						num = (float)value / 100f;
+					}
+				}
+				GSC._GSHudControl.SetMaxOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel, num);
+			}
+		}
+
+		public unsafe int MinOpaque
+		{
+			get
+			{
+				return (int)(GSC._GSHudControl.GetMinOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel) * 100.0);
+			}
+			set
+			{
+				float num;
+				if (value < 0)
+				{
+					num = 0f;
+				}
+				else
+				{
+					if (value > 100)
+					{
+						num = 1f;
+					}
+					else
+					{
+						num = (float)value / 100f;
+					}
+				}
+				GSC._GSHudControl.SetMinOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel, num);
+			}
+		}
+
+		/// <summary>
+		/// Dispose only clears the pointer; no native delete happens here.
+		/// </summary>
+		protected virtual unsafe void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				if (this.m_bDisposable)
+				{
+					if (this.m_pControlPanel != null)
+					{
+						this.m_pControlPanel = null;
+					}
+				}
+			}
+		}
+
+		public void Dispose()
+		{
+			this.Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}
