@@ -4,23 +4,7 @@ using System.Security;
 
 internal partial class Module1
 {
-	/// <summary>
-	/// Called by every AllocateArray overload when a nonzero request yields no memory. Code after
-	/// the call still returns null, so a caller cannot assume that zit ends the call.
-	/// </summary>
-	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern void zit();
 
-	/// <summary>
-	/// Called only from the finally blocks of AssignPointerWithRollback, when a store into the
-	/// target did not finish.
-	/// </summary>
-	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, ExactSpelling = false, SetLastError = true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void delete(void* p0);
 
 	/// <summary>
 	/// Copies one 8-byte pointer from _V0 into the slot at _Ptr. A null _Ptr is allowed and leaves

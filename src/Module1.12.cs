@@ -4,21 +4,6 @@ using System.Security;
 
 internal partial class Module1
 {
-   [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-   [MethodImpl(MethodImplOptions.Unmanaged)]
-   [SuppressUnmanagedCodeSecurity]
-   internal unsafe static extern void delete(void* p0);
-
-   [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-   [MethodImpl(MethodImplOptions.Unmanaged)]
-   [SuppressUnmanagedCodeSecurity]
-   internal unsafe static extern void DestroyString(GSC.GSString* p0);
-
-   [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-   [MethodImpl(MethodImplOptions.Unmanaged)]
-   [SuppressUnmanagedCodeSecurity]
-   internal unsafe static extern void DestroyDownloadItem(GSC.GSHttpDownloadItem* p0);
-
    /// <summary>
    /// Copies one pointer-sized value from the source slot into the destination slot. The allocator
    /// argument is not read. A null destination is a no-op that still counts as done.

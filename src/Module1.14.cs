@@ -27,12 +27,6 @@ internal partial class Module1
     [FixedAddressValueType]
     internal unsafe static void* ValueTypeHandle;
 
-    [DllImport("KERNEL32.dll", EntryPoint = "EncodePointer")]
-    [SuppressUnmanagedCodeSecurity]
-    [SecurityCritical]
-    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    public extern unsafe static void* EncodePointer(void* Ptr);
-
     [SecurityCritical]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
@@ -131,7 +125,7 @@ internal partial class Module1
         // Allocates a handle with no target; the target is filled in later by SetHandleTarget. The
         // handle is stored in the slot's first eight bytes as a 64-bit value.
         nint num = (nint)GCHandle.Alloc(null);
-        *(long*)a = num.ToInt64();
+        *(long*)a = (long)num;
         return a;
     }
 

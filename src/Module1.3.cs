@@ -1,21 +1,5 @@
 internal partial class Module1 {
     /// <summary>
-    /// Every allocator in this class calls zit just before returning null. It does so both for a
-    /// count over the limit and for a failed allocation, so callers get null either way.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern void zit();
-    /// <summary>
-    /// Every Free* helper in this class releases its node or array through this one import. None of
-    /// them reads its own self or count argument.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
-    /// <summary>
     /// Returns a block of _Count pointer slots, 8 bytes each. A zero count returns null without
     /// allocating and without calling zit. A caller holding null must check the count it asked for
     /// to tell an empty request from a failure.

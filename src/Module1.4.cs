@@ -6,25 +6,6 @@ using System.Security;
 internal partial class Module1
 {
 
-	[DllImportAttribute("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-	[MethodImplAttribute(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurityAttribute()]
-	internal static extern void zit();
-	/// <summary>
-	/// Every `Deallocate...Buffer` method in this class releases its block through this entry
-	/// point.
-	/// </summary>
-	[DllImportAttribute("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-	[MethodImplAttribute(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurityAttribute()]
-	internal static extern unsafe void delete(void* p0);
-	/// <summary>
-	/// `FreeBax` passes its holder here as a `GSString` pointer.
-	/// </summary>
-	[DllImportAttribute("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-	[MethodImplAttribute(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurityAttribute()]
-	internal static extern unsafe void zja(GSC.GSString* p0);
 
 	/// <summary>
 	/// Points a list iterator at a node. The node's address is written as a 64-bit value into the

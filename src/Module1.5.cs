@@ -4,24 +4,7 @@ using System.Security;
 
 internal partial class Module1
 {
-    /// <summary>
-    /// Every failed or oversized allocation in this class ends here. SuppressUnmanagedCodeSecurity
-    /// drops the runtime's unmanaged-code permission check on each call.
-    /// </summary>
-    [DllImport("!Intrinsic", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern void zit();
 
-    /// <summary>
-    /// Every Free method below passes only the block pointer here. SetLastError = true makes the
-    /// runtime capture the native last-error after the call, readable through
-    /// Marshal.GetLastWin32Error.
-    /// </summary>
-    [DllImport("|_CMGB_default_delete@PAX@Z", EntryPoint = "||_CMGB_default_delete@PAX@Z|??0gb@@QAE@ABV0@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
 
     /// <summary>
     /// Returns its argument unchanged.

@@ -5,14 +5,6 @@ using NativeLayouts;
 
 internal partial class Module1
 {
-	/// <summary>
-	/// Shared handler called after any failed or oversized block request below.
-	/// SuppressUnmanagedCodeSecurity skips the runtime's security stack walk on each call.
-	/// SetLastError lets callers read the OS error code afterwards through
-	/// Marshal.GetLastWin32Error.
-	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity, DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
-	internal unsafe static extern void zit();
 
 	internal unsafe static Block24Bytes582* AllocateBlock24Bytes582(ElementRecord24A* allocator, ulong count)
 	{

@@ -2,22 +2,6 @@ using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern void zit();
-    /// <summary>
-    /// One-argument native release. The cleanup paths in the Copy...Slot methods call delete with
-    /// two arguments, so they bind to a different overload than this one.
-    /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern void delete(void* p0);
-    /// <summary>
-    /// Receives the string slot handed to ReleaseBbe.
-    /// </summary>
-    [DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [System.Security.SuppressUnmanagedCodeSecurity, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern void zja(GSC.GSString* p0);
     internal static ushort* AllocateUInt16s(ulong _Count, ushort* unused)
     {
         void* block = null;

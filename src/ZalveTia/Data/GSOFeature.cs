@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using ZalveTia;
 using ZalveTia.Data;
 using ZalveTia.Engine;
-using GSC=ZalveTia.Core;
+using GSC = GSC;
 
 namespace ZalveTia.Data
 {

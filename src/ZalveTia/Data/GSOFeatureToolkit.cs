@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using GSC = ZalveTia.Data.ngen.GSC;
+using GSC = GSC;
 
 namespace ZalveTia.Data
 {

@@ -1,6 +1,6 @@
 using System;
 using GSY = ZalveTia.Data;
-using GSC = ZalveTia.Data.ngen.GSC;
+using GSC = GSC;
 
 
 namespace ZalveTia.Data

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using GSC = ZalveTia.Core;
+using GSC = GSC;
 using ZalveTia.Data;
 using ZalveTia.Globe;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using GSC = ZalveTia.Core;
+using GSC = GSC;
 using ZalveTia.Data;
 using ZalveTia.Globe;
 

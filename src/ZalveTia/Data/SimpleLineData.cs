@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 
 using GSO = ZalveTia.Data;
-using GSC = ZalveTia.Engine;
+using GSC = GSC;
 using ZalveTia.Data;
 
 namespace ZalveTia.Data

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using GSC = ZalveTia.Data.ngen.GSC;
+using GSC = GSC;
 
 namespace ZalveTia.Engine
 {

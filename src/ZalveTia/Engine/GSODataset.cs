@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Runtime.InteropServices;
-using GSC = ZalveTia.Data.ngen.GSC;
+using GSC = GSC;
 
 namespace ZalveTia.Engine
 {

@@ -1,4 +1,4 @@
-using GSC = ZalveTia.Data.ngen.GSC;
+using GSC = GSC;
 using GSY = ZalveTia.Data;
 
 namespace ZalveTia.Engine

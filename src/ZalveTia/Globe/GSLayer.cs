@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using ZalveTia.Engine;
 using ZalveTia.Data;
-using GSC = ZalveTia.Core;
+using GSC = GSC;
 
 namespace ZalveTia.Globe
 {

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using GSC = ZalveTia.Engine;
+using GSC = GSC;
 using ZalveTia.Engine;
 
 using GSODataset = ZalveTia.Engine.GSODataset;

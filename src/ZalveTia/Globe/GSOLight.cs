@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using GSC = ZalveTia.Core;
+using GSC = GSC;
 
 namespace ZalveTia.Globe
 {

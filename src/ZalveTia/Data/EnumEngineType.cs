@@ -1,0 +1,9 @@
+namespace ZalveTia.Data
+{
+    /// <summary>
+    /// 数据引擎类型
+    /// </summary>
+    public enum EnumEngineType
+    {
+    }
+}

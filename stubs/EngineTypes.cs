@@ -1,0 +1,75 @@
+// Stand-in for the native engine: its types, under the names that their callers write. Each is a
+// partial struct; the areas that call an engine type add its members in their own stubs file.
+namespace GSC
+{
+    internal partial struct GS3DWindow { }
+    internal partial struct GSAniBreakPoint { }
+    internal partial struct GSAniKeyFrame { }
+    internal partial struct GSAnimationPage { }
+    internal partial struct GSDataSource { }
+    internal partial struct GSDataset { }
+    internal partial struct GSDownloadData { }
+    internal partial struct GSDownloadItem { }
+    internal partial struct GSDownloadThread { }
+    internal partial struct GSEditHistoryElem { }
+    internal partial struct GSEditRenderer { }
+    internal partial struct GSFeature { }
+    internal partial struct GSFeatureRenderer { }
+    internal partial struct GSFieldAttr { internal partial struct GSFieldDef { } }
+    internal partial struct GSFont { }
+    internal partial struct GSFontItem { }
+    internal partial struct GSFontTextureItem { }
+    internal partial struct GSGGridTile { }
+    internal partial struct GSGeoEntity { }
+    internal partial struct GSGeoPowerLineLink { }
+    internal partial struct GSGeoPowerLineNode { }
+    internal partial struct GSGeometry { }
+    internal partial struct GSGridLevelInfo { }
+    internal partial struct GSHttpDownloadItem { }
+    internal partial struct GSImageData { }
+    internal partial struct GSIndexPackage { }
+    internal partial struct GSKeyFrame { }
+    internal partial struct GSLayer { }
+    internal partial struct GSLayerTileTerrain { }
+    internal partial struct GSLayerTileTexture { }
+    internal partial struct GSMaterial { }
+    internal partial struct GSMipmapImageData { }
+    internal partial struct GSParticle { }
+    internal partial struct GSParticleEffector { }
+    internal partial struct GSParticleEmitter { }
+    internal partial struct GSPoint2d { }
+    internal partial struct GSProjectItem { }
+    internal partial struct GSQua4d { }
+    internal partial struct GSRawData { }
+    internal partial struct GSRawDataCache { }
+    internal partial struct GSRect2d { }
+    internal partial struct GSRenderElement { }
+    internal partial struct GSRenderer { }
+    internal partial struct GSRoutePoint { }
+    internal partial struct GSRulerAreaElem { }
+    internal partial struct GSRulerDistanceElem { }
+    internal partial struct GSRulerHeightElem { }
+    internal partial struct GSSAnalysisPoints { }
+    internal partial struct GSSElecLinkRelation { }
+    internal partial struct GSSFrameAnimationFrag { }
+    internal partial struct GSSLayerParam { }
+    internal partial struct GSSMeshUVMoveParam { }
+    internal partial struct GSSPluginElem { }
+    internal partial struct GSSPowerLineAnchor { }
+    internal partial struct GSSRelativeDirItem { }
+    internal partial struct GSSTerrainParam { }
+    internal partial struct GSSimpleMesh { }
+    internal partial struct GSSocketScene { }
+    internal partial struct GSString { }
+    internal partial struct GSTerrain { }
+    internal partial struct GSTexture { }
+    internal partial struct GSTextureManager { }
+    internal partial struct GSTileLRCInfo { }
+    internal partial struct GSTrackPolylineToolElem { }
+    internal partial struct GSTrackRectToolElem { }
+    internal partial struct GSVec3d { }
+    internal partial struct GSVec4f { }
+    internal partial struct GSViewEnvelopeAnalysisElem { }
+    internal partial struct GSViewport { }
+    internal partial struct GSViewshedAnalysisElem { }
+}

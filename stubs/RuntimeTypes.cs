@@ -1,0 +1,13 @@
+// Stand-in for the native engine: the C++ runtime support types that Module1.14.cs and d/d.cs
+// name. They are opaque blocks; a handle slot holds one 64-bit GCHandle.
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct HandleSlot { }
+
+namespace d
+{
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct LanguageSupport { }
+
+    /// <summary>Marks this module, so its handle can be found.</summary>
+    internal class ThisModule { }
+}
