@@ -70,6 +70,15 @@ namespace GSC
             Register(to, cloneable != null ? cloneable.Clone() : state);
         }
 
+        /// <summary>The state of the engine object that a struct's instance method is called on.</summary>
+        internal static T Of<T, S>(ref S self) where T : class where S : unmanaged
+        {
+            fixed (S* p = &self)
+            {
+                return Get<T>(p);
+            }
+        }
+
         internal static void Drop(void* p)
         {
             lock (states)
