@@ -26,12 +26,14 @@ namespace GSC
     internal partial struct GSGeometry { }
     internal partial struct GSGridLevelInfo { }
     internal partial struct GSHttpDownloadItem { }
+    internal partial struct GSHudControl { }
     internal partial struct GSImageData { }
     internal partial struct GSIndexPackage { }
     internal partial struct GSKeyFrame { }
     internal partial struct GSLayer { }
     internal partial struct GSLayerTileTerrain { }
     internal partial struct GSLayerTileTexture { }
+    internal partial struct GSMarkup { }
     internal partial struct GSMaterial { }
     internal partial struct GSMipmapImageData { }
     internal partial struct GSParticle { }
@@ -72,4 +74,46 @@ namespace GSC
     internal partial struct GSViewEnvelopeAnalysisElem { }
     internal partial struct GSViewport { }
     internal partial struct GSViewshedAnalysisElem { }
+    internal partial struct jy { }
+    internal partial struct kb { }
+    internal partial struct kn { }
+    internal partial struct kx { }
+    internal partial struct kz { }
+    internal partial struct lc { }
+    internal partial struct le { }
+    internal partial struct mp { }
+    internal partial struct oy { }
+    internal partial struct oz { }
+    internal partial struct pa { }
+    internal partial struct pb { }
+    internal partial struct pc { }
+    internal partial struct pd { }
+    internal partial struct pe { }
+    internal partial struct pf { }
+    internal partial struct pg { }
+    internal partial struct ph { }
+    internal partial struct pi { }
+    internal partial struct pj { }
+    internal partial struct pk { }
+    internal partial struct pl { }
+    internal partial struct pm { }
+    internal partial struct pn { }
+    internal partial struct po { }
+    internal partial struct pp { }
+    internal partial struct pq { }
+    internal partial struct pr { }
+    internal partial struct ps { }
+    internal partial struct pu { }
+    internal partial struct py { }
+    internal partial struct pz { }
+    internal partial struct qa { }
+    internal partial struct qd { }
+    internal partial struct qe { }
+    internal partial struct qf { }
+    internal partial struct qg { }
+    internal partial struct qh { }
+    internal partial struct qi { }
+    internal partial struct qj { }
+    internal partial struct qk { }
+    internal partial struct ql { }
 }

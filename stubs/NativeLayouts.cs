@@ -88,6 +88,8 @@ namespace NativeLayouts
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct Block16Unit82 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct Block16Unit84 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct Block24Bytes09 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct Block24Bytes12 { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct Block24Bytes25 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct Block24Bytes482 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct Block24Bytes492 { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct Block24Bytes502 { }
@@ -197,6 +199,7 @@ namespace NativeLayouts
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes21 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes212 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes22 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes222 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes23 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes232 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes24 { }
@@ -219,6 +222,7 @@ namespace NativeLayouts
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes332 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes34 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes35 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes352 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes36 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes362 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes37 { }
@@ -248,6 +252,7 @@ namespace NativeLayouts
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes51 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes52 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes53 { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes55 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes91 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes92 { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct Block8Bytes95 { }
@@ -444,6 +449,7 @@ namespace NativeLayouts
     internal struct ParticleEffectorAllocator2 { }
     internal struct PluginElemAllocator { }
     internal struct PluginElemAllocator2 { }
+    internal struct Point3dAllocator { }
     internal struct PowerLineLinkAllocator { }
     internal struct PowerLineNodeAllocator { }
     internal struct Qua4dAllocator { }
@@ -564,6 +570,11 @@ namespace NativeLayouts
     internal struct Vec3dAllocator2 { }
     internal struct Vec4fAllocator { }
     internal struct _Container_base0 { }
+    internal struct _Ignore { }
+    internal struct _Iterator_base0 { }
+    internal struct _Iterator_base12 { }
+    internal struct _Nonscalar_ptr_iterator_tag { }
+    internal struct _Scalar_ptr_iterator_tag { }
     internal struct ajw { }
     internal struct alf { }
     internal struct ali { }
@@ -638,13 +649,27 @@ namespace NativeLayouts
     internal struct bdg { }
     internal struct bdh { }
     internal struct bdi { }
+    internal struct dp { }
+    internal struct error_category { }
+    internal struct error_code { }
+    internal struct error_condition { }
+    internal struct exception_ptr { }
     internal struct hw { }
     internal struct i { }
     internal struct io { }
+    internal struct ios_base { }
     internal struct ir { }
     internal struct kj { }
     internal struct lw { }
     internal struct mb { }
+    internal struct mt { }
+    internal struct mx { }
+    internal struct my { }
+    internal struct oj { }
+    internal struct ox { }
+    internal struct random_access_iterator_tag { }
+    internal struct runtime_error { }
+    internal struct system_error { }
     internal struct uj { }
     internal struct uk { }
     internal struct uv { }
