@@ -3,12 +3,23 @@ namespace ZalveTia.Data
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
+    using GSC;
 
     /// <summary>
     /// Adds a height to the rectangle's length and width.
     /// </summary>
     public unsafe class GSOBoxParticleEmitter : GSORectParticleEmitter
     {
+        /// <summary>
+        /// Makes and owns a new native box emitter.
+        /// </summary>
+        public unsafe GSOBoxParticleEmitter() : base()
+        {
+            GSC.GSBoxParticleEmitter* ptr = (GSC.GSBoxParticleEmitter*) Module1.@new((ulong) sizeof(GSC.GSBoxParticleEmitter));
+            this.m_pParticleEmitter = (GSC.GSParticleEmitter*) GSPEmitter.GSPEmitterBoxEmitterConstruct(ptr);
+            this.m_bDisposable = true;
+        }
+
         /// <summary>
         /// Deep-copies the source; on failure, the finally block releases anything already
         /// assigned.

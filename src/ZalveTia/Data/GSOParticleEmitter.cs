@@ -5,6 +5,7 @@ namespace ZalveTia.Data
     using System.Runtime.CompilerServices;
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
+    using GSC;
 
     public abstract unsafe partial class GSOParticleEmitter : IDisposable
     {
@@ -28,6 +29,26 @@ namespace ZalveTia.Data
             CreateInstance(pGSParticleEmitter, false);
 
         /// <summary>
+        /// Wraps a native emitter in the wrapper of its shape; bCloned as in the shapes' constructors.
+        /// </summary>
+        internal static unsafe GSOParticleEmitter CreateInstance(GSC.GSParticleEmitter* pGSParticleEmitter, bool bCloned)
+        {
+            switch (GSPEmitter.GSPEmitterGetType(pGSParticleEmitter))
+            {
+                case GSEParticleEmitterType.Point:
+                    return new GSOPointParticleEmitter((GSC.GSPointParticleEmitter*) pGSParticleEmitter, bCloned);
+                case GSEParticleEmitterType.Rect:
+                    return new GSORectParticleEmitter((GSC.GSRectParticleEmitter*) pGSParticleEmitter, bCloned);
+                case GSEParticleEmitterType.Box:
+                    return new GSOBoxParticleEmitter((GSC.GSBoxParticleEmitter*) pGSParticleEmitter, bCloned);
+                case GSEParticleEmitterType.Ring:
+                    return new GSORingParticleEmitter((GSC.GSRingParticleEmitter*) pGSParticleEmitter, bCloned);
+                default:
+                    return new GSOSphereParticleEmitter((GSC.GSSphereParticleEmitter*) pGSParticleEmitter, bCloned);
+            }
+        }
+
+        /// <summary>
         /// Starts with no native object and no ownership; derived constructors assign the pointer
         /// and decide whether this instance owns it.
         /// </summary>
@@ -47,6 +68,26 @@ namespace ZalveTia.Data
         /// </summary>
         private void Destroy() => 
             this.ReleaseEmitter();
+
+        ~GSOParticleEmitter()
+        {
+            this.Dispose(false);
+        }
+
+        /// <summary>
+        /// Destroys the native emitter only when this wrapper owns it, then forgets the pointer, so
+        /// later calls take the null-handle path and a second release does nothing.
+        /// </summary>
+        private unsafe void ReleaseEmitter()
+        {
+            GSC.GSParticleEmitter* m_pParticleEmitter = this.m_pParticleEmitter;
+            if (this.m_bDisposable && (m_pParticleEmitter != null))
+            {
+                GSPEmitter.GSPEmitterDispose(m_pParticleEmitter);
+                Module1.delete(m_pParticleEmitter);
+            }
+            this.m_pParticleEmitter = null;
+        }
 
         /// <summary>
         /// Does nothing once the native pointer is null; a null effector argument throws
@@ -153,15 +194,12 @@ namespace ZalveTia.Data
             }
         }
 
-        /// <summary>
-        /// This calls the same native routine as ClearRndColorTable.
-        /// </summary>
         public unsafe void RemoveAllEffectors()
         {
             GSC.GSParticleEmitter* m_pParticleEmitter = this.m_pParticleEmitter;
             if (m_pParticleEmitter != null)
             {
-                GSPEmitter.GSPEmitterClearColorValRndList(m_pParticleEmitter);
+                GSPEmitter.GSPEmitterRemoveAllEffectors(m_pParticleEmitter);
             }
         }
 

@@ -3,9 +3,24 @@ namespace ZalveTia.Data
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
+    using GSC;
 
     public partial class GSOPointParticleEmitter : GSOParticleEmitter
     {
+        /// <summary>
+        /// Makes and owns a new native point emitter; as the base of a derived shape it makes nothing,
+        /// since the derived constructor assigns the pointer itself.
+        /// </summary>
+        public unsafe GSOPointParticleEmitter() : base()
+        {
+            if (!(this is GSORectParticleEmitter || this is GSORingParticleEmitter))
+            {
+                GSC.GSPointParticleEmitter* ptr = (GSC.GSPointParticleEmitter*) Module1.@new((ulong) sizeof(GSC.GSPointParticleEmitter));
+                this.m_pParticleEmitter = (GSC.GSParticleEmitter*) GSPEmitter.GSPEmitterPointEmitterConstruct(ptr);
+                this.m_bDisposable = true;
+            }
+        }
+
         /// <summary>
         /// Deep-copies the native emitter, so the new wrapper owns its copy; a null argument throws
         /// before anything is assigned.
@@ -43,7 +58,7 @@ namespace ZalveTia.Data
                 if (bCloned)
                 {
                     this.m_pParticleEmitter = GSPEmitter.GSPEmitterCreateCopy((GSC.GSParticleEmitter*) pEmitter);
-                    this.m_bDisposable = true;
+                this.m_bDisposable = true;
                     flag = true;
                 }
                 else

@@ -3,9 +3,24 @@ namespace ZalveTia.Data
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
+    using GSC;
 
     public unsafe partial class GSORectParticleEmitter : GSOPointParticleEmitter
     {
+        /// <summary>
+        /// Makes and owns a new native rect emitter; as the base of a derived shape it makes nothing,
+        /// since the derived constructor assigns the pointer itself.
+        /// </summary>
+        public unsafe GSORectParticleEmitter() : base()
+        {
+            if (!(this is GSOBoxParticleEmitter))
+            {
+                GSC.GSRectParticleEmitter* ptr = (GSC.GSRectParticleEmitter*) Module1.@new((ulong) sizeof(GSC.GSRectParticleEmitter));
+                this.m_pParticleEmitter = (GSC.GSParticleEmitter*) GSPEmitter.GSPEmitterRectEmitterConstruct(ptr);
+                this.m_bDisposable = true;
+            }
+        }
+
         /// <summary>
         /// Owns a new deep copy of the source emitter; the base constructor runs first and assigns
         /// nothing native.
@@ -40,7 +55,7 @@ namespace ZalveTia.Data
                 if (bCloned)
                 {
                     this.m_pParticleEmitter = GSPEmitter.GSPEmitterCreateCopy((GSC.GSParticleEmitter*) pEmitter);
-                    this.m_bDisposable = true;
+                this.m_bDisposable = true;
                     flag = true;
                 }
                 else

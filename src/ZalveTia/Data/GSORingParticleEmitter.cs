@@ -3,9 +3,24 @@ namespace ZalveTia.Data
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
+    using GSC;
 
     public unsafe partial class GSORingParticleEmitter : GSOPointParticleEmitter
     {
+        /// <summary>
+        /// Makes and owns a new native ring emitter; as the base of a derived shape it makes nothing,
+        /// since the derived constructor assigns the pointer itself.
+        /// </summary>
+        public unsafe GSORingParticleEmitter() : base()
+        {
+            if (!(this is GSOSphereParticleEmitter))
+            {
+                GSC.GSRingParticleEmitter* ptr = (GSC.GSRingParticleEmitter*) Module1.@new((ulong) sizeof(GSC.GSRingParticleEmitter));
+                this.m_pParticleEmitter = (GSC.GSParticleEmitter*) GSPEmitter.GSPEmitterRingEmitterConstruct(ptr);
+                this.m_bDisposable = true;
+            }
+        }
+
         /// <summary>
         /// Owns a deep copy of the source; the parameterless base constructor leaves the pointer
         /// null until this assignment.
@@ -40,7 +55,7 @@ namespace ZalveTia.Data
                 if (bCloned)
                 {
                     this.m_pParticleEmitter = GSPEmitter.GSPEmitterCreateCopy((GSC.GSParticleEmitter*) pEmitter);
-                    this.m_bDisposable = true;
+                this.m_bDisposable = true;
                     flag = true;
                 }
                 else

@@ -3,12 +3,23 @@ namespace ZalveTia.Data
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
+    using GSC;
 
     /// <summary>
     /// Inherits the ring's radii and angles and adds no members of its own.
     /// </summary>
     public class GSOSphereParticleEmitter : GSORingParticleEmitter
     {
+        /// <summary>
+        /// Makes and owns a new native sphere emitter.
+        /// </summary>
+        public unsafe GSOSphereParticleEmitter() : base()
+        {
+            GSC.GSSphereParticleEmitter* ptr = (GSC.GSSphereParticleEmitter*) Module1.@new((ulong) sizeof(GSC.GSSphereParticleEmitter));
+            this.m_pParticleEmitter = (GSC.GSParticleEmitter*) GSPEmitter.GSPEmitterSphereEmitterConstruct(ptr);
+            this.m_bDisposable = true;
+        }
+
         /// <summary>
         /// Deep-copies the source emitter, so this wrapper owns and releases its copy.
         /// </summary>
