@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
-using GSC = GSC;
+using GSC;
 
 #if __ZALVETIA_ENGINE__ || __ZALVETIA_GODBC__
 using GSO = ZalveTia.Engine;

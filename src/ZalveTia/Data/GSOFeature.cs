@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using ZalveTia;
 using ZalveTia.Data;
 using ZalveTia.Engine;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Data
 {
@@ -24,6 +24,46 @@ namespace ZalveTia.Data
 		}
 
 		unsafe private protected GSC.GSFeature* m_pFeature;
+
+		/// <summary>
+		/// A borrowed feature gets one more reference, which Dispose gives back; a cloned one is a
+		/// new feature.
+		/// </summary>
+		unsafe internal GSOFeature(GSC.GSFeature* pFeature, byte bClone)
+		{
+			if (pFeature != null && bClone != 0)
+			{
+				m_pFeature = GSCNative.GSFeature_Clone(pFeature);
+			}
+			else
+			{
+				m_pFeature = pFeature;
+				if (pFeature != null)
+				{
+					GSCNative.GSFeature_AddRef(pFeature);
+				}
+			}
+		}
+
+		/// <summary>
+		/// 复制要素
+		/// </summary>
+		unsafe public GSOFeature(GSOFeature feature)
+		{
+			if (feature != null && feature.m_pFeature != null)
+			{
+				m_pFeature = GSCNative.GSFeature_Clone(feature.m_pFeature);
+			}
+		}
+
+		unsafe private void ReleaseInnerPointer()
+		{
+			if (this.m_pFeature != null)
+			{
+				GSCNative.GSFeature_Release(this.m_pFeature);
+				this.m_pFeature = null;
+			}
+		}
 
 		private void NativeDispose()
 		{
@@ -66,6 +106,34 @@ namespace ZalveTia.Data
 			// The name is resolved to an index first, so an unknown name is handled by the index
 			// overload.
 			return GetFieldDefn(GetFieldIndex(fieldName));
+		}
+
+		/// <summary>
+		/// 获取指定要素字段的索引，没有该字段时返回-1
+		/// </summary>
+		unsafe public int GetFieldIndex(string fieldName)
+		{
+			if (this.m_pFeature != null && fieldName != null)
+			{
+				return GSCNative.GSFeature_GetFieldIndex(this.m_pFeature, fieldName);
+			}
+			return -1;
+		}
+
+		/// <summary>
+		/// 获取指定索引处要素字段的定义，索引超出范围时返回null
+		/// </summary>
+		unsafe public GSOFieldDefn GetFieldDefn(int nIndex)
+		{
+			if (this.m_pFeature != null)
+			{
+				GSC.GSFieldAttr.GSFieldDef* pFieldDef = GSCNative.GSFeature_GetFieldDef(this.m_pFeature, nIndex);
+				if (pFieldDef != null)
+				{
+					return new GSOFieldDefn(GSOConverter.ToString(pFieldDef->GetName()), (EnumFieldType)pFieldDef->GetFieldType(), pFieldDef->GetWidth());
+				}
+			}
+			return null;
 		}
 
 		/// <summary>

@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Data
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Data
 {
@@ -31,6 +31,15 @@ namespace ZalveTia.Data
         private void DisposeObject()
         {
             this.DisposeNativeResources();
+        }
+        private void DisposeNativeResources()
+        {
+            if (m_pFeatures != null)
+            {
+                GSCNative.GSFeatureArray_Destruct(m_pFeatures);
+                Module1.delete(m_pFeatures);
+            }
+            m_pFeatures = null;
         }
         /// <summary>
         /// 获取数组长度

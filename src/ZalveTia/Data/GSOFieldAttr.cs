@@ -22,6 +22,38 @@ namespace ZalveTia.Data
 				this.m_pFieldAttr = value;
 			}
 		}
+		public unsafe GSOFieldAttr()
+		{
+			GSC.GSFieldAttr* pMemory = (GSC.GSFieldAttr*)Module1.@new((ulong)sizeof(GSC.GSFieldAttr));
+			GSC.GSFieldAttr* pFieldAttr = null;
+			bool bConstructed = false;
+			try
+			{
+				if (pMemory != null)
+				{
+					pFieldAttr = GSCNative.GSFieldAttr_Construct(pMemory);
+				}
+				bConstructed = true;
+			}
+			finally
+			{
+				if (!bConstructed)
+				{
+					Module1.delete(pMemory);
+				}
+			}
+			this.m_pFieldAttr = pFieldAttr;
+			this.m_bDisposable = true;
+		}
+		private unsafe void acfr()
+		{
+			if (this.m_bDisposable && this.m_pFieldAttr != null)
+			{
+				GSCNative.GSFieldAttr_Destruct(this.m_pFieldAttr);
+				Module1.delete(this.m_pFieldAttr);
+			}
+			this.m_pFieldAttr = null;
+		}
 		/// <summary>
 		/// Throws when this wrapper does not own the native attribute, so borrowed handles are
 		/// never freed by a caller.

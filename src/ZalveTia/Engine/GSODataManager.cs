@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Engine
 {
@@ -21,6 +21,25 @@ namespace ZalveTia.Engine
             }
         }
 
+        public GSODataManager()
+        {
+            GSC.GSDataManager* pMemory = (GSC.GSDataManager*)Module1.@new((ulong)sizeof(GSC.GSDataManager));
+            GSC.GSDataManager* pDataManager = null;
+            bool bConstructed = false;
+            try
+            {
+                if (pMemory != null)
+                    pDataManager = GSCNative.GSDataManager_Construct(pMemory);
+                bConstructed = true;
+            }
+            finally
+            {
+                if (!bConstructed)
+                    Module1.delete(pMemory);
+            }
+            m_pDataManager = pDataManager;
+            m_bDisposable = true;
+        }
         internal GSODataManager(GSC.GSDataManager* pDataManager)
         {
             m_pDataManager = pDataManager;
@@ -32,6 +51,15 @@ namespace ZalveTia.Engine
             if (!m_bDisposable)
                 throw new InvalidOperationException(ZalveTia.Data.InternationalResources.GetString(ZalveTia.Data.InternationalResources.CannotDispose));
             this.DisposeNativeResources();
+        }
+        private void DisposeNativeResources()
+        {
+            if (m_bDisposable && m_pDataManager != null)
+            {
+                GSCNative.GSDataManager_Destruct(m_pDataManager);
+                Module1.delete(m_pDataManager);
+            }
+            m_pDataManager = null;
         }
 
         public Int32 DataSourceCount
@@ -113,6 +141,26 @@ namespace ZalveTia.Engine
         {
             // Opens with the same fixed Oracle values as the create helper.
             return OpenDataSource(strServer, strPort, "Oracle", strDataBase, strUser, strPassword, ZalveTia.Data.EnumDataSourceType.Oracle);
+        }
+        private GSODataSource CreateDataSource(string strServer, string strPort, string strType, string strDataBase,
+                                               string strUser, string strPassword, ZalveTia.Data.EnumDataSourceType enType)
+        {
+            using (ZalveTia.Data.GSODataSourceCnn connection = NewConnection(strServer, strPort, strType, strDataBase, strUser, strPassword, enType))
+                return CreateDataSource(connection);
+        }
+        private GSODataSource OpenDataSource(string strServer, string strPort, string strType, string strDataBase,
+                                             string strUser, string strPassword, ZalveTia.Data.EnumDataSourceType enType)
+        {
+            using (ZalveTia.Data.GSODataSourceCnn connection = NewConnection(strServer, strPort, strType, strDataBase, strUser, strPassword, enType))
+                return OpenDataSource(connection);
+        }
+        private static ZalveTia.Data.GSODataSourceCnn NewConnection(string strServer, string strPort, string strType, string strDataBase,
+                                                                    string strUser, string strPassword, ZalveTia.Data.EnumDataSourceType enType)
+        {
+            ZalveTia.Data.GSODataSourceCnn connection = new ZalveTia.Data.GSODataSourceCnn();
+            connection.Type = enType;
+            GSCNative.GSDataSourceCnn_SetDatabase(connection.gscHandle, strServer, strPort, strType, strDataBase, strUser, strPassword);
+            return connection;
         }
         /// <summary>
         /// The body is empty, so this call has no effect.

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Engine
 {
@@ -40,6 +40,11 @@ namespace ZalveTia.Engine
                 throw new InvalidOperationException(ZalveTia.Data.InternationalResources.GetString(ZalveTia.Data.InternationalResources.CannotDispose));
             // Only an owning instance gets here; a non-owning one threw on the line above.
             this.DisposeNativeResources();
+        }
+        private void DisposeNativeResources()
+        {
+            // The data source belongs to the data manager that created or opened it.
+            m_pDataSource = null;
         }
 
         public GSODataset this[Int32 index]

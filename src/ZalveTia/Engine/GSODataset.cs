@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Runtime.InteropServices;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Engine
 {
@@ -43,6 +43,19 @@ namespace ZalveTia.Engine
             return CreateInstance(pGSDataset, false);
         }
 
+        private static GSODataset CreateInstance(GSC.GSDataset* pGSDataset, bool bDisposable)
+        {
+            if (pGSDataset == null)
+                return null;
+            GSODataset dataset;
+            if (GSCNative.GSDataset_IsFeatureDataset(pGSDataset) != 0)
+                dataset = new GSOFeatureDataset((GSC.GSFeatureDataset*)pGSDataset);
+            else
+                dataset = new GSODataset(pGSDataset);
+            dataset.m_bDisposable = bDisposable;
+            return dataset;
+        }
+
         #region Disposer & Finalizer
 
         private void DisposeObject()
@@ -52,6 +65,11 @@ namespace ZalveTia.Engine
             if (!m_bDisposable)
                 throw new InvalidOperationException(ZalveTia.Data.InternationalResources.GetString(ZalveTia.Data.InternationalResources.CannotDispose));
             this.DisposeNativeResources();
+        }
+        private void DisposeNativeResources()
+        {
+            // The dataset belongs to its data source or layer.
+            m_pDataset = null;
         }
 
         #endregion

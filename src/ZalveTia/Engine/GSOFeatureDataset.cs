@@ -1,4 +1,4 @@
-using GSC = GSC;
+using GSC;
 using GSY = ZalveTia.Data;
 
 namespace ZalveTia.Engine
@@ -48,6 +48,17 @@ namespace ZalveTia.Engine
         {
             // This overload fills in false for the parameter of the wider overload.
             return GetAllFeatures(false);
+        }
+        /// <summary>
+        /// 获取要素数据集中的所有要素
+        /// </summary>
+        /// <param name="bClone">是否返回要素的副本</param>
+        /// <returns>要素数据集中的所有要素</returns>
+        public GSY.GSOFeatures GetAllFeatures(bool bClone)
+        {
+            if (m_pDataset != null)
+                return new GSY.GSOFeatures(GSCNative.GSFeatureDataset_GetAllFeatures((GSC.GSFeatureDataset*)m_pDataset, (byte)(bClone ? 1 : 0)));
+            return null;
         }
     }
 }
