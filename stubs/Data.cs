@@ -215,108 +215,108 @@ namespace GSC
             return 1;
         }
     }
-}
 
-internal static unsafe partial class GSCNative
-{
-    internal static void GSDataSourceCnn_SetDatabase(GSDataSourceCnn* cnn, string server, string port, string typeName, string database, string user, string password)
+    internal static unsafe partial class GSCNative
     {
-        DataSourceCnnState state = NativeObjects.Get<DataSourceCnnState>(cnn);
-        state.Server = server ?? "";
-        state.Port = port ?? "";
-        state.TypeName = typeName ?? "";
-        state.Database = database ?? "";
-        state.User = user ?? "";
-        state.Password = password ?? "";
-    }
-
-    internal static GSDataManager* GSDataManager_Construct(GSDataManager* p)
-    {
-        NativeObjects.Register(p, new DataManagerState());
-        return p;
-    }
-
-    internal static void GSDataManager_Destruct(GSDataManager* p)
-    {
-        NativeObjects.Drop(p);
-    }
-
-    internal static int GSDataset_IsFeatureDataset(GSDataset* p)
-    {
-        return NativeObjects.Get<DatasetState>(p) is FeatureDatasetState ? 1 : 0;
-    }
-
-    internal static GSDataset* GSFeature_GetDataset(GSFeature* p)
-    {
-        return (GSDataset*)NativeObjects.Get<FeatureState>(p).Dataset;
-    }
-
-    internal static void GSFeature_AddRef(GSFeature* p) { p->AddRef(); }
-
-    internal static void GSFeature_Release(GSFeature* p) { p->Release(); }
-
-    internal static GSFeature* GSFeature_Clone(GSFeature* p) { return p->Clone(); }
-
-    internal static int GSFeature_GetFieldIndex(GSFeature* p, string fieldName)
-    {
-        List<IntPtr> defs = NativeObjects.Get<FeatureState>(p).FieldDefs;
-        return defs.FindIndex(def => NativeObjects.Get<FieldDefState>((void*)def).Name.Text == fieldName);
-    }
-
-    /// <summary>The definition of the field at the index, or null outside [0, count-1].</summary>
-    internal static GSFieldAttr.GSFieldDef* GSFeature_GetFieldDef(GSFeature* p, int nIndex)
-    {
-        List<IntPtr> defs = NativeObjects.Get<FeatureState>(p).FieldDefs;
-        return nIndex >= 0 && nIndex < defs.Count ? (GSFieldAttr.GSFieldDef*)defs[nIndex] : null;
-    }
-
-    /// <summary>Deletes the field at the index; an index outside [0, count-1] deletes nothing.</summary>
-    internal static void GSFeature_DeleteField(GSFeature* p, int nIndex)
-    {
-        List<IntPtr> defs = NativeObjects.Get<FeatureState>(p).FieldDefs;
-        if (nIndex >= 0 && nIndex < defs.Count)
+        internal static void GSDataSourceCnn_SetDatabase(GSDataSourceCnn* cnn, string server, string port, string typeName, string database, string user, string password)
         {
-            NativeObjects.Drop((void*)defs[nIndex]);
-            NativeObjects.Free((void*)defs[nIndex]);
-            defs.RemoveAt(nIndex);
+            DataSourceCnnState state = NativeObjects.Get<DataSourceCnnState>(cnn);
+            state.Server = server ?? "";
+            state.Port = port ?? "";
+            state.TypeName = typeName ?? "";
+            state.Database = database ?? "";
+            state.User = user ?? "";
+            state.Password = password ?? "";
         }
-    }
 
-    /// <summary>A new array of the dataset's features: shared ones, or copies when bClone is set.</summary>
-    internal static GSFeatureArray* GSFeatureDataset_GetAllFeatures(GSFeatureDataset* p, byte bClone)
-    {
-        FeatureArrayState array = new FeatureArrayState();
-        foreach (IntPtr feature in NativeObjects.Get<FeatureDatasetState>(p).Features)
+        internal static GSDataManager* GSDataManager_Construct(GSDataManager* p)
         {
-            GSFeature* pFeature = (GSFeature*)feature;
-            if (bClone != 0)
-            {
-                pFeature = pFeature->Clone();
-            }
-            else
-            {
-                pFeature->AddRef();
-            }
-            array.Features.Add((IntPtr)pFeature);
+            NativeObjects.Register(p, new DataManagerState());
+            return p;
         }
-        return NativeObjects.Create<GSFeatureArray>(array);
-    }
 
-    internal static void GSFeatureArray_Destruct(GSFeatureArray* p)
-    {
-        Module1.aaak(p);
-        NativeObjects.Drop(p);
-    }
+        internal static void GSDataManager_Destruct(GSDataManager* p)
+        {
+            NativeObjects.Drop(p);
+        }
 
-    internal static GSFieldAttr* GSFieldAttr_Construct(GSFieldAttr* p)
-    {
-        NativeObjects.Register(p, new FieldAttrState());
-        return p;
-    }
+        internal static int GSDataset_IsFeatureDataset(GSDataset* p)
+        {
+            return NativeObjects.Get<DatasetState>(p) is FeatureDatasetState ? 1 : 0;
+        }
 
-    internal static void GSFieldAttr_Destruct(GSFieldAttr* p)
-    {
-        NativeObjects.Drop(p);
+        internal static GSDataset* GSFeature_GetDataset(GSFeature* p)
+        {
+            return (GSDataset*)NativeObjects.Get<FeatureState>(p).Dataset;
+        }
+
+        internal static void GSFeature_AddRef(GSFeature* p) { p->AddRef(); }
+
+        internal static void GSFeature_Release(GSFeature* p) { p->Release(); }
+
+        internal static GSFeature* GSFeature_Clone(GSFeature* p) { return p->Clone(); }
+
+        internal static int GSFeature_GetFieldIndex(GSFeature* p, string fieldName)
+        {
+            List<IntPtr> defs = NativeObjects.Get<FeatureState>(p).FieldDefs;
+            return defs.FindIndex(def => NativeObjects.Get<FieldDefState>((void*)def).Name.Text == fieldName);
+        }
+
+        /// <summary>The definition of the field at the index, or null outside [0, count-1].</summary>
+        internal static GSFieldAttr.GSFieldDef* GSFeature_GetFieldDef(GSFeature* p, int nIndex)
+        {
+            List<IntPtr> defs = NativeObjects.Get<FeatureState>(p).FieldDefs;
+            return nIndex >= 0 && nIndex < defs.Count ? (GSFieldAttr.GSFieldDef*)defs[nIndex] : null;
+        }
+
+        /// <summary>Deletes the field at the index; an index outside [0, count-1] deletes nothing.</summary>
+        internal static void GSFeature_DeleteField(GSFeature* p, int nIndex)
+        {
+            List<IntPtr> defs = NativeObjects.Get<FeatureState>(p).FieldDefs;
+            if (nIndex >= 0 && nIndex < defs.Count)
+            {
+                NativeObjects.Drop((void*)defs[nIndex]);
+                NativeObjects.Free((void*)defs[nIndex]);
+                defs.RemoveAt(nIndex);
+            }
+        }
+
+        /// <summary>A new array of the dataset's features: shared ones, or copies when bClone is set.</summary>
+        internal static GSFeatureArray* GSFeatureDataset_GetAllFeatures(GSFeatureDataset* p, byte bClone)
+        {
+            FeatureArrayState array = new FeatureArrayState();
+            foreach (IntPtr feature in NativeObjects.Get<FeatureDatasetState>(p).Features)
+            {
+                GSFeature* pFeature = (GSFeature*)feature;
+                if (bClone != 0)
+                {
+                    pFeature = pFeature->Clone();
+                }
+                else
+                {
+                    pFeature->AddRef();
+                }
+                array.Features.Add((IntPtr)pFeature);
+            }
+            return NativeObjects.Create<GSFeatureArray>(array);
+        }
+
+        internal static void GSFeatureArray_Destruct(GSFeatureArray* p)
+        {
+            global::Module1.aaak(p);
+            NativeObjects.Drop(p);
+        }
+
+        internal static GSFieldAttr* GSFieldAttr_Construct(GSFieldAttr* p)
+        {
+            NativeObjects.Register(p, new FieldAttrState());
+            return p;
+        }
+
+        internal static void GSFieldAttr_Destruct(GSFieldAttr* p)
+        {
+            NativeObjects.Drop(p);
+        }
     }
 }
 
