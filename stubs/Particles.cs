@@ -66,9 +66,9 @@ namespace GSC
         }
     }
 
-    internal class ParticleEmitterState : ICloneable
+    internal abstract class ParticleEmitterState : ICloneable
     {
-        internal virtual GSEParticleEmitterType Type => GSEParticleEmitterType.Point;
+        internal abstract GSEParticleEmitterType Type { get; }
         internal List<IntPtr> Effectors = new List<IntPtr>();
         internal List<GSVec4f> ColorValRnd = new List<GSVec4f>();
         internal ParticleText Name = new ParticleText("");
@@ -107,6 +107,7 @@ namespace GSC
 
     internal class PointParticleEmitterState : ParticleEmitterState
     {
+        internal override GSEParticleEmitterType Type => GSEParticleEmitterType.Point;
         internal double X, Y, Z;
     }
 
@@ -133,14 +134,14 @@ namespace GSC
         internal override GSEParticleEmitterType Type => GSEParticleEmitterType.Sphere;
     }
 
-    internal class ParticleEffectorState : ICloneable
+    internal abstract class ParticleEffectorState : ICloneable
     {
         internal readonly GSEParticleEffectorType Type;
         internal ParticleText Name = new ParticleText("");
         internal float StartTime, EndTime;
         internal GSParticleEffector.TimeType StartTimeType, EndTimeType;
 
-        internal ParticleEffectorState(GSEParticleEffectorType type)
+        protected ParticleEffectorState(GSEParticleEffectorType type)
         {
             Type = type;
         }
@@ -165,11 +166,31 @@ namespace GSC
         internal float Bounce;
     }
 
-    /// <summary>The state of the effectors that change a pair of values: size growth, scale.</summary>
-    internal sealed class PairParticleEffectorState : ParticleEffectorState
+    internal sealed class CentripParticleEffectorState : ParticleEffectorState
     {
-        internal PairParticleEffectorState(GSEParticleEffectorType type) : base(type) { }
+        internal CentripParticleEffectorState() : base(GSEParticleEffectorType.Centrip) { }
+    }
+
+    internal sealed class PathParticleEffectorState : ParticleEffectorState
+    {
+        internal PathParticleEffectorState() : base(GSEParticleEffectorType.Path) { }
+    }
+
+    /// <summary>The state of the effectors that change a pair of values: size growth, scale.</summary>
+    internal abstract class PairParticleEffectorState : ParticleEffectorState
+    {
+        protected PairParticleEffectorState(GSEParticleEffectorType type) : base(type) { }
         internal float X, Y;
+    }
+
+    internal sealed class IncreseSizeParticleEffectorState : PairParticleEffectorState
+    {
+        internal IncreseSizeParticleEffectorState() : base(GSEParticleEffectorType.IncreseSize) { }
+    }
+
+    internal sealed class ScaleParticleEffectorState : PairParticleEffectorState
+    {
+        internal ScaleParticleEffectorState() : base(GSEParticleEffectorType.Scale) { }
     }
 
     internal sealed class MoveParticleEffectorState : ParticleEffectorState
@@ -380,14 +401,14 @@ internal partial class Module1
         return p;
     }
 
-    internal static unsafe GSCentripParticleEffector* abqy(GSCentripParticleEffector* p) => ConstructEffector(p, new ParticleEffectorState(GSEParticleEffectorType.Centrip));
+    internal static unsafe GSCentripParticleEffector* abqy(GSCentripParticleEffector* p) => ConstructEffector(p, new CentripParticleEffectorState());
     internal static unsafe GSColorParticleEffector* abrt(GSColorParticleEffector* p) => ConstructEffector(p, new ColorParticleEffectorState());
     internal static unsafe GSDeflectorPlaneParticleEffector* abqw(GSDeflectorPlaneParticleEffector* p) => ConstructEffector(p, new DeflectorPlaneParticleEffectorState());
-    internal static unsafe GSIncreseSizeParticleEffector* abrm(GSIncreseSizeParticleEffector* p) => ConstructEffector(p, new PairParticleEffectorState(GSEParticleEffectorType.IncreseSize));
+    internal static unsafe GSIncreseSizeParticleEffector* abrm(GSIncreseSizeParticleEffector* p) => ConstructEffector(p, new IncreseSizeParticleEffectorState());
     internal static unsafe GSMoveParticleEffector* abrg(GSMoveParticleEffector* p) => ConstructEffector(p, new MoveParticleEffectorState());
-    internal static unsafe GSPathParticleEffector* abqx(GSPathParticleEffector* p) => ConstructEffector(p, new ParticleEffectorState(GSEParticleEffectorType.Path));
+    internal static unsafe GSPathParticleEffector* abqx(GSPathParticleEffector* p) => ConstructEffector(p, new PathParticleEffectorState());
     internal static unsafe GSRotParticleEffector* abrj(GSRotParticleEffector* p) => ConstructEffector(p, new RotParticleEffectorState());
-    internal static unsafe GSScaleParticleEffector* abrp(GSScaleParticleEffector* p) => ConstructEffector(p, new PairParticleEffectorState(GSEParticleEffectorType.Scale));
+    internal static unsafe GSScaleParticleEffector* abrp(GSScaleParticleEffector* p) => ConstructEffector(p, new ScaleParticleEffectorState());
 
     /// <summary>A new effector with a copy of the state of the one at p.</summary>
     internal static unsafe GSParticleEffector* abru(GSParticleEffector* p) => NativeObjects.Create<GSParticleEffector>(EffectorOf(p).Clone());
