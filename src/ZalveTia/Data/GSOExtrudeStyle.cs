@@ -25,6 +25,27 @@ namespace ZalveTia.Data
 			}
 		}
 		/// <summary>
+		/// bClone nonzero makes an owned copy of the native extrude style; zero borrows it.
+		/// </summary>
+		internal unsafe GSOExtrudeStyle(GSC.GSExtrudeStyle* pExtrudeStyle, byte bClone)
+		{
+			this.m_pExtrudeStyle = (bClone != 0) ? pExtrudeStyle->Clone() : pExtrudeStyle;
+			this.m_bDisposable = bClone != 0;
+		}
+		/// <summary>
+		/// Frees the native extrude style only when owned, and forgets the pointer in either case.
+		/// </summary>
+		private unsafe void acfz()
+		{
+			GSC.GSExtrudeStyle* pExtrudeStyle = this.m_pExtrudeStyle;
+			if (this.m_bDisposable && pExtrudeStyle != null)
+			{
+				pExtrudeStyle->Destruct();
+				Module1.delete(pExtrudeStyle);
+			}
+			this.m_pExtrudeStyle = null;
+		}
+		/// <summary>
 		/// Throws when the extrude style is borrowed, to avoid freeing native memory that another
 		/// object still holds.
 		/// </summary>

@@ -5,6 +5,16 @@ namespace ZalveTia.Data
     /// </summary>
     public class GSOGeometryPointStyle3D : GSOPointStyle3D
     {
+        public unsafe GSOGeometryPointStyle3D(GSOGeometryPointStyle3D style3D)
+        {
+            Attach(style3D.m_pStyle, true);
+        }
+
+        internal unsafe GSOGeometryPointStyle3D(GSC.GSGeometryPointStyle3D* pStyle, bool bCloned)
+        {
+            Attach((GSC.GSStyle*)pStyle, bCloned);
+        }
+
         public override GSOStyle Clone()
         {
             return new GSOGeometryPointStyle3D(this);

@@ -26,6 +26,16 @@ namespace ZalveTia.Data
 			}
 		}
 
+		/// <summary>
+		/// bClone nonzero makes an owned deep copy; zero borrows pLabelStyle, and then
+		/// Dispose(true) throws instead of freeing it.
+		/// </summary>
+		internal unsafe GSOLabelStyle(GSLabelStyle* pLabelStyle, byte bClone)
+		{
+			this.m_pLabelStyle = (bClone != 0) ? pLabelStyle->Clone() : pLabelStyle;
+			this.m_bDisposable = bClone != 0;
+		}
+
 		public unsafe EnumTracktionLineType TracktionLineType
 		{
 			get
@@ -351,6 +361,18 @@ namespace ZalveTia.Data
 				throw new InvalidOperationException(InternationalResources.GetString(InternationalResources.CannotDispose));
 			}
 			this.ReleaseInnerPointer();
+		}
+
+		private unsafe void ReleaseInnerPointer()
+		{
+			GSLabelStyle* gSLabelStyle = this.m_pLabelStyle;
+			if (this.m_bDisposable && gSLabelStyle != null)
+			{
+				gSLabelStyle->Destruct();
+				ManagedHelper.delete(gSLabelStyle);
+			}
+			// Cleared in both cases, so a second release does nothing.
+			this.m_pLabelStyle = null;
 		}
 	}
 }

@@ -8,6 +8,20 @@ namespace ZalveTia.Data
 {
 	public partial class GSOLineStyle3D : GSOStyle3D
 	{
+		/// <summary>
+		/// For the derived styles, which attach their native style themselves.
+		/// </summary>
+		private protected GSOLineStyle3D()
+		{
+		}
+		public unsafe GSOLineStyle3D(GSOLineStyle3D style3D)
+		{
+			this.Attach(style3D.m_pStyle, true);
+		}
+		internal unsafe GSOLineStyle3D(GSC.GSLineStyle3D* pStyle, bool bCloned)
+		{
+			this.Attach((GSC.GSStyle*)pStyle, bCloned);
+		}
 		public unsafe bool VertexVisible
 		{
 			[return: MarshalAs(UnmanagedType.U1)]

@@ -25,6 +25,20 @@ namespace ZalveTia.Data
 				this.m_pMeshUVMoveParam = value;
 			}
 		}
+		/// <summary>
+		/// bClone nonzero copies the parameter block into one this wrapper owns; zero borrows it.
+		/// </summary>
+		internal unsafe GSOMeshUVMoveParam(GSC.GSSMeshUVMoveParam* pMeshUVMoveParam, byte bClone)
+		{
+			if (bClone != 0)
+			{
+				GSC.GSSMeshUVMoveParam* pCopy = (GSC.GSSMeshUVMoveParam*)Module1.@new((ulong)sizeof(GSC.GSSMeshUVMoveParam));
+				*pCopy = *pMeshUVMoveParam;
+				pMeshUVMoveParam = pCopy;
+			}
+			this.m_pMeshUVMoveParam = pMeshUVMoveParam;
+			this.m_bDisposable = bClone != 0;
+		}
 		private void DisposeChecked()
 		{
 			if (!this.m_bDisposable)

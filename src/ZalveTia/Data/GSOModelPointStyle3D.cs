@@ -8,6 +8,19 @@ namespace ZalveTia.Data
     public partial class GSOModelPointStyle3D:GSOPointStyle3D
     {
         /// <summary>
+        /// 深拷贝构造方法，新对象拥有自己的原生样式
+        /// </summary>
+        public unsafe GSOModelPointStyle3D(GSOModelPointStyle3D style3D)
+        {
+            Attach(style3D.m_pStyle, true);
+        }
+
+        internal unsafe GSOModelPointStyle3D(GSC.GSModelPointStyle3D* pStyle, bool bCloned)
+        {
+            Attach((GSC.GSStyle*)pStyle, bCloned);
+        }
+
+        /// <summary>
         /// Delegates to the copy constructor, so the clone is a separate style object.
         /// </summary>
         public override GSOStyle Clone()

@@ -7,6 +7,18 @@ namespace ZalveTia.Data
     /// </summary>
     public partial class GSOSimplePointStyle3D : GSOPointStyle3D
     {
+        /// <summary>
+        /// 深拷贝构造方法，新对象拥有自己的原生样式
+        /// </summary>
+        public unsafe GSOSimplePointStyle3D(GSOSimplePointStyle3D style3D)
+        {
+            Attach(style3D.m_pStyle, true);
+        }
+
+        internal unsafe GSOSimplePointStyle3D(GSC.GSSimplePointStyle3D* pStyle, bool bCloned)
+        {
+            Attach((GSC.GSStyle*)pStyle, bCloned);
+        }
 
         /// <summary>
         /// 模型大小

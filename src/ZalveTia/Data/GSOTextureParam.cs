@@ -25,6 +25,38 @@ namespace ZalveTia.Data
 			}
 		}
 		/// <summary>
+		/// With bCloned true the native parameters are copied and owned; with false they are
+		/// borrowed from their owner.
+		/// </summary>
+		internal unsafe GSOTextureParam(GSC.GSTextureParam* pTextureParam, [MarshalAs(UnmanagedType.U1)] bool bCloned)
+		{
+			this.m_pTextureParam = bCloned ? pTextureParam->Clone() : pTextureParam;
+			this.m_bDisposable = bCloned;
+		}
+		/// <summary>
+		/// Deep copy; a detached source gives an owned but empty wrapper whose members return
+		/// defaults.
+		/// </summary>
+		public unsafe GSOTextureParam(GSOTextureParam texparam)
+		{
+			GSC.GSTextureParam* pTextureParam = texparam.m_pTextureParam;
+			this.m_pTextureParam = (pTextureParam != null) ? pTextureParam->Clone() : null;
+			this.m_bDisposable = true;
+		}
+		/// <summary>
+		/// Frees the native parameters only when owned, and forgets the pointer in either case.
+		/// </summary>
+		private unsafe void acfx()
+		{
+			GSC.GSTextureParam* pTextureParam = this.m_pTextureParam;
+			if (this.m_bDisposable && pTextureParam != null)
+			{
+				pTextureParam->Destruct();
+				Module1.delete(pTextureParam);
+			}
+			this.m_pTextureParam = null;
+		}
+		/// <summary>
 		/// Throws when this wrapper only borrows the native parameters, so shared native state is
 		/// never freed from here.
 		/// </summary>

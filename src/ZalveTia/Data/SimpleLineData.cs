@@ -1,13 +1,33 @@
 using System.Runtime.InteropServices;
 
 using GSO = ZalveTia.Data;
-using GSC = GSC;
+using GSC;
 using ZalveTia.Data;
 
 namespace ZalveTia.Data
 {
     public partial class GSOIconPointStyle3D : GSOPointStyle3D
     {
+        /// <summary>
+        /// For the marker style, which attaches its native style itself.
+        /// </summary>
+        private protected GSOIconPointStyle3D()
+        {
+        }
+
+        /// <summary>
+        /// Duplicates the source's native style, so the new instance owns its own copy.
+        /// </summary>
+        unsafe public GSOIconPointStyle3D(GSOIconPointStyle3D style3D)
+        {
+            Attach(style3D.m_pStyle, true);
+        }
+
+        unsafe internal GSOIconPointStyle3D(GSC.GSIconPointStyle3D *pStyle, [MarshalAs(UnmanagedType.U1)] bool bCloned)
+        {
+            Attach((GSC.GSStyle *)pStyle, bCloned);
+        }
+
         /// <summary>
         /// With no native style, the getter reports 1.0 and the setter does nothing.
         /// </summary>

@@ -1,0 +1,10 @@
+namespace ZalveTia.Data
+{
+    /// <summary>
+    /// 箭头形状
+    /// </summary>
+    public enum EnumArrowShape
+    {
+        Shape3D
+    }
+}

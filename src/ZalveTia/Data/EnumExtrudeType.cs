@@ -1,0 +1,10 @@
+namespace ZalveTia.Data
+{
+    /// <summary>
+    /// 拉伸方式
+    /// </summary>
+    public enum EnumExtrudeType
+    {
+        ExtrudeNone
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZalveTia.Data
+{
+    /// <summary>
+    /// 纹理尺寸的含义
+    /// </summary>
+    public enum EnumTexSizeType
+    {
+        RepeatCount
+    }
+}

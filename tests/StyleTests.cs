@@ -1,0 +1,319 @@
+using System;
+using GSC;
+using ZalveTia.Data;
+using Xunit;
+
+namespace ZalveTia.Tests
+{
+    public unsafe class StyleTests
+    {
+        /// <summary>A style as the engine hands it on (a layer's or a geometry's): borrowed.</summary>
+        private static GSOStyle EngineStyle(StyleState state)
+        {
+            return GSOStyle.CreateManagedInstance((GSStyle*)NativeObjects.Create<GSStyle>(state));
+        }
+
+        private static GSTextStyle* EngineTextStyle()
+        {
+            return (GSTextStyle*)NativeObjects.Allocate(1);
+        }
+
+        [Fact]
+        public void EngineStylesComeWrappedInTheClassOfTheirKind()
+        {
+            Assert.IsType<GSOSimpleLineStyle3D>(EngineStyle(new SimpleLineStyle3DState()));
+            Assert.IsType<GSOLineStyle3D>(EngineStyle(new LineStyle3DState()));
+            Assert.IsType<GSOSimplePointStyle3D>(EngineStyle(new SimplePointStyle3DState()));
+            Assert.IsType<GSOIconPointStyle3D>(EngineStyle(new IconPointStyle3DState()));
+            Assert.IsType<GSOMarkerStyle3D>(EngineStyle(new MarkerStyle3DState()));
+            Assert.IsType<GSOModelPointStyle3D>(EngineStyle(new ModelPointStyle3DState()));
+            Assert.IsType<GSOGeometryPointStyle3D>(EngineStyle(new GeometryPointStyle3DState()));
+            Assert.Null(EngineStyle(new StyleState()));
+        }
+
+        [Fact]
+        public void ClonedLineStyleKeepsTheSettingsAndStandsAlone()
+        {
+            GSOSimpleLineStyle3D style = (GSOSimpleLineStyle3D)EngineStyle(new SimpleLineStyle3DState());
+            style.LineWidth = 2.5;
+            style.LineType = (EnumLineType)2;
+            style.VertexVisible = true;
+            style.UsingBlur = true;
+
+            GSOSimpleLineStyle3D clone = (GSOSimpleLineStyle3D)style.Clone();
+            clone.LineWidth = 4;
+
+            Assert.Equal(2.5, style.LineWidth);
+            Assert.Equal(4, clone.LineWidth);
+            Assert.Equal((EnumLineType)2, clone.LineType);
+            Assert.True(clone.VertexVisible && clone.UsingBlur);
+            clone.Dispose();
+            Assert.Equal(2.5, style.LineWidth);
+        }
+
+        [Fact]
+        public void CopyTakesTheSettingsOfAnotherStyle()
+        {
+            GSOSimplePointStyle3D from = (GSOSimplePointStyle3D)EngineStyle(new SimplePointStyle3DState());
+            GSOSimplePointStyle3D to = (GSOSimplePointStyle3D)EngineStyle(new SimplePointStyle3DState());
+            from.PointSize = 6;
+            from.UsingLight = true;
+
+            to.Copy(from);
+
+            Assert.Equal(6, to.PointSize);
+            Assert.True(to.UsingLight);
+        }
+
+        [Fact]
+        public void MarkerStyleHoldsItsTextStyleAndSwitches()
+        {
+            GSOMarkerStyle3D marker = (GSOMarkerStyle3D)EngineStyle(new MarkerStyle3DState());
+            GSTextStyle* text = EngineTextStyle();
+            marker.TextStyle = new GSOTextStyle(text, 0);
+            marker.IconScale = 0.1;
+            marker.TextVisible = true;
+            marker.IconAvoidance = true;
+
+            GSOMarkerStyle3D clone = (GSOMarkerStyle3D)marker.Clone();
+
+            Assert.True(clone.TextStyle.gscHandle == text);
+            Assert.Equal((double)0.1f, clone.IconScale);
+            Assert.True(clone.TextVisible && clone.IconAvoidance);
+            Assert.False(clone.IconVisible);
+            Assert.Equal("", clone.IconPath);
+            marker.TextStyle = null;
+            Assert.Null(marker.TextStyle);
+        }
+
+        [Fact]
+        public void DetachedOrDisposedStylesReadDefaultsAndRefuseToClone()
+        {
+            GSOStyle3D detached = new GSOStyle3D();
+            detached.UsingDepthTest = true;
+            detached.UsingTexture = false;
+            Assert.False(detached.UsingDepthTest);
+            Assert.True(detached.UsingTexture && detached.UsingLight && detached.UsingSingleColor);
+            Assert.True(detached.UsingBothFace && detached.UsingBlur);
+            Assert.Null(detached.Clone());
+
+            GSOSimpleLineStyle3D line = (GSOSimpleLineStyle3D)EngineStyle(new SimpleLineStyle3DState());
+            line.Dispose();
+            line.LineWidth = 3;
+            Assert.Equal(1, line.LineWidth);
+            Assert.Equal(EnumLineType.Solid, line.LineType);
+            Assert.False(line.ArrowVisible);
+            Assert.Throws<ObjectDisposedException>(() => line.Clone());
+
+            GSOMarkerStyle3D marker = (GSOMarkerStyle3D)EngineStyle(new MarkerStyle3DState());
+            marker.Dispose();
+            Assert.Equal(1.0, marker.IconScale);
+            Assert.Equal("", marker.IconPath);
+            Assert.Null(marker.TextStyle);
+            Assert.False(marker.TextVisible);
+        }
+
+        [Fact]
+        public void DisposingABorrowedStyleLeavesTheEngineStyleAndCopyIgnoresNull()
+        {
+            GSStyle* native = (GSStyle*)NativeObjects.Create<GSStyle>(new SimplePointStyle3DState());
+            GSOSimplePointStyle3D borrowed = (GSOSimplePointStyle3D)GSOStyle.CreateManagedInstance(native);
+            borrowed.PointSize = 3;
+            borrowed.Dispose();
+            Assert.Equal(1, borrowed.PointSize);
+            Assert.Equal(3, ((GSOSimplePointStyle3D)GSOStyle.CreateManagedInstance(native)).PointSize);
+
+            GSOSimplePointStyle3D style = (GSOSimplePointStyle3D)GSOStyle.CreateManagedInstance(native);
+            style.Copy(null);
+            style.Copy(borrowed);
+            Assert.Equal(3, style.PointSize);
+        }
+    
+        [Fact]
+        public void LabelShowsAStyleAndCopiesIntoANewLabel()
+        {
+            GSOLabelStyle style = new GSOLabelStyle(NativeObjects.Create<GSLabelStyle>(new LabelStyleState()), 0);
+            style.HasTracktionLine = true;
+            style.MaxVisibleDistance = 5000;
+            style.BackGranularity = 300;
+            GSTextStyle* text = EngineTextStyle();
+            style.TextStyle = new GSOTextStyle(text, 0);
+
+            using (GSOLabel label = new GSOLabel())
+            {
+                label.Visible = true;
+                label.Style = style;
+                using (GSOLabel copy = new GSOLabel(label))
+                {
+                    Assert.True(copy.Visible);
+                    GSOLabelStyle shown = copy.Style;
+                    Assert.True(shown.HasTracktionLine);
+                    Assert.Equal(5000, shown.MaxVisibleDistance);
+                    Assert.Equal(44, shown.BackGranularity);
+                    Assert.True(shown.TextStyle.gscHandle == text);
+                }
+                label.Style = null;
+                Assert.Null(label.Style);
+            }
+        }
+
+        [Fact]
+        public void LabelsAndLabelStylesKeepTheirRules()
+        {
+            GSOLabel empty = new GSOLabel(null);
+            empty.Visible = true;
+            Assert.False(empty.Visible);
+            Assert.Null(empty.Style);
+            empty.Dispose();
+
+            GSOLabel owner = new GSOLabel();
+            GSOLabel borrowed = new GSOLabel(owner.gscHandle, 0);
+            Assert.Throws<InvalidOperationException>(() => borrowed.Dispose());
+            owner.Dispose();
+            Assert.False(owner.Visible);
+
+            GSOLabelStyle style = new GSOLabelStyle(NativeObjects.Create<GSLabelStyle>(new LabelStyleState()), 0);
+            GSTextStyle* text = EngineTextStyle();
+            style.TextStyle = new GSOTextStyle(text, 0);
+            style.TextStyle = null;
+            Assert.True(style.TextStyle.gscHandle == text);
+            Assert.Throws<InvalidOperationException>(() => style.Dispose());
+
+            GSOLabelStyle detached = new GSOLabelStyle(null, 0);
+            Assert.Equal(EnumTracktionLineType.Dot, detached.TracktionLineType);
+            Assert.Equal(EnumLabelBackEffect.EFFECT_SOLID, detached.BackFillEffect);
+            Assert.Equal(-1, detached.MinVisibleDistance);
+            Assert.Null(detached.TextStyle);
+        }
+
+        [Fact]
+        public void ExtrudeStyleHandsOnItsBodyAndTailStyles()
+        {
+            GSOExtrudeStyle extrude = new GSOExtrudeStyle(NativeObjects.Create<GSExtrudeStyle>(new ExtrudeStyleState()), 0);
+            GSOStyle body = EngineStyle(new SimpleLineStyle3DState());
+            extrude.ExtrudeType = (EnumExtrudeType)1;
+            extrude.ExtrudeValue = 12.5;
+            extrude.BodyPartVisible = true;
+            extrude.BodyStyle = body;
+
+            Assert.Equal((EnumExtrudeType)1, extrude.ExtrudeType);
+            Assert.Equal(12.5, extrude.ExtrudeValue);
+            Assert.True(extrude.BodyPartVisible);
+            Assert.False(extrude.HeadPartVisible);
+            Assert.Equal("", extrude.ExtrudeField);
+            Assert.IsType<GSOSimpleLineStyle3D>(extrude.BodyStyle);
+            Assert.True(extrude.BodyStyle.gscHandle == body.gscHandle);
+            Assert.Null(extrude.TailStyle);
+            extrude.BodyStyle = null;
+            Assert.Null(extrude.BodyStyle);
+        }
+
+        [Fact]
+        public void BorrowedExtrudeStylesRefuseDisposeAndOwnedOnesFreeTheirCopy()
+        {
+            GSExtrudeStyle* native = NativeObjects.Create<GSExtrudeStyle>(new ExtrudeStyleState());
+            GSOExtrudeStyle borrowed = new GSOExtrudeStyle(native, 0);
+            Assert.Throws<InvalidOperationException>(() => borrowed.Dispose());
+
+            GSOExtrudeStyle owned = new GSOExtrudeStyle(native, 1);
+            owned.ExtrudeValue = 3;
+            owned.Dispose();
+            Assert.Equal(0, owned.ExtrudeValue);
+            Assert.Equal(EnumExtrudeType.ExtrudeNone, owned.ExtrudeType);
+            Assert.Equal("", owned.ExtrudeField);
+            Assert.Null(owned.BodyStyle);
+            Assert.Equal(0, borrowed.ExtrudeValue);
+        }
+
+        [Fact]
+        public void TextureParamClonesAndCopiesItsPlacement()
+        {
+            GSOTextureParam texture = new GSOTextureParam(NativeObjects.Create<GSTextureParam>(new TextureParamState()), false);
+            texture.USize = 2;
+            texture.Rotation = 45;
+            texture.VSizeType = (EnumTexSizeType)1;
+            texture.IsMipMapUsed = true;
+
+            GSOTextureParam clone = texture.Clone();
+            clone.USize = 8;
+            GSOTextureParam other = new GSOTextureParam(NativeObjects.Create<GSTextureParam>(new TextureParamState()), false);
+            other.Copy(clone);
+
+            Assert.Equal(2, texture.USize);
+            Assert.Equal(8, other.USize);
+            Assert.Equal(45, other.Rotation);
+            Assert.Equal((EnumTexSizeType)1, other.VSizeType);
+            Assert.True(other.IsMipMapUsed);
+            clone.Dispose();
+        }
+
+        [Fact]
+        public void TextureParamsKeepTheirRules()
+        {
+            GSOTextureParam borrowed = new GSOTextureParam(NativeObjects.Create<GSTextureParam>(new TextureParamState()), false);
+            Assert.Throws<InvalidOperationException>(() => borrowed.Dispose());
+
+            GSOTextureParam owned = borrowed.Clone();
+            owned.Dispose();
+            owned.StartU = 5;
+            Assert.Equal(-1f, owned.StartU);
+            Assert.Equal(EnumTexSizeType.RepeatCount, owned.USizeType);
+            Assert.False(owned.IsDataAsynLoaded);
+            borrowed.Copy(owned);
+            borrowed.Copy(null);
+            Assert.Equal(0f, borrowed.StartU);
+
+            GSOTextureParam empty = owned.Clone();
+            Assert.Equal(-1f, empty.VSize);
+            empty.Dispose();
+        }
+
+        [Fact]
+        public void MaterialClonesIntoAnIndependentMaterial()
+        {
+            using (GSOMaterial material = new GSOMaterial())
+            {
+                material.isTextureChange = true;
+                using (GSOMaterial clone = material.Clone())
+                {
+                    clone.isTextureChange = false;
+                    Assert.True(material.isTextureChange);
+                    Assert.Equal("", clone.TexturePath);
+                }
+            }
+        }
+
+        [Fact]
+        public void DisposedMaterialReadsDefaultsAndClonesIntoADefaultOne()
+        {
+            GSOMaterial material = new GSOMaterial();
+            material.isTextureChange = true;
+            material.Dispose();
+            material.Dispose();
+            Assert.False(material.isTextureChange);
+            Assert.Equal("", material.TexturePath);
+            using (GSOMaterial clone = material.Clone())
+            {
+                Assert.False(clone.isTextureChange);
+            }
+        }
+
+        [Fact]
+        public void MeshUVMoveParamReadsTheMeshIdFromTheBlock()
+        {
+            GSSMeshUVMoveParam* block = (GSSMeshUVMoveParam*)NativeObjects.Allocate((ulong)sizeof(GSSMeshUVMoveParam));
+            GSOMeshUVMoveParam param = new GSOMeshUVMoveParam(block, 0);
+            param.MeshID = 7;
+            Assert.Equal(7, block->MeshID);
+
+            GSOMeshUVMoveParam copy = new GSOMeshUVMoveParam(block, 1);
+            block->MeshID = 9;
+            Assert.Equal(7, copy.MeshID);
+
+            Assert.Throws<InvalidOperationException>(() => param.Dispose());
+            copy.Dispose();
+            copy.MeshID = 3;
+            Assert.Equal(-1, copy.MeshID);
+        }
+}
+}
