@@ -2,8 +2,6 @@
 // parameters, materials and the engine's strings. Setters store, getters return what was stored or
 // the starting value; clones and copies copy the state. Nothing is drawn.
 using System;
-using System.Runtime.InteropServices;
-using System.Text;
 using GSC;
 
 namespace GSC
@@ -11,41 +9,17 @@ namespace GSC
     internal enum GSELineType { }
     internal enum GSEExtrudeType { }
 
-    /// <summary>The text of an engine string, with the UTF-8 buffer that c_str last handed out.</summary>
-    internal sealed class StringState
-    {
-        internal string Text;
-        internal IntPtr Buffer;
-
-        internal StringState(string text)
-        {
-            Text = text;
-        }
-    }
-
+    /// <summary>An engine string: its state is the text with its UTF-8 buffer.</summary>
     internal unsafe partial struct GSString
     {
         internal static GSString* Create(string text)
         {
-            return NativeObjects.Create<GSString>(new StringState(text));
-        }
-
-        internal ulong size()
-        {
-            return (ulong)Encoding.UTF8.GetByteCount(NativeObjects.Of<StringState, GSString>(ref this).Text);
+            return NativeObjects.Create<GSString>(new EngineText { Text = text });
         }
 
         internal sbyte* c_str()
         {
-            StringState state = NativeObjects.Of<StringState, GSString>(ref this);
-            byte[] bytes = Encoding.UTF8.GetBytes(state.Text + "\0");
-            if (state.Buffer != IntPtr.Zero)
-            {
-                Marshal.FreeHGlobal(state.Buffer);
-            }
-            state.Buffer = Marshal.AllocHGlobal(bytes.Length);
-            Marshal.Copy(bytes, 0, state.Buffer, bytes.Length);
-            return (sbyte*)state.Buffer;
+            return NativeObjects.Of<EngineText, GSString>(ref this).Buffer;
         }
     }
 
@@ -158,8 +132,12 @@ namespace GSC
         internal static void GSSimplePointStyle3D_SetPointSize(GSSimplePointStyle3D* p, float value) { NativeObjects.Get<SimplePointStyle3DState>(p).PointSize = value; }
     }
 
-    /// <summary>The engine functions of the icon and marker point styles.</summary>
-    internal static unsafe partial class Module1
+    /// <summary>
+    /// The engine's holder GSC.Module1, here with the functions of the icon and marker point
+    /// styles. It derives from the global Module1, so that a file importing namespace GSC still
+    /// reaches the global Module1's functions (@new, delete …) under the name Module1.
+    /// </summary>
+    internal unsafe partial class Module1 : global::Module1
     {
         private static IconPointStyle3DState Icon(GSIconPointStyle3D* p) { return NativeObjects.Get<IconPointStyle3DState>(p); }
         private static MarkerStyle3DState Marker(GSMarkerStyle3D* p) { return NativeObjects.Get<MarkerStyle3DState>(p); }

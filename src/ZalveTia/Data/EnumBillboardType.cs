@@ -1,7 +1,7 @@
 namespace ZalveTia.Data
 {
     /// <summary>
-    /// 粒子公告板方式
+    /// 粒子朝向类型
     /// </summary>
     public enum EnumBillboardType
     {

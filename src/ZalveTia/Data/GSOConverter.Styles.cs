@@ -1,5 +1,3 @@
-using System.Text;
-
 namespace ZalveTia.Data
 {
     internal static unsafe partial class GSOConverter
@@ -11,7 +9,7 @@ namespace ZalveTia.Data
         /// <returns>托管字符串</returns>
         public static string ToString(GSC.GSString* str)
         {
-            return new string(str->c_str(), 0, (int)str->size(), Encoding.UTF8);
+            return ToString(str->c_str());
         }
     }
 }
