@@ -6,6 +6,7 @@ namespace GSC
     internal partial struct GSAniBreakPoint { }
     internal partial struct GSAniKeyFrame { }
     internal partial struct GSAnimationPage { }
+    internal partial struct GSCameraState { }
     internal partial struct GSDataSource { }
     internal partial struct GSDataset { }
     internal partial struct GSDownloadData { }
@@ -19,6 +20,10 @@ namespace GSC
     internal partial struct GSFont { }
     internal partial struct GSFontItem { }
     internal partial struct GSFontTextureItem { }
+    internal partial struct GSGeoBBox { }
+    internal partial struct GSGeoPoint3D { }
+    internal partial struct GSGeoPolygon3D { }
+    internal partial struct GSGeoPolyline3D { }
     internal partial struct GSGGridTile { }
     internal partial struct GSGeoEntity { }
     internal partial struct GSGeoPowerLineLink { }
@@ -40,6 +45,7 @@ namespace GSC
     internal partial struct GSParticleEffector { }
     internal partial struct GSParticleEmitter { }
     internal partial struct GSPoint2d { }
+    internal partial struct GSPoint3d { }
     internal partial struct GSProjectItem { }
     internal partial struct GSQua4d { }
     internal partial struct GSRawData { }
@@ -116,4 +122,5 @@ namespace GSC
     internal partial struct qj { }
     internal partial struct qk { }
     internal partial struct ql { }
+    internal partial struct NativePoint3ds { }
 }

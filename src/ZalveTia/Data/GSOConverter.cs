@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Data
 {
@@ -20,6 +20,31 @@ namespace ZalveTia.Data
             // pointer is not checked for null.
             GSOGeoBBox managedBox = new GSOGeoBBox(ToRect2d(Module1.zuf(box)), Module1.zug(box), Module1.zuh(box));
             return managedBox;
+        }
+
+        /// <summary>
+        /// 转换矩形为托管类型 <see cref="GSORect2d"/>
+        /// </summary>
+        public static GSORect2d ToRect2d(GSC.GSRect2d rect)
+        {
+            return new GSORect2d(rect.left, rect.top, rect.right, rect.bottom);
+        }
+
+        /// <summary>
+        /// 转换点数组为托管列表; null when there are no points to read.
+        /// </summary>
+        public static System.Collections.Generic.List<GSOPoint3d> ToPoint3DList(GSC.GSPoint3d* points, int count)
+        {
+            if (points == null)
+            {
+                return null;
+            }
+            System.Collections.Generic.List<GSOPoint3d> list = new System.Collections.Generic.List<GSOPoint3d>(count);
+            for (int i = 0; i < count; i++)
+            {
+                list.Add(new GSOPoint3d(points[i].x, points[i].y, points[i].z));
+            }
+            return list;
         }
 
         /// <summary>
@@ -61,8 +86,8 @@ namespace ZalveTia.Data
         public static EnumAlign ToTextAlignment(
             UInt16 gsTextAlignment)
         {
-            // Every input gives BottomLeft; the argument is never read.
-            return EnumAlign.BottomLeft;
+            // The native alignment codes are the enum's numbers, as in ToGSTextAlignment.
+            return (EnumAlign)gsTextAlignment;
         }
         /// <summary>
         /// 转换为 gsTextAlignment

@@ -41,6 +41,22 @@ namespace ZalveTia.Data
 			}
 		}
 
+		public unsafe GSOGeoPoint3D()
+			: this(((GSC.GSGeoPoint3D*)Module1.@new((ulong)sizeof(GSC.GSGeoPoint3D)))->Construct(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
+		internal unsafe GSOGeoPoint3D(GSOGeoPoint3D geometry)
+			: this((GSC.GSGeoPoint3D*)geometry.m_pGeometry, true)
+		{
+		}
+
+		internal unsafe GSOGeoPoint3D(GSC.GSGeoPoint3D* pGeometry, bool bClone)
+			: base((GSC.GSGeometry*)pGeometry, bClone)
+		{
+		}
+
 		/// <summary>
 		/// Clone goes through the copy constructor, giving an independent wrapper.
 		/// </summary>

@@ -81,6 +81,22 @@ namespace ZalveTia.Data
 			}
 		}
 
+		public unsafe GSOGeoPolygon3D()
+			: this(((GSC.GSGeoPolygon3D*)Module1.@new((ulong)sizeof(GSC.GSGeoPolygon3D)))->Construct(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
+		internal unsafe GSOGeoPolygon3D(GSOGeoPolygon3D geometry)
+			: this((GSC.GSGeoPolygon3D*)geometry.m_pGeometry, true)
+		{
+		}
+
+		internal unsafe GSOGeoPolygon3D(GSC.GSGeoPolygon3D* pGeometry, bool bClone)
+			: base((GSC.GSGeometry*)pGeometry, bClone)
+		{
+		}
+
 		public override GSOGeometry Clone()
 		{
 			return new GSOGeoPolygon3D(this);

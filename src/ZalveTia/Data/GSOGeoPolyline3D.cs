@@ -103,6 +103,22 @@ namespace ZalveTia.Data
 			return GSOConverter.ToPoint3DList(((GSGeoPolyline3D*)this.m_pGeometry)->GetPart(index), ((GSGeoPolyline3D*)this.m_pGeometry)->GetPartPointCount(index));
 		}
 
+		public unsafe GSOGeoPolyline3D()
+			: this(((GSC.GSGeoPolyline3D*)Module1.@new((ulong)sizeof(GSC.GSGeoPolyline3D)))->Construct(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
+		internal unsafe GSOGeoPolyline3D(GSOGeoPolyline3D geometry)
+			: this((GSC.GSGeoPolyline3D*)geometry.m_pGeometry, true)
+		{
+		}
+
+		internal unsafe GSOGeoPolyline3D(GSC.GSGeoPolyline3D* pGeometry, bool bClone)
+			: base((GSC.GSGeometry*)pGeometry, bClone)
+		{
+		}
+
 		public override GSOGeometry Clone()
 		{
 			return new GSOGeoPolyline3D(this);

@@ -15,6 +15,12 @@ namespace ZalveTia.Data
 		private protected unsafe GSGeometry* m_pGeometry;
 
 		/// <summary>
+		/// True when this wrapper owns the native geometry; a borrowed one is only forgotten on
+		/// release.
+		/// </summary>
+		private protected bool m_bDisposable;
+
+		/// <summary>
 		/// Raw native pointer, handed to other wrappers so they can attach this geometry; it is not
 		/// copied.
 		/// </summary>
@@ -436,8 +442,8 @@ namespace ZalveTia.Data
 		}
 
 		/// <summary>
-		/// Direction matters: the argument's native object calls Copy with this geometry's native
-		/// object, and nothing happens if either side is detached.
+		/// Values flow from the argument into this geometry; nothing happens if either side is
+		/// detached.
 		/// </summary>
 		public unsafe void Copy(GSOGeometry geometry)
 		{
@@ -449,7 +455,7 @@ namespace ZalveTia.Data
 					mPGeometry = geometry.m_pGeometry;
 					if (mPGeometry != null)
 					{
-						mPGeometry->Copy(this.m_pGeometry);
+						this.m_pGeometry->Copy(mPGeometry);
 					}
 				}
 			}
@@ -458,6 +464,16 @@ namespace ZalveTia.Data
 		protected unsafe GSOGeometry()
 		{
 			this.m_pGeometry = null;
+		}
+
+		/// <summary>
+		/// With bClone a copy of the native geometry that this wrapper owns, otherwise the native
+		/// geometry itself, borrowed.
+		/// </summary>
+		private protected unsafe GSOGeometry(GSGeometry* pGeometry, [MarshalAs(UnmanagedType.U1)] bool bClone)
+		{
+			this.m_pGeometry = (bClone && pGeometry != null) ? pGeometry->Clone() : pGeometry;
+			this.m_bDisposable = bClone;
 		}
 
 		/// <summary>
@@ -498,6 +514,29 @@ namespace ZalveTia.Data
 			return GSOGeometry.CreateInstance(pGSGeometry, false);
 		}
 
+		/// <summary>
+		/// A wrapper of the kind of the native geometry, or null for a null pointer or a kind that
+		/// has no wrapper.
+		/// </summary>
+		internal static unsafe GSOGeometry CreateInstance(GSGeometry* pGSGeometry, [MarshalAs(UnmanagedType.U1)] bool bClone)
+		{
+			if (pGSGeometry == null)
+			{
+				return null;
+			}
+			switch (pGSGeometry->GetGeometryType())
+			{
+				case GSGeometry.GeometryType.Point3D:
+					return new GSOGeoPoint3D((GSGeoPoint3D*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Polyline3D:
+					return new GSOGeoPolyline3D((GSGeoPolyline3D*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Polygon3D:
+					return new GSOGeoPolygon3D((GSGeoPolygon3D*)pGSGeometry, bClone);
+				default:
+					return null;
+			}
+		}
+
 		private void OnDispose()
 		{
 			this.ReleaseInnerPointer();
@@ -506,6 +545,20 @@ namespace ZalveTia.Data
 		private void OnFinalize()
 		{
 			this.ReleaseInnerPointer();
+		}
+
+		/// <summary>
+		/// An owned geometry is destroyed and freed; the pointer is cleared in every case, so a
+		/// second release does nothing.
+		/// </summary>
+		private unsafe void ReleaseInnerPointer()
+		{
+			if (this.m_bDisposable && this.m_pGeometry != null)
+			{
+				this.m_pGeometry->Destruct();
+				Module1.delete(this.m_pGeometry);
+			}
+			this.m_pGeometry = null;
 		}
 	}
 }

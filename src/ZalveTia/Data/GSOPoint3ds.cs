@@ -26,6 +26,17 @@ namespace ZalveTia.Data
 			this.m_pPoint3ds = pPoint3ds;
 			this.m_bDisposable = false;
 		}
+		/// <summary>
+		/// Copies the source's points into a native list that this wrapper owns; a detached source
+		/// gives an owned but empty list.
+		/// </summary>
+		internal unsafe GSOPoint3ds(GSOPoint3ds points)
+		{
+			GSC.NativePoint3ds* ptr = (GSC.NativePoint3ds*)Module1.@new((ulong)sizeof(GSC.NativePoint3ds));
+			Module1.phv((NativeLayouts.io*)ptr, (NativeLayouts.io*)points.m_pPoint3ds);
+			this.m_pPoint3ds = ptr;
+			this.m_bDisposable = true;
+		}
 		private void DisposeManaged()
 		{
 			this.ReleaseHandle();

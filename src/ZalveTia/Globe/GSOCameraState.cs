@@ -20,6 +20,15 @@ namespace ZalveTia.Globe
 		/// Native state is freed only when the wrapper is marked disposable. After that the handle
 		/// is null, so a second Dispose does nothing.
 		/// </summary>
+		/// <summary>
+		/// bClone nonzero copies the native state into one this wrapper owns; zero borrows it.
+		/// </summary>
+		internal unsafe GSOCameraState(GSC.GSCameraState* pCameraState, byte bClone)
+		{
+			this.m_pGSCameraState = bClone != 0 ? GSC._GSCameraState.Clone(pCameraState) : pCameraState;
+			this.m_bDisposable = bClone != 0;
+		}
+
 		protected virtual unsafe void Dispose(bool disposing)
 		{
 			if (disposing)
