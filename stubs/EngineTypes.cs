@@ -6,6 +6,7 @@ namespace GSC
     internal partial struct GSAniBreakPoint { }
     internal partial struct GSAniKeyFrame { }
     internal partial struct GSAnimationPage { }
+    internal partial struct GSArrowStyle { }
     internal partial struct GSCameraState { }
     internal partial struct GSDataSource { }
     internal partial struct GSDataset { }
@@ -21,9 +22,23 @@ namespace GSC
     internal partial struct GSFontItem { }
     internal partial struct GSFontTextureItem { }
     internal partial struct GSGeoBBox { }
+    internal partial struct GSGeoCircle { }
+    internal partial struct GSGeoEllipse { }
+    internal partial struct GSGeoEllipsePie { }
+    internal partial struct GSGeoGroundOverlay { }
+    internal partial struct GSGeoMarker { }
+    internal partial struct GSGeoMultiGeometry { }
+    internal partial struct GSGeoPie { }
+    internal partial struct GSGeoPit { }
     internal partial struct GSGeoPoint3D { }
     internal partial struct GSGeoPolygon3D { }
     internal partial struct GSGeoPolyline3D { }
+    internal partial struct GSGeoRectangle { }
+    internal partial struct GSGeoRegularPolygon { }
+    internal partial struct GSGeoScreenImage { }
+    internal partial struct GSGeoScreenObj { }
+    internal partial struct GSGeoScreenText { }
+    internal partial struct GSGeoWater { }
     internal partial struct GSGGridTile { }
     internal partial struct GSGeoEntity { }
     internal partial struct GSGeoPowerLineLink { }
@@ -44,6 +59,7 @@ namespace GSC
     internal partial struct GSParticle { }
     internal partial struct GSParticleEffector { }
     internal partial struct GSParticleEmitter { }
+    internal partial struct GSPipeJointParam { }
     internal partial struct GSPoint2d { }
     internal partial struct GSPoint3d { }
     internal partial struct GSProjectItem { }

@@ -56,8 +56,45 @@ namespace GSC
         }
     }
 
+    /// <summary>Values stored under their property's name; one not stored reads as its type's
+    /// starting value. Text is handed out as a 0-terminated UTF-8 copy that lives until the next.</summary>
+    internal unsafe class ValueBag : ICloneable
+    {
+        internal Dictionary<string, object> Values = new Dictionary<string, object>();
+        private IntPtr textSlot;
+
+        internal static ValueBag Of(void* p)
+        {
+            return NativeObjects.Get<ValueBag>(p);
+        }
+
+        internal T Get<T>(string key)
+        {
+            object value;
+            return Values.TryGetValue(key, out value) ? (T)value : default(T);
+        }
+
+        internal void Set(string key, object value)
+        {
+            Values[key] = value;
+        }
+
+        internal sbyte* Text(string key)
+        {
+            return GeometryState.Text(ref textSlot, Get<string>(key));
+        }
+
+        public virtual object Clone()
+        {
+            ValueBag copy = (ValueBag)MemberwiseClone();
+            copy.Values = new Dictionary<string, object>(Values);
+            copy.textSlot = IntPtr.Zero;
+            return copy;
+        }
+    }
+
     /// <summary>What every geometry kind holds.</summary>
-    internal unsafe class GeometryState : ICloneable
+    internal unsafe class GeometryState : ValueBag
     {
         private static int lastId;
 
@@ -95,6 +132,7 @@ namespace GSC
         /// <summary>Takes over other's values (deep copies of its lists), keeping this id.</summary>
         internal virtual void CopyFrom(GeometryState other)
         {
+            Values = new Dictionary<string, object>(other.Values);
             CustomId = other.CustomId;
             Name = other.Name;
             NameText = IntPtr.Zero;
@@ -110,9 +148,9 @@ namespace GSC
         }
 
         /// <summary>A new geometry of the same kind and values, under a new id.</summary>
-        public object Clone()
+        public override object Clone()
         {
-            GeometryState copy = (GeometryState)MemberwiseClone();
+            GeometryState copy = (GeometryState)base.Clone();
             copy.Id = NextId();
             copy.CopyFrom(this);
             return copy;
@@ -380,6 +418,16 @@ namespace GSC
             Point3D,
             Polyline3D,
             Polygon3D,
+            Marker,
+            MultiGeometry,
+            Rectangle,
+            Pie,
+            EllipsePie,
+            GroundOverlay,
+            ScreenText,
+            ScreenImage,
+            Water,
+            Pit,
         }
 
         private GeometryState State
@@ -596,6 +644,121 @@ namespace GSC
 
 namespace GSC
 {
+    /// <summary>The in-place constructors of the other kinds: each registers its kind's state.</summary>
+    internal unsafe partial struct GSGeoMarker
+    {
+        internal GSGeoMarker* Construct() { fixed (GSGeoMarker* p = &this) { return GSGeometry.Construct(p, new PointState(GSGeometry.GeometryType.Marker)); } }
+        internal sbyte* GetText() { return ValueBag.Of(Self()).Text("Text"); }
+
+        private GSGeoMarker* Self() { fixed (GSGeoMarker* p = &this) { return p; } }
+
+    }
+
+    internal unsafe partial struct GSGeoMultiGeometry
+    {
+        internal GSGeoMultiGeometry* Construct() { fixed (GSGeoMultiGeometry* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.MultiGeometry)); } }
+    }
+
+    internal unsafe partial struct GSGeoRectangle
+    {
+        internal GSGeoRectangle* Construct() { fixed (GSGeoRectangle* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Rectangle)); } }
+    }
+
+    internal unsafe partial struct GSGeoPie
+    {
+        internal GSGeoPie* Construct() { fixed (GSGeoPie* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Pie)); } }
+    }
+
+    internal unsafe partial struct GSGeoEllipsePie
+    {
+        internal GSGeoEllipsePie* Construct() { fixed (GSGeoEllipsePie* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipsePie)); } }
+    }
+
+    internal unsafe partial struct GSGeoGroundOverlay
+    {
+        internal GSGeoGroundOverlay* Construct() { fixed (GSGeoGroundOverlay* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.GroundOverlay)); } }
+    }
+
+    internal unsafe partial struct GSGeoScreenText
+    {
+        internal GSGeoScreenText* Construct() { fixed (GSGeoScreenText* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.ScreenText)); } }
+    }
+
+    internal unsafe partial struct GSGeoScreenImage
+    {
+        internal GSGeoScreenImage* Construct() { fixed (GSGeoScreenImage* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.ScreenImage)); } }
+    }
+
+    internal unsafe partial struct GSGeoWater
+    {
+        internal GSGeoWater* Construct() { fixed (GSGeoWater* p = &this) { return GSGeometry.Construct(p, new PartsState(GSGeometry.GeometryType.Water)); } }
+    }
+
+    internal unsafe partial struct GSGeoPit
+    {
+        internal GSGeoPit* Construct() { fixed (GSGeoPit* p = &this) { return GSGeometry.Construct(p, new PitState(GSGeometry.GeometryType.Pit)); } }
+    }
+
+    /// <summary>A pit holds its own polygon: a copy of the one it is given, copied again with the pit.</summary>
+    internal unsafe class PitState : GeometryState
+    {
+        internal PitState(GSGeometry.GeometryType type) : base(type) { }
+
+        internal override void CopyFrom(GeometryState other)
+        {
+            base.CopyFrom(other);
+            GSGeometry* polygon = (GSGeometry*)Get<IntPtr>("PitPolygon");
+            if (polygon != null)
+            {
+                Set("PitPolygon", (IntPtr)polygon->Clone());
+            }
+        }
+    }
+
+    /// <summary>The functions through which the wrappers reach the plain kinds' values.</summary>
+    internal static unsafe partial class gscGeo
+    {
+        internal static double gscGetGSGeoRectangleWidth(GSGeoRectangle* p) { return ValueBag.Of(p).Get<double>("Width"); }
+        internal static void gscSetGSGeoRectangleWidth(GSGeoRectangle* p, double value) { ValueBag.Of(p).Set("Width", value); }
+        internal static double gscGetGSGeoRectangleHeight(GSGeoRectangle* p) { return ValueBag.Of(p).Get<double>("Height"); }
+        internal static void gscSetGSGeoRectangleHeight(GSGeoRectangle* p, double value) { ValueBag.Of(p).Set("Height", value); }
+        internal static double gscGetGSGeoPieStartAngle(GSGeoPie* p) { return ValueBag.Of(p).Get<double>("StartAngle"); }
+        internal static void gscSetGSGeoPieStartAngle(GSGeoPie* p, double value) { ValueBag.Of(p).Set("StartAngle", value); }
+        internal static double gscGetGSGeoPieEndAngle(GSGeoPie* p) { return ValueBag.Of(p).Get<double>("EndAngle"); }
+        internal static void gscSetGSGeoPieEndAngle(GSGeoPie* p, double value) { ValueBag.Of(p).Set("EndAngle", value); }
+        internal static double gscGetGSGeoEllipsePieStartAngle(GSGeoEllipsePie* p) { return ValueBag.Of(p).Get<double>("StartAngle"); }
+        internal static void gscSetGSGeoEllipsePieStartAngle(GSGeoEllipsePie* p, double value) { ValueBag.Of(p).Set("StartAngle", value); }
+        internal static double gscGetGSGeoEllipsePieEndAngle(GSGeoEllipsePie* p) { return ValueBag.Of(p).Get<double>("EndAngle"); }
+        internal static void gscSetGSGeoEllipsePieEndAngle(GSGeoEllipsePie* p, double value) { ValueBag.Of(p).Set("EndAngle", value); }
+        internal static float gscGetGSGeoGroundOverlayRotation(GSGeoGroundOverlay* p) { return ValueBag.Of(p).Get<float>("Rotation"); }
+        internal static void gscSetGSGeoGroundOverlayRotation(GSGeoGroundOverlay* p, float value) { ValueBag.Of(p).Set("Rotation", value); }
+        internal static GSTextStyle* gscGetGSGeoScreenTextTextStyle(GSGeoScreenText* p) { return (GSTextStyle*)ValueBag.Of(p).Get<IntPtr>("TextStyle"); }
+        internal static void gscSetGSGeoScreenTextTextStyle(GSGeoScreenText* p, GSTextStyle* value) { ValueBag.Of(p).Set("TextStyle", (IntPtr)value); }
+        internal static double gscGetGSGeoScreenImageWidth(GSGeoScreenImage* p) { return ValueBag.Of(p).Get<double>("Width"); }
+        internal static void gscSetGSGeoScreenImageWidth(GSGeoScreenImage* p, double value) { ValueBag.Of(p).Set("Width", value); }
+        internal static double gscGetGSGeoScreenImageHeight(GSGeoScreenImage* p) { return ValueBag.Of(p).Get<double>("Height"); }
+        internal static void gscSetGSGeoScreenImageHeight(GSGeoScreenImage* p, double value) { ValueBag.Of(p).Set("Height", value); }
+        internal static byte gscIsGSGeoScreenImageWidthFixed(GSGeoScreenImage* p) { return ValueBag.Of(p).Get<byte>("WidthFixed"); }
+        internal static void gscSetGSGeoScreenImageWidthFixed(GSGeoScreenImage* p, byte value) { ValueBag.Of(p).Set("WidthFixed", value); }
+        internal static byte gscIsGSGeoScreenImageHeightFixed(GSGeoScreenImage* p) { return ValueBag.Of(p).Get<byte>("HeightFixed"); }
+        internal static void gscSetGSGeoScreenImageHeightFixed(GSGeoScreenImage* p, byte value) { ValueBag.Of(p).Set("HeightFixed", value); }
+    }
+
+    /// <summary>An arrow style's and a pipe joint's values live in a ValueBag.</summary>
+    internal unsafe partial struct GSArrowStyle
+    {
+        internal enum Shape { }
+
+        internal GSArrowStyle* Construct() { fixed (GSArrowStyle* p = &this) { NativeObjects.Register(p, new ValueBag()); return p; } }
+        internal void Destruct() { fixed (GSArrowStyle* p = &this) { NativeObjects.Drop(p); } }
+    }
+
+    internal unsafe partial struct GSPipeJointParam
+    {
+        internal GSPipeJointParam* Construct() { fixed (GSPipeJointParam* p = &this) { NativeObjects.Register(p, new ValueBag()); return p; } }
+        internal void Destruct() { fixed (GSPipeJointParam* p = &this) { NativeObjects.Drop(p); } }
+    }
+
     /// <summary>A camera state: the stand-in copies whatever state it was registered with.</summary>
     internal static unsafe partial class _GSCameraState
     {
@@ -614,7 +777,7 @@ namespace GSC
     }
 }
 
-internal partial class Module1
+internal unsafe partial class Module1
 {
     /// <summary>Destroys a point list in place.</summary>
     internal static unsafe void ouq(io* points) { NativeObjects.Drop(points); }
@@ -651,4 +814,97 @@ internal partial class Module1
     internal static unsafe GSRect2d zuf(GSGeoBBox* box) { return box->rect; }
     internal static unsafe double zug(GSGeoBBox* box) { return box->minHeight; }
     internal static unsafe double zuh(GSGeoBBox* box) { return box->maxHeight; }
+
+    internal static float aarr(GSGeoWater* p) { return ValueBag.Of(p).Get<float>("WaveSpeedX"); }
+    internal static void aarq(GSGeoWater* p, float value) { ValueBag.Of(p).Set("WaveSpeedX", value); }
+    internal static float aarp(GSGeoWater* p) { return ValueBag.Of(p).Get<float>("WaveSpeedY"); }
+    internal static void aaro(GSGeoWater* p, float value) { ValueBag.Of(p).Set("WaveSpeedY", value); }
+    internal static float aarn(GSGeoWater* p) { return ValueBag.Of(p).Get<float>("WaveWidth"); }
+    internal static void aarm(GSGeoWater* p, float value) { ValueBag.Of(p).Set("WaveWidth", value); }
+    internal static int aart(GSGeoWater* p) { return ValueBag.Of(p).Get<int>("LightType"); }
+    internal static void aars(GSGeoWater* p, int value) { ValueBag.Of(p).Set("LightType", value); }
+    internal static byte aarf(GSGeoWater* p) { return ValueBag.Of(p).Get<byte>("ReflectSky"); }
+    internal static void aare(GSGeoWater* p, byte value) { ValueBag.Of(p).Set("ReflectSky", value); }
+    internal static byte aard(GSGeoWater* p) { return ValueBag.Of(p).Get<byte>("UseWaveLOD"); }
+    internal static void aarc(GSGeoWater* p, byte value) { ValueBag.Of(p).Set("UseWaveLOD", value); }
+    internal static double aalo(GSGeoPit* p) { return ValueBag.Of(p).Get<double>("PitDepth"); }
+    internal static void aaln(GSGeoPit* p, double value) { ValueBag.Of(p).Set("PitDepth", value); }
+    internal static double aalm(GSGeoPit* p) { return ValueBag.Of(p).Get<double>("PitBottomAlt"); }
+    internal static void aall(GSGeoPit* p, double value) { ValueBag.Of(p).Set("PitBottomAlt", value); }
+    internal static byte aalk(GSGeoPit* p) { return ValueBag.Of(p).Get<byte>("PitDepthUsing"); }
+    internal static void aalj(GSGeoPit* p, byte value) { ValueBag.Of(p).Set("PitDepthUsing", value); }
+    internal static byte aali(GSGeoPit* p) { return ValueBag.Of(p).Get<byte>("BodyVisible"); }
+    internal static void aalh(GSGeoPit* p, byte value) { ValueBag.Of(p).Set("BodyVisible", value); }
+    internal static byte aalg(GSGeoPit* p) { return ValueBag.Of(p).Get<byte>("BottomVisible"); }
+    internal static void aalf(GSGeoPit* p, byte value) { ValueBag.Of(p).Set("BottomVisible", value); }
+    internal static byte aale(GSGeoPit* p) { return ValueBag.Of(p).Get<byte>("DefaultBodyTextureUsed"); }
+    internal static void aald(GSGeoPit* p, byte value) { ValueBag.Of(p).Set("DefaultBodyTextureUsed", value); }
+    internal static byte aalc(GSGeoPit* p) { return ValueBag.Of(p).Get<byte>("DefaultBottomTextureUsed"); }
+    internal static void aalb(GSGeoPit* p, byte value) { ValueBag.Of(p).Set("DefaultBottomTextureUsed", value); }
+    internal static GSTextureParam* aala(GSGeoPit* p) { return (GSTextureParam*)ValueBag.Of(p).Get<IntPtr>("BodyTextureParam"); }
+    internal static void aakz(GSGeoPit* p, GSTextureParam* value) { ValueBag.Of(p).Set("BodyTextureParam", (IntPtr)value); }
+    internal static GSTextureParam* aaky(GSGeoPit* p) { return (GSTextureParam*)ValueBag.Of(p).Get<IntPtr>("BottomTextureParam"); }
+    internal static void aakx(GSGeoPit* p, GSTextureParam* value) { ValueBag.Of(p).Set("BottomTextureParam", (IntPtr)value); }
+    internal static GSGeoPolygon3D* aakv(GSGeoPit* p) { return (GSGeoPolygon3D*)ValueBag.Of(p).Get<IntPtr>("PitPolygon"); }
+
+    /// <summary>Gives the pit a copy of the polygon, into the pit's own polygon once it has one.</summary>
+    internal static void aakw(GSGeoPit* p, GSGeoPolygon3D* polygon)
+    {
+        GSGeometry* own = (GSGeometry*)aakv(p);
+        if (own != null)
+        {
+            own->Copy((GSGeometry*)polygon);
+        }
+        else
+        {
+            ValueBag.Of(p).Set("PitPolygon", (IntPtr)((GSGeometry*)polygon)->Clone());
+        }
+    }
+
+    internal static GSArrowStyle.Shape ztm(GSArrowStyle* p) { return ValueBag.Of(p).Get<GSArrowStyle.Shape>("ArrowShape"); }
+    internal static void ztl(GSArrowStyle* p, GSArrowStyle.Shape value) { ValueBag.Of(p).Set("ArrowShape", value); }
+    internal static float ztk(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("BodyLen"); }
+    internal static void ztj(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("BodyLen", value); }
+    internal static float zti(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("BodyWidth"); }
+    internal static void zth(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("BodyWidth", value); }
+    internal static float ztg(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("HeadLen"); }
+    internal static void ztf(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("HeadLen", value); }
+    internal static float zte(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("HeadWidth"); }
+    internal static void ztd(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("HeadWidth", value); }
+    internal static float ztc(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("ArrowGap"); }
+    internal static void ztb(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("ArrowGap", value); }
+    internal static float zsg(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("OutlineWidth"); }
+    internal static void zsf(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("OutlineWidth", value); }
+    internal static GSELineType zsi(GSArrowStyle* p) { return ValueBag.Of(p).Get<GSELineType>("OutlineType"); }
+    internal static void zsh(GSArrowStyle* p, GSELineType value) { ValueBag.Of(p).Set("OutlineType", value); }
+    internal static int zse(GSArrowStyle* p) { return ValueBag.Of(p).Get<int>("TimerInterval"); }
+    internal static void zsb(GSArrowStyle* p, int value) { ValueBag.Of(p).Set("TimerInterval", value); }
+    internal static float zta(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("Speed"); }
+    internal static void zsz(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("Speed", value); }
+    internal static float zsy(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("MinVisibleDistance"); }
+    internal static void zsx(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("MinVisibleDistance", value); }
+    internal static float zsw(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("MaxVisibleDistance"); }
+    internal static void zsv(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("MaxVisibleDistance", value); }
+    internal static uint zsu(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("UsingDepthTest"); }
+    internal static void zst(GSArrowStyle* p, byte value) { ValueBag.Of(p).Set("UsingDepthTest", value); }
+    internal static uint zss(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("UsingPixelLen"); }
+    internal static void zsr(GSArrowStyle* p, byte value) { ValueBag.Of(p).Set("UsingPixelLen", value); }
+    internal static uint zsq(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("IsNegtiveDir"); }
+    internal static void zsp(GSArrowStyle* p, byte value) { ValueBag.Of(p).Set("IsNegtiveDir", value); }
+    internal static uint zso(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("OutlineVisible"); }
+    internal static void zsn(GSArrowStyle* p, byte value) { ValueBag.Of(p).Set("OutlineVisible", value); }
+    internal static uint zsm(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("IsAlongCenter"); }
+    internal static void zsl(GSArrowStyle* p, byte value) { ValueBag.Of(p).Set("IsAlongCenter", value); }
+    internal static uint ztn(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("Playing"); }
+    internal static void zsd(GSArrowStyle* p) { ValueBag.Of(p).Set("Playing", (byte)1); }
+    internal static void zsc(GSArrowStyle* p) { ValueBag.Of(p).Set("Playing", (byte)0); }
+    internal static sbyte* zsk(GSArrowStyle* p) { return ValueBag.Of(p).Text("DirField"); }
+    internal static void ztu(GSArrowStyle* p, GSArrowStyle* from) { NativeObjects.CopyState(p, from); }
+    internal static uint abwl(GSPipeJointParam* p) { return ValueBag.Of(p).Get<byte>("IsDiffRadius"); }
+    internal static void abwk(GSPipeJointParam* p, byte value) { ValueBag.Of(p).Set("IsDiffRadius", value); }
+    internal static float abwj(GSPipeJointParam* p) { return ValueBag.Of(p).Get<float>("Extent"); }
+    internal static void abwi(GSPipeJointParam* p, float value) { ValueBag.Of(p).Set("Extent", value); }
+    internal static float abwh(GSPipeJointParam* p) { return ValueBag.Of(p).Get<float>("JointRadius"); }
+    internal static void abwg(GSPipeJointParam* p, float value) { ValueBag.Of(p).Set("JointRadius", value); }
+    internal static sbyte* abwc(GSPipeJointParam* p) { return ValueBag.Of(p).Text("Field"); }
 }

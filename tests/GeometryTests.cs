@@ -231,6 +231,138 @@ namespace ZalveTia.Tests
             Assert.Null(GSOGeometry.CreateManagedInstance(null));
         }
 
+        [Fact]
+        public void PlainKindsKeepTheirValuesThroughClone()
+        {
+            GSOGeoRectangle rectangle = new GSOGeoRectangle { Width = 3, Height = 4 };
+            GSOGeoPie pie = new GSOGeoPie { StartAngle = -90, EndAngle = 270 };
+            GSOGeoEllipsePie ellipsePie = new GSOGeoEllipsePie { StartAngle = 10, EndAngle = 20 };
+            GSOGeoGroundOverlay overlay = new GSOGeoGroundOverlay { Rotation = 0.1 };
+            GSOGeoScreenImage image = new GSOGeoScreenImage { Width = 64, Height = 32, WidthFixed = true };
+            GSOGeoMarker marker = new GSOGeoMarker { X = 5 };
+            GSOGeoRectangle rectangleClone = (GSOGeoRectangle)rectangle.Clone();
+            rectangle.Width = 9;
+            Assert.Equal(new[] { 3.0, 4 }, new[] { rectangleClone.Width, rectangleClone.Height });
+            Assert.Equal(new[] { -90.0, 270, 10, 20 }, new[] { ((GSOGeoPie)pie.Clone()).StartAngle, pie.EndAngle, ellipsePie.StartAngle, ((GSOGeoEllipsePie)ellipsePie.Clone()).EndAngle });
+            Assert.Equal((double)0.1f, ((GSOGeoGroundOverlay)overlay.Clone()).Rotation);
+            GSOGeoScreenImage imageClone = (GSOGeoScreenImage)image.Clone();
+            Assert.Equal(new object[] { 64.0, 32.0, true, false }, new object[] { imageClone.Width, imageClone.Height, imageClone.WidthFixed, imageClone.HeightFixed });
+            GSOGeoMarker markerClone = (GSOGeoMarker)marker.Clone();
+            Assert.Equal(new object[] { 5.0, "" }, new object[] { markerClone.X, markerClone.Text });
+            Assert.IsType<GSOGeoMultiGeometry>(new GSOGeoMultiGeometry().Clone());
+
+            GSTextStyle* style = NativeObjects.Create<GSTextStyle>(new object());
+            GSOGeoScreenText text = new GSOGeoScreenText { TextStyle = new GSOTextStyle(style, 0) };
+            Assert.True(((GSOGeoScreenText)text.Clone()).TextStyle.gscHandle == style);
+            text.TextStyle = null;
+            Assert.Null(text.TextStyle);
+        }
+
+        [Fact]
+        public void WaterNarrowsWaveValuesAndKeepsItsRing()
+        {
+            GSOGeoWater water = new GSOGeoWater { WaveSpeedX = 0.1, WaveSpeedY = 2, WaveWidth = 3, LightType = 2, ReflectSky = true, UseWaveLOD = true };
+            GSOGeoWater clone = (GSOGeoWater)water.Clone();
+            Assert.Equal(new object[] { (double)0.1f, 2.0, 3.0, 2, true, true, 0.0 },
+                new object[] { clone.WaveSpeedX, clone.WaveSpeedY, clone.WaveWidth, clone.LightType, clone.ReflectSky, clone.UseWaveLOD, clone.Area });
+        }
+
+        [Fact]
+        public void PitKeepsItsOwnCopyOfThePolygon()
+        {
+            GSOGeoPolygon3D ring = FromEngine<GSOGeoPolygon3D>(GSGeometry.GeometryType.Polygon3D, new[] { P(0, 0), P(2, 0), P(2, 2) });
+            GSTextureParam* texture = NativeObjects.Create<GSTextureParam>(new object());
+            GSOGeoPit pit = new GSOGeoPit { PitDepth = 12, PitBottomAlt = -3, PitDepthUsing = true, BodyVisible = true, DefaultBottomTextureUsed = true };
+            Assert.Null(pit.PitPolygon);
+            Assert.Null(pit.BodyTextureParam);
+            pit.PitPolygon = ring;
+            pit.BottomTextureParam = new GSOTextureParam(texture, false);
+            ring.RemovePart(0);
+            GSOGeoPit clone = (GSOGeoPit)pit.Clone();
+            clone.PitPolygon.Reverse();
+            Assert.Equal(new double[] { 0, 2, 2 }, Xs(pit.PitPolygon, 0));
+            Assert.Equal(2, pit.PitPolygon.Area);
+            Assert.Equal(new object[] { 12.0, -3.0, true, true, false, false, true },
+                new object[] { clone.PitDepth, clone.PitBottomAlt, clone.PitDepthUsing, clone.BodyVisible, clone.BottomVisible, clone.DefaultBodyTextureUsed, clone.DefaultBottomTextureUsed });
+            Assert.True(clone.BottomTextureParam.gscHandle == texture);
+            pit.PitPolygon = ring;
+            Assert.Empty(NativeObjects.Get<PartsState>(pit.PitPolygon.gscHandle).Parts);
+            pit.BottomTextureParam = null;
+            Assert.Null(pit.BottomTextureParam);
+        }
+
+        [Fact]
+        public void EngineGeometriesGetTheWrapperOfTheirKind()
+        {
+            Assert.IsType<GSOGeoPoint3D>(GSOGeometry.CreateManagedInstance(new GSOGeoPoint3D().gscHandle));
+            Assert.IsType<GSOGeoMarker>(GSOGeometry.CreateManagedInstance(new GSOGeoMarker().gscHandle));
+            Assert.IsType<GSOGeoWater>(GSOGeometry.CreateManagedInstance(new GSOGeoWater().gscHandle));
+            Assert.IsType<GSOGeoScreenText>(GSOGeometry.CreateManagedInstance(new GSOGeoScreenText().gscHandle));
+            Assert.IsType<GSOGeoPit>(GSOGeometry.CreateManagedInstance(new GSOGeoPit().gscHandle));
+        }
+
+        [Fact]
+        public void DetachedPlainKindsReadDefaults()
+        {
+            GSOGeoRectangle rectangle = new GSOGeoRectangle();
+            GSOGeoScreenImage image = new GSOGeoScreenImage();
+            GSOGeoScreenText text = new GSOGeoScreenText();
+            GSOGeoWater water = new GSOGeoWater();
+            GSOGeoPit pit = new GSOGeoPit();
+            GSOGeoMarker marker = new GSOGeoMarker();
+            foreach (GSOGeometry geometry in new GSOGeometry[] { rectangle, image, text, water, pit, marker })
+            {
+                geometry.Dispose();
+            }
+            rectangle.Width = 1;
+            pit.PitDepth = 1;
+            pit.BodyVisible = false;
+            pit.BodyTextureParam = null;
+            text.TextStyle = null;
+            Assert.Equal(new object[] { 0.0, 0.0, false, null, 0.0, 0, false, 0.0, true, true, true, true, true, "" },
+                new object[] { rectangle.Width, image.Height, image.HeightFixed, text.TextStyle, water.WaveWidth, water.LightType, water.ReflectSky, pit.PitDepth,
+                    pit.PitDepthUsing, pit.BodyVisible, pit.BottomVisible, pit.DefaultBodyTextureUsed, pit.DefaultBottomTextureUsed, marker.Text });
+            Assert.Null(pit.PitPolygon);
+            Assert.Null(pit.BottomTextureParam);
+        }
+
+        [Fact]
+        public void ArrowStyleKeepsItsValuesThroughCopyAndClone()
+        {
+            GSOArrowStyle style = new GSOArrowStyle { BodyLen = 2, BodyWidth = 3, HeadLen = 4, HeadWidth = 5, ArrowGap = 6, OutlineWidth = 7, Speed = 8, TimerInterval = 9,
+                MinVisibleDistance = 10, MaxVisibleDistance = 11, UsingDepthTest = true, UsingPixelLen = true, IsNegtiveDir = true, OutlineVisible = true, IsAlongCenter = true,
+                ArrowShape = EnumArrowShape.Shape3D, OutlineType = EnumLineType.Solid };
+            style.Play();
+            GSOArrowStyle clone = style.Clone();
+            style.Stop();
+            style.BodyLen = 0;
+            Assert.Equal(new object[] { 2f, 3f, 4f, 5f, 6f, 7f, 8f, 9, 10f, 11f, true, true, true, true, true, true, "" },
+                new object[] { clone.BodyLen, clone.BodyWidth, clone.HeadLen, clone.HeadWidth, clone.ArrowGap, clone.OutlineWidth, clone.Speed, clone.TimerInterval,
+                    clone.MinVisibleDistance, clone.MaxVisibleDistance, clone.UsingDepthTest, clone.UsingPixelLen, clone.IsNegtiveDir, clone.OutlineVisible, clone.IsAlongCenter, clone.IsPlaying, clone.DirField });
+            Assert.False(style.IsPlaying);
+            style.Copy(clone);
+            Assert.Equal(2f, style.BodyLen);
+        }
+
+        [Fact]
+        public void DisposedArrowStyleAndJointParamReadDefaults()
+        {
+            GSOArrowStyle style = new GSOArrowStyle();
+            style.Dispose();
+            style.Dispose();
+            style.BodyLen = 1;
+            style.Play();
+            style.Copy(new GSOArrowStyle { BodyLen = 3 });
+            Assert.Equal(new object[] { EnumArrowShape.Shape3D, EnumLineType.Solid, 0f, -1f, -1f, 0, false, false, "" },
+                new object[] { style.ArrowShape, style.OutlineType, style.BodyLen, style.MinVisibleDistance, style.MaxVisibleDistance, style.TimerInterval, style.IsPlaying, style.UsingDepthTest, style.DirField });
+
+            GSOPipeJointParam joint = new GSOPipeJointParam { IsDiffRadius = true, Extent = 2, JointRadius = 3 };
+            Assert.Equal(new object[] { true, 2f, 3f, "", "", "" }, new object[] { joint.IsDiffRadius, joint.Extent, joint.JointRadius, joint.JointRadiusField, joint.ExtentField, joint.JointPointField });
+            joint.Dispose();
+            joint.JointRadius = 5;
+            Assert.Equal(new object[] { false, 0f, 0f, "" }, new object[] { joint.IsDiffRadius, joint.Extent, joint.JointRadius, joint.ExtentField });
+        }
+
         private static GSOPoint3ds Points(params double[] xs)
         {
             return new GSOPoint3ds(NativeObjects.Create<NativePoint3ds>(xs.Select(x => P(x, 0)).ToList()));

@@ -68,6 +68,22 @@ namespace ZalveTia.Data
         }
         #endregion
 
+        public unsafe GSOGeoEllipsePie()
+            : this(((GSC.GSGeoEllipsePie*)Module1.@new((ulong)sizeof(GSC.GSGeoEllipsePie)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoEllipsePie(GSOGeoEllipsePie geometry)
+            : this((GSC.GSGeoEllipsePie*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoEllipsePie(GSC.GSGeoEllipsePie* pGeometry, bool bClone)
+            : base((GSC.GSGeoEllipse*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoEllipsePie(this);

@@ -25,6 +25,22 @@ namespace ZalveTia.Data
         }
         #endregion
 
+        public unsafe GSOGeoGroundOverlay()
+            : this(((GSC.GSGeoGroundOverlay*)Module1.@new((ulong)sizeof(GSC.GSGeoGroundOverlay)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoGroundOverlay(GSOGeoGroundOverlay geometry)
+            : this((GSC.GSGeoGroundOverlay*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoGroundOverlay(GSC.GSGeoGroundOverlay* pGeometry, bool bClone)
+            : base((GSC.GSGeometry*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoGroundOverlay(this);

@@ -17,6 +17,22 @@ namespace ZalveTia.Data
 			}
 		}
 
+		public unsafe GSOGeoMarker()
+			: this(((GSC.GSGeoMarker*)Module1.@new((ulong)sizeof(GSC.GSGeoMarker)))->Construct(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
+		internal unsafe GSOGeoMarker(GSOGeoMarker geometry)
+			: this((GSC.GSGeoMarker*)geometry.m_pGeometry, true)
+		{
+		}
+
+		internal unsafe GSOGeoMarker(GSC.GSGeoMarker* pGeometry, bool bClone)
+			: base((GSC.GSGeoPoint3D*)pGeometry, bClone)
+		{
+		}
+
 		public override GSOGeometry Clone()
 		{
 			return new GSOGeoMarker(this);

@@ -67,6 +67,22 @@ namespace ZalveTia.Data
         }
         #endregion
 
+        public unsafe GSOGeoPie()
+            : this(((GSC.GSGeoPie*)Module1.@new((ulong)sizeof(GSC.GSGeoPie)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoPie(GSOGeoPie geometry)
+            : this((GSC.GSGeoPie*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoPie(GSC.GSGeoPie* pGeometry, bool bClone)
+            : base((GSC.GSGeoCircle*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoPie(this);

@@ -339,10 +339,26 @@ namespace ZalveTia.Data
                 {
                     if (m_pGeometry != null)
                     {
-                        Module1.aakw((GSGeoPit*)(m_pGeometry), (GSGeoPolygon3D*)(value.m_pGeometry));
+                        Module1.aakw((GSGeoPit*)(m_pGeometry), (GSGeoPolygon3D*)(value.gscHandle));
                     }
                 }
             }
+        }
+
+        public unsafe GSOGeoPit()
+            : this(((GSC.GSGeoPit*)Module1.@new((ulong)sizeof(GSC.GSGeoPit)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoPit(GSOGeoPit geometry)
+            : this((GSC.GSGeoPit*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoPit(GSC.GSGeoPit* pGeometry, bool bClone)
+            : base((GSC.GSGeometry*)pGeometry, bClone)
+        {
         }
 
         public override GSOGeometry Clone()

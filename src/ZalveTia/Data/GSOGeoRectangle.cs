@@ -63,6 +63,22 @@ namespace ZalveTia.Data
         }
         #endregion
 
+        public unsafe GSOGeoRectangle()
+            : this(((GSC.GSGeoRectangle*)Module1.@new((ulong)sizeof(GSC.GSGeoRectangle)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoRectangle(GSOGeoRectangle geometry)
+            : this((GSC.GSGeoRectangle*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoRectangle(GSC.GSGeoRectangle* pGeometry, bool bClone)
+            : base((GSC.GSGeoRegularPolygon*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoRectangle(this);

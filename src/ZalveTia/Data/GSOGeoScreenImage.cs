@@ -121,6 +121,22 @@ namespace ZalveTia.Data
         }
         #endregion
 
+        public unsafe GSOGeoScreenImage()
+            : this(((GSC.GSGeoScreenImage*)Module1.@new((ulong)sizeof(GSC.GSGeoScreenImage)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoScreenImage(GSOGeoScreenImage geometry)
+            : this((GSC.GSGeoScreenImage*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoScreenImage(GSC.GSGeoScreenImage* pGeometry, bool bClone)
+            : base((GSC.GSGeoScreenObj*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoScreenImage(this);

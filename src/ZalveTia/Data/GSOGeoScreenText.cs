@@ -46,6 +46,22 @@ namespace ZalveTia.Data
         }
         #endregion
 
+        public unsafe GSOGeoScreenText()
+            : this(((GSC.GSGeoScreenText*)Module1.@new((ulong)sizeof(GSC.GSGeoScreenText)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoScreenText(GSOGeoScreenText geometry)
+            : this((GSC.GSGeoScreenText*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoScreenText(GSC.GSGeoScreenText* pGeometry, bool bClone)
+            : base((GSC.GSGeoScreenObj*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoScreenText(this);

@@ -196,6 +196,22 @@ namespace ZalveTia.Data
             }
         }
 
+        public unsafe GSOGeoWater()
+            : this(((GSC.GSGeoWater*)Module1.@new((ulong)sizeof(GSC.GSGeoWater)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoWater(GSOGeoWater geometry)
+            : this((GSC.GSGeoWater*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoWater(GSC.GSGeoWater* pGeometry, bool bClone)
+            : base((GSC.GSGeoPolygon3D*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoWater(this);

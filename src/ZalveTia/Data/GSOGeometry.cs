@@ -532,6 +532,26 @@ namespace ZalveTia.Data
 					return new GSOGeoPolyline3D((GSGeoPolyline3D*)pGSGeometry, bClone);
 				case GSGeometry.GeometryType.Polygon3D:
 					return new GSOGeoPolygon3D((GSGeoPolygon3D*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Marker:
+					return new GSOGeoMarker((GSGeoMarker*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.MultiGeometry:
+					return new GSOGeoMultiGeometry((GSGeoMultiGeometry*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Rectangle:
+					return new GSOGeoRectangle((GSGeoRectangle*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Pie:
+					return new GSOGeoPie((GSGeoPie*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.EllipsePie:
+					return new GSOGeoEllipsePie((GSGeoEllipsePie*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.GroundOverlay:
+					return new GSOGeoGroundOverlay((GSGeoGroundOverlay*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.ScreenText:
+					return new GSOGeoScreenText((GSGeoScreenText*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.ScreenImage:
+					return new GSOGeoScreenImage((GSGeoScreenImage*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Water:
+					return new GSOGeoWater((GSGeoWater*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Pit:
+					return new GSOGeoPit((GSGeoPit*)pGSGeometry, bClone);
 				default:
 					return null;
 			}

@@ -29,6 +29,32 @@ namespace ZalveTia.Data
             }
         }
 
+        public unsafe GSOArrowStyle()
+        {
+            m_pArrowStyle = ((GSArrowStyle*)Module1.@new((ulong)sizeof(GSArrowStyle)))->Construct();
+            m_bDisposable = true;
+        }
+
+        internal GSOArrowStyle(GSOArrowStyle style)
+            : this()
+        {
+            Copy(style);
+        }
+
+        /// <summary>
+        /// Destroys and frees an owned native object; the pointer is cleared in every case, so a
+        /// second release does nothing.
+        /// </summary>
+        private unsafe void acfl()
+        {
+            if (m_bDisposable && m_pArrowStyle != null)
+            {
+                m_pArrowStyle->Destruct();
+                Module1.delete(m_pArrowStyle);
+            }
+            m_pArrowStyle = null;
+        }
+
         private void DisposeManaged()
         {
             if (!m_bDisposable)
@@ -530,9 +556,29 @@ namespace ZalveTia.Data
             }
         }
 
+        public unsafe GSOPipeJointParam()
+        {
+            m_pJointParam = ((GSPipeJointParam*)Module1.@new((ulong)sizeof(GSPipeJointParam)))->Construct();
+            m_bDisposable = true;
+        }
+
+        /// <summary>
+        /// Destroys and frees an owned native object; the pointer is cleared in every case, so a
+        /// second release does nothing.
+        /// </summary>
+        private unsafe void acfn()
+        {
+            if (m_bDisposable && m_pJointParam != null)
+            {
+                m_pJointParam->Destruct();
+                Module1.delete(m_pJointParam);
+            }
+            m_pJointParam = null;
+        }
+
         private void DisposeManaged()
         {
-            // Unlike GSOArrowStyle, this ignores m_bDisposable and always frees.
+            // Unlike GSOArrowStyle, a borrowed param is not refused; acfn frees only an owned one.
             acfn();
         }
 
