@@ -2,6 +2,8 @@
 // parameters, materials and the engine's strings. Setters store, getters return what was stored or
 // the starting value; clones and copies copy the state. Nothing is drawn.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using GSC;
 
 namespace GSC
@@ -83,10 +85,64 @@ namespace GSC
         internal bool TextAvoidance, TextVisible, IconVisible;
     }
 
+    internal class PolygonStyle3DState : Style3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.Polygon; } }
+        internal bool OutLineVisible, Fill;
+    }
+
+    internal sealed unsafe class SimplePolygonStyle3DState : PolygonStyle3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.SimplePolygon; } }
+        internal GSTextureParam* TextureParam;
+    }
+
+    internal class PipeLineStyle3DState : LineStyle3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.PipeLine; } }
+        internal double Radius, Thickness, Angle;
+        internal int Slice;
+    }
+
+    internal sealed class ElecLineStyle3DState : PipeLineStyle3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.ElecLine; } }
+        internal double CurveFactor;
+        internal int Segments;
+    }
+
+    internal sealed unsafe class ExtendSectionLineStyle3DState : LineStyle3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.ExtendSectionLine; } }
+        internal bool IsClosed, NormalSmooth, CornerNormalSmooth;
+        internal double CornerAxisOffset, Thickness, CornerSliceAngle;
+        internal GSEnumAlign Anchor;
+        internal NativePoint3ds* SectionPoints = NativeObjects.Create<NativePoint3ds>(new List<GSPoint3d>());
+
+        internal List<GSPoint3d> Points { get { return NativeObjects.Get<List<GSPoint3d>>(SectionPoints); } }
+
+        public override object Clone()
+        {
+            ExtendSectionLineStyle3DState copy = (ExtendSectionLineStyle3DState)base.Clone();
+            copy.SectionPoints = NativeObjects.Create<NativePoint3ds>(new List<GSPoint3d>(Points));
+            return copy;
+        }
+    }
+
+    internal sealed class EntityStyle3DState : Style3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.Entity; } }
+        internal PolygonMode Mode;
+    }
+
     internal unsafe partial struct GSStyle
     {
         /// <summary>The kinds of style that the engine makes.</summary>
-        internal enum StyleType { Style, Line, SimpleLine, SimplePoint, IconPoint, Marker, ModelPoint, GeometryPoint }
+        internal enum StyleType
+        {
+            Style, Line, SimpleLine, SimplePoint, IconPoint, Marker, ModelPoint, GeometryPoint,
+            Polygon, SimplePolygon, PipeLine, ElecLine, ExtendSectionLine, Entity
+        }
 
         internal StyleType GetStyleType()
         {
@@ -111,6 +167,14 @@ namespace GSC
     internal partial struct GSIconPointStyle3D { }
     internal partial struct GSMarkerStyle3D { }
     internal partial struct GSTextStyle { }
+    internal partial struct GSPolygonStyle3D { }
+    internal partial struct GSSimplePolygonStyle3D { }
+    internal partial struct GSPipeLineStyle3D { }
+    internal partial struct GSElecLineStyle3D { }
+    internal partial struct GSEntityStyle3D { }
+    internal partial struct GSExtendSectionLineStyle3D { }
+    internal enum PolygonMode { }
+    internal enum GSEnumAlign { }
 
     internal static unsafe partial class GSCModule5
     {
@@ -127,6 +191,9 @@ namespace GSC
         internal static void GSSimpleLineStyle3D_SetLineWidth(GSSimpleLineStyle3D* p, float value) { Line(p).LineWidth = value; }
         internal static GSELineType GSSimpleLineStyle3D_GetLineType(GSSimpleLineStyle3D* p) { return Line(p).LineType; }
         internal static void GSSimpleLineStyle3D_SetLineType(GSSimpleLineStyle3D* p, GSELineType value) { Line(p).LineType = value; }
+
+        internal static GSTextureParam* GSSimplePolygonStyle3D_GetTextureParam(GSSimplePolygonStyle3D* p) { return NativeObjects.Get<SimplePolygonStyle3DState>(p).TextureParam; }
+        internal static void GSSimplePolygonStyle3D_SetTextureParam(GSSimplePolygonStyle3D* p, GSTextureParam* value) { NativeObjects.Get<SimplePolygonStyle3DState>(p).TextureParam = value; }
 
         internal static float GSSimplePointStyle3D_GetPointSize(GSSimplePointStyle3D* p) { return NativeObjects.Get<SimplePointStyle3DState>(p).PointSize; }
         internal static void GSSimplePointStyle3D_SetPointSize(GSSimplePointStyle3D* p, float value) { NativeObjects.Get<SimplePointStyle3DState>(p).PointSize = value; }
@@ -390,4 +457,81 @@ internal unsafe partial class Module1
     internal static GSString* abpb(GSMaterial* p) { return NativeObjects.Get<MaterialState>(p).TexturePath; }
     internal static byte abpd(GSMaterial* p) { return (byte)(NativeObjects.Get<MaterialState>(p).TextureChange ? 1 : 0); }
     internal static void abpc(GSMaterial* p, byte value) { NativeObjects.Get<MaterialState>(p).TextureChange = value != 0; }
+
+    private static PipeLineStyle3DState Pipe(GSPipeLineStyle3D* p) { return NativeObjects.Get<PipeLineStyle3DState>(p); }
+    private static ElecLineStyle3DState Elec(GSElecLineStyle3D* p) { return NativeObjects.Get<ElecLineStyle3DState>(p); }
+    private static PolygonStyle3DState Polygon(GSPolygonStyle3D* p) { return NativeObjects.Get<PolygonStyle3DState>(p); }
+
+    internal static double GSPipeLineStyle3D_GetRadius(GSPipeLineStyle3D* p) { return Pipe(p).Radius; }
+    internal static void GSPipeLineStyle3D_SetRadius(GSPipeLineStyle3D* p, double value) { Pipe(p).Radius = value; }
+    internal static double GSPipeLineStyle3D_GetThickness(GSPipeLineStyle3D* p) { return Pipe(p).Thickness; }
+    internal static void GSPipeLineStyle3D_SetThickness(GSPipeLineStyle3D* p, double value) { Pipe(p).Thickness = value; }
+    internal static double GSPipeLineStyle3D_GetAngle(GSPipeLineStyle3D* p) { return Pipe(p).Angle; }
+    internal static void GSPipeLineStyle3D_SetAngle(GSPipeLineStyle3D* p, double value) { Pipe(p).Angle = value; }
+    internal static int GSPipeLineStyle3D_GetSlice(GSPipeLineStyle3D* p) { return Pipe(p).Slice; }
+    internal static void GSPipeLineStyle3D_SetSlice(GSPipeLineStyle3D* p, int value) { Pipe(p).Slice = value; }
+
+    internal static double GSElecLineStyle3D_GetCurveFactor(GSElecLineStyle3D* p) { return Elec(p).CurveFactor; }
+    internal static void GSElecLineStyle3D_SetCurveFactor(GSElecLineStyle3D* p, double value) { Elec(p).CurveFactor = value; }
+    internal static int GSElecLineStyle3D_GetSegments(GSElecLineStyle3D* p) { return Elec(p).Segments; }
+    internal static void GSElecLineStyle3D_SetSegments(GSElecLineStyle3D* p, int value) { Elec(p).Segments = value; }
+
+    internal static PolygonMode GSEntityStyle3D_GetPolygonMode(GSEntityStyle3D* p) { return NativeObjects.Get<EntityStyle3DState>(p).Mode; }
+    internal static void GSEntityStyle3D_SetPolygonMode(GSEntityStyle3D* p, PolygonMode value) { NativeObjects.Get<EntityStyle3DState>(p).Mode = value; }
+
+    internal static byte GSPolygonStyle3D_GetOutLineVisible(GSPolygonStyle3D* p) { return (byte)(Polygon(p).OutLineVisible ? 1 : 0); }
+    internal static void GSPolygonStyle3D_SetOutLineVisible(GSPolygonStyle3D* p, byte value) { Polygon(p).OutLineVisible = value != 0; }
+    internal static byte GSPolygonStyle3D_GetFill(GSPolygonStyle3D* p) { return (byte)(Polygon(p).Fill ? 1 : 0); }
+    internal static void GSPolygonStyle3D_SetFill(GSPolygonStyle3D* p, byte value) { Polygon(p).Fill = value != 0; }
+
+    private static ExtendSectionLineStyle3DState Section(GSExtendSectionLineStyle3D* p) { return NativeObjects.Get<ExtendSectionLineStyle3DState>(p); }
+
+    internal static byte GSExtendSectionLineStyle3D_GetIsClosed(GSExtendSectionLineStyle3D* p) { return (byte)(Section(p).IsClosed ? 1 : 0); }
+    internal static void GSExtendSectionLineStyle3D_SetIsClosed(GSExtendSectionLineStyle3D* p, byte value) { Section(p).IsClosed = value != 0; }
+    internal static byte GSExtendSectionLineStyle3D_GetIsNormalSmooth(GSExtendSectionLineStyle3D* p) { return (byte)(Section(p).NormalSmooth ? 1 : 0); }
+    internal static void GSExtendSectionLineStyle3D_SetIsNormalSmooth(GSExtendSectionLineStyle3D* p, byte value) { Section(p).NormalSmooth = value != 0; }
+    internal static byte GSExtendSectionLineStyle3D_GetIsConerNormalSmooth(GSExtendSectionLineStyle3D* p) { return (byte)(Section(p).CornerNormalSmooth ? 1 : 0); }
+    internal static void GSExtendSectionLineStyle3D_SetIsConerNormalSmooth(GSExtendSectionLineStyle3D* p, byte value) { Section(p).CornerNormalSmooth = value != 0; }
+    internal static double GSExtendSectionLineStyle3D_GetCornerAxisOffset(GSExtendSectionLineStyle3D* p) { return Section(p).CornerAxisOffset; }
+    internal static void GSExtendSectionLineStyle3D_SetCornerAxisOffset(GSExtendSectionLineStyle3D* p, double value) { Section(p).CornerAxisOffset = value; }
+    internal static double GSExtendSectionLineStyle3D_GetThickness(GSExtendSectionLineStyle3D* p) { return Section(p).Thickness; }
+    internal static void GSExtendSectionLineStyle3D_SetThickness(GSExtendSectionLineStyle3D* p, double value) { Section(p).Thickness = value; }
+    internal static double GSExtendSectionLineStyle3D_GetCornerSliceAngle(GSExtendSectionLineStyle3D* p) { return Section(p).CornerSliceAngle; }
+    internal static void GSExtendSectionLineStyle3D_SetCornerSliceAngle(GSExtendSectionLineStyle3D* p, double value) { Section(p).CornerSliceAngle = value; }
+    internal static void GSExtendSectionLineStyle3D_SetAnchorByAlign(GSExtendSectionLineStyle3D* p, GSEnumAlign value) { Section(p).Anchor = value; }
+    internal static NativePoint3ds* GSExtendSectionLineStyle3D_GetSectionPoints(GSExtendSectionLineStyle3D* p) { return Section(p).SectionPoints; }
+
+    /// <summary>The section becomes the geometry's points.</summary>
+    internal static void GSExtendSectionLineStyle3D_SetSectionPointsByGeometry(GSExtendSectionLineStyle3D* p, GSGeometry* geometry)
+    {
+        List<GSPoint3d> points = Section(p).Points;
+        points.Clear();
+        points.AddRange(NativeObjects.Get<GeometryState>(geometry).Points);
+    }
+
+    /// <summary>Turns the section's points about the section's origin.</summary>
+    internal static void GSExtendSectionLineStyle3D_RotateSectionPoints(GSExtendSectionLineStyle3D* p, double angleDegree)
+    {
+        double angle = angleDegree * Math.PI / 180, cos = Math.Cos(angle), sin = Math.Sin(angle);
+        List<GSPoint3d> points = Section(p).Points;
+        for (int i = 0; i < points.Count; i++)
+        {
+            GSPoint3d point = points[i];
+            points[i] = new GSPoint3d(point.x * cos - point.y * sin, point.x * sin + point.y * cos, point.z);
+        }
+    }
+
+    /// <summary>The section becomes an ellipse of the given radii, one point per slice.</summary>
+    internal static void GSExtendSectionLineStyle3D_CreateSectionPoints(GSExtendSectionLineStyle3D* p, double radiusX, double radiusY, int slices)
+    {
+        List<GSPoint3d> points = Section(p).Points;
+        points.Clear();
+        points.AddRange(Enumerable.Range(0, Math.Max(slices, 0)).Select(i => 2 * Math.PI * i / slices)
+            .Select(angle => new GSPoint3d(radiusX * Math.Cos(angle), radiusY * Math.Sin(angle), 0)));
+    }
+
+    internal static void GSExtendSectionLineStyle3D_CreateSectionPoints(GSExtendSectionLineStyle3D* p, double radius, int slices)
+    {
+        GSExtendSectionLineStyle3D_CreateSectionPoints(p, radius, radius, slices);
+    }
 }

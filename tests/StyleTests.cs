@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using GSC;
 using ZalveTia.Data;
 using Xunit;
@@ -314,6 +316,123 @@ namespace ZalveTia.Tests
             copy.Dispose();
             copy.MeshID = 3;
             Assert.Equal(-1, copy.MeshID);
+        }
+
+        [Fact]
+        public void ElectricLineCloneKeepsItsPipeAndCurveSettings()
+        {
+            GSOElecLineStyle3D line = (GSOElecLineStyle3D)EngineStyle(new ElecLineStyle3DState());
+            line.Radius = 0.5;
+            line.CornerSliceAngle = 30;
+            line.Slice = 12;
+            line.CurveFactor = 0.25;
+            line.Segments = 20;
+
+            GSOElecLineStyle3D clone = (GSOElecLineStyle3D)line.Clone();
+            line.Segments = 4;
+
+            Assert.Equal(0.5, clone.Radius);
+            Assert.Equal(30, clone.CornerSliceAngle);
+            Assert.Equal(12, clone.Slice);
+            Assert.Equal(0.25, clone.CurveFactor);
+            Assert.Equal(20, clone.Segments);
+            clone.Dispose();
+        }
+
+        [Fact]
+        public void PolygonStylesFillWithATextureAndEntitiesKeepTheirMode()
+        {
+            GSOSimplePolygonStyle3D polygon = (GSOSimplePolygonStyle3D)EngineStyle(new SimplePolygonStyle3DState());
+            GSTextureParam* native = NativeObjects.Create<GSTextureParam>(new TextureParamState());
+            polygon.Fill = true;
+            polygon.TextureParam = new GSOTextureParam(native, false);
+            polygon.TextureParam.USize = 3;
+
+            GSOSimplePolygonStyle3D clone = (GSOSimplePolygonStyle3D)polygon.Clone();
+            Assert.True(clone.Fill);
+            Assert.False(clone.OutLineVisible);
+            Assert.Equal(3, clone.TextureParam.USize);
+            Assert.Throws<InvalidOperationException>(() => clone.TextureParam.Dispose());
+            polygon.TextureParam = null;
+            Assert.Null(polygon.TextureParam);
+
+            GSOEntityStyle3D entity = (GSOEntityStyle3D)EngineStyle(new EntityStyle3DState());
+            entity.PolygonMode = (EnumPolygonMode)1;
+            Assert.Equal((EnumPolygonMode)1, ((GSOEntityStyle3D)entity.Clone()).PolygonMode);
+        }
+
+        [Fact]
+        public void PipeAndPolygonStylesReadDefaultsOnceDisposed()
+        {
+            GSOPipeLineStyle3D pipe = (GSOPipeLineStyle3D)EngineStyle(new PipeLineStyle3DState());
+            pipe.Dispose();
+            pipe.Radius = 2;
+            Assert.Equal(0, pipe.Radius);
+            Assert.Equal(0, pipe.Slice);
+
+            GSOElecLineStyle3D elec = (GSOElecLineStyle3D)EngineStyle(new ElecLineStyle3DState());
+            elec.Dispose();
+            Assert.Equal(0, elec.Segments);
+
+            GSOSimplePolygonStyle3D polygon = (GSOSimplePolygonStyle3D)EngineStyle(new SimplePolygonStyle3DState());
+            polygon.Dispose();
+            polygon.Fill = true;
+            Assert.False(polygon.Fill);
+            Assert.Null(polygon.TextureParam);
+            Assert.Throws<ObjectDisposedException>(() => polygon.Clone());
+
+            GSOEntityStyle3D entity = (GSOEntityStyle3D)EngineStyle(new EntityStyle3DState());
+            entity.Dispose();
+            Assert.Equal(EnumPolygonMode.Solid, entity.PolygonMode);
+        }
+
+        private static List<GSPoint3d> Points(GSOPoint3ds points)
+        {
+            return NativeObjects.Get<List<GSPoint3d>>(points.gscHandle);
+        }
+
+        [Fact]
+        public void SectionIsAnEllipseThatTurnsOrTakesAGeometrysShape()
+        {
+            GSOExtendSectionLineStyle3D style = (GSOExtendSectionLineStyle3D)EngineStyle(new ExtendSectionLineStyle3DState());
+            style.CreateSectionPoints(2, 1, 4.9);
+            style.RotateSectionPoints(90);
+
+            GSOPoint3ds points = style.GetSectionPoints();
+            Assert.Equal(new[] { 0.0, -1, 0, 1 }, Points(points).Select(p => Math.Round(p.x, 9)).ToArray());
+            Assert.Equal(new[] { 2.0, 0, -2, 0 }, Points(points).Select(p => Math.Round(p.y, 9)).ToArray());
+            points.Clear();
+            Assert.Equal(4, Points(style.GetSectionPoints()).Count);
+
+            PartsState polygon = new PartsState(GSGeometry.GeometryType.Polygon3D);
+            polygon.Parts.Add(new List<GSPoint3d> { new GSPoint3d(0, 0, 0), new GSPoint3d(1, 0, 0), new GSPoint3d(1, 1, 0) });
+            style.SetSectionPointsByGeometry(GSOGeometry.CreateManagedInstance(NativeObjects.Create<GSGeometry>(polygon)));
+            style.IsClosed = false;
+            style.Thickness = 0.2;
+
+            GSOExtendSectionLineStyle3D clone = (GSOExtendSectionLineStyle3D)style.Clone();
+            style.CreateSectionPoints(1, 8);
+            Assert.Equal(new[] { 0.0, 1, 1 }, Points(clone.GetSectionPoints()).Select(p => p.x).ToArray());
+            Assert.False(clone.IsClosed);
+            Assert.Equal(0.2, clone.Thickness);
+            Assert.Equal(8, Points(style.GetSectionPoints()).Count);
+        }
+
+        [Fact]
+        public void DetachedSectionStyleReadsDefaultsAndIgnoresCalls()
+        {
+            GSOExtendSectionLineStyle3D style = (GSOExtendSectionLineStyle3D)EngineStyle(new ExtendSectionLineStyle3DState());
+            style.CreateSectionPoints(1, 6);
+            style.SetSectionPointsByGeometry(null);
+            Assert.Equal(6, Points(style.GetSectionPoints()).Count);
+
+            style.Dispose();
+            style.IsNormalSmooth = false;
+            style.CreateSectionPoints(1, 3);
+            style.SetAnchorByAlign(EnumAlign.TopLeft);
+            Assert.True(style.IsClosed && style.IsNormalSmooth && style.IsConerSmooth);
+            Assert.Equal(0, style.CornerAxisOffset);
+            Assert.Null(style.GetSectionPoints());
         }
 }
 }

@@ -85,7 +85,7 @@ namespace ZalveTia.Data
                 {
                     // A null value clears the texture by passing a zero handle to the engine.
                     if (value == null)
-                        GSC.GSCModule8.GSSimplePolygonStyle3D_SetTextureParam((GSC.GSSimplePolygonStyle3D*)(m_pStyle), 0);
+                        GSC.GSCModule8.GSSimplePolygonStyle3D_SetTextureParam((GSC.GSSimplePolygonStyle3D*)(m_pStyle), null);
                     else
                         GSC.GSCModule8.GSSimplePolygonStyle3D_SetTextureParam((GSC.GSSimplePolygonStyle3D*)(m_pStyle), value.gscHandle);
                 }

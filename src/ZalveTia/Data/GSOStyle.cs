@@ -51,6 +51,18 @@ namespace ZalveTia.Data
 				return new GSOModelPointStyle3D((GSC.GSModelPointStyle3D*)pStyle, bCloned);
 			case GSC.GSStyle.StyleType.GeometryPoint:
 				return new GSOGeometryPointStyle3D((GSC.GSGeometryPointStyle3D*)pStyle, bCloned);
+			case GSC.GSStyle.StyleType.Polygon:
+				return new GSOPolygonStyle3D((GSC.GSPolygonStyle3D*)pStyle, bCloned);
+			case GSC.GSStyle.StyleType.SimplePolygon:
+				return new GSOSimplePolygonStyle3D((GSC.GSSimplePolygonStyle3D*)pStyle, bCloned);
+			case GSC.GSStyle.StyleType.PipeLine:
+				return new GSOPipeLineStyle3D((GSC.GSPipeLineStyle3D*)pStyle, bCloned);
+			case GSC.GSStyle.StyleType.ElecLine:
+				return new GSOElecLineStyle3D((GSC.GSElecLineStyle3D*)pStyle, bCloned);
+			case GSC.GSStyle.StyleType.ExtendSectionLine:
+				return new GSOExtendSectionLineStyle3D((GSC.GSExtendSectionLineStyle3D*)pStyle, bCloned);
+			case GSC.GSStyle.StyleType.Entity:
+				return new GSOEntityStyle3D((GSC.GSEntityStyle3D*)pStyle, bCloned);
 			}
 			return null;
 		}

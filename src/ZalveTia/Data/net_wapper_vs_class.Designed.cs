@@ -10,6 +10,11 @@ namespace ZalveTia.Data
     {
         #region Construction
 
+        /// <summary> For the electric line style, which attaches its native style itself </summary>
+        private protected GSOPipeLineStyle3D()
+        {
+        }
+
         /// <summary> Line Style3D General Construction Function </summary>
         public unsafe GSOPipeLineStyle3D(GSOPipeLineStyle3D style3D)
         {
@@ -22,7 +27,7 @@ namespace ZalveTia.Data
             {
                 // The copy gets its own native style, so disposing either wrapper later leaves the
                 // other usable.
-                GSC.GSStyle* pGSStyle = GSC.GSStyle_Clone(style3D.m_pStyle);
+                GSC.GSStyle* pGSStyle = GSC.GSCModule5.GSStyle_Clone(style3D.m_pStyle);
                 this.m_pStyle = pGSStyle;
                 // This wrapper owns the clone and is responsible for freeing it.
                 this.m_bDisposable = true;
@@ -50,7 +55,7 @@ namespace ZalveTia.Data
             {
                 if (bCloned)
                 {
-                    this.m_pStyle = GSC.GSStyle_Clone((GSC.GSStyle*)pStyle);
+                    this.m_pStyle = GSC.GSCModule5.GSStyle_Clone((GSC.GSStyle*)pStyle);
                     this.m_bDisposable = true;
                     constructSuccess = true;
                 }
@@ -86,7 +91,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) return GSC.GSPipeLineStyle3D_GetRadius((GSC.GSPipeLineStyle3D*)m_pStyle);
+                    if (m_pStyle != null) return Module1.GSPipeLineStyle3D_GetRadius((GSC.GSPipeLineStyle3D*)m_pStyle);
                     return 0;
                 }
             }
@@ -94,7 +99,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) GSC.GSPipeLineStyle3D_SetRadius((GSC.GSPipeLineStyle3D*)m_pStyle, value);
+                    if (m_pStyle != null) Module1.GSPipeLineStyle3D_SetRadius((GSC.GSPipeLineStyle3D*)m_pStyle, value);
                 }
             }
 
@@ -105,7 +110,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) return GSC.GSPipeLineStyle3D_GetThickness((GSC.GSPipeLineStyle3D*)m_pStyle);
+                    if (m_pStyle != null) return Module1.GSPipeLineStyle3D_GetThickness((GSC.GSPipeLineStyle3D*)m_pStyle);
                     return 0;
                 }
             }
@@ -113,7 +118,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) GSC.GSPipeLineStyle3D_SetThickness((GSC.GSPipeLineStyle3D*)m_pStyle, value);
+                    if (m_pStyle != null) Module1.GSPipeLineStyle3D_SetThickness((GSC.GSPipeLineStyle3D*)m_pStyle, value);
                 }
             }
         }
@@ -127,7 +132,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) return GSC.GSPipeLineStyle3D_GetAngle((GSC.GSPipeLineStyle3D*)m_pStyle);
+                    if (m_pStyle != null) return Module1.GSPipeLineStyle3D_GetAngle((GSC.GSPipeLineStyle3D*)m_pStyle);
                     return 0;
                 }
             }
@@ -135,7 +140,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) GSC.GSPipeLineStyle3D_SetAngle((GSC.GSPipeLineStyle3D*)m_pStyle, value);
+                    if (m_pStyle != null) Module1.GSPipeLineStyle3D_SetAngle((GSC.GSPipeLineStyle3D*)m_pStyle, value);
                 }
             }
         }
@@ -149,7 +154,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) return GSC.GSPipeLineStyle3D_GetSlice((GSC.GSPipeLineStyle3D*)m_pStyle);
+                    if (m_pStyle != null) return Module1.GSPipeLineStyle3D_GetSlice((GSC.GSPipeLineStyle3D*)m_pStyle);
                     return 0;
                 }
             }
@@ -157,7 +162,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) GSC.GSPipeLineStyle3D_SetSlice((GSC.GSPipeLineStyle3D*)m_pStyle, value);
+                    if (m_pStyle != null) Module1.GSPipeLineStyle3D_SetSlice((GSC.GSPipeLineStyle3D*)m_pStyle, value);
                 }
             }
         }
@@ -187,7 +192,7 @@ namespace ZalveTia.Data
 
             try
             {
-                GSC.GSStyle* pGSStyle = GSC.GSStyle_Clone(style3D.m_pStyle);
+                GSC.GSStyle* pGSStyle = GSC.GSCModule5.GSStyle_Clone(style3D.m_pStyle);
                 this.m_pStyle = pGSStyle;
                 this.m_bDisposable = true;
                 constructSuccess = true;
@@ -213,7 +218,7 @@ namespace ZalveTia.Data
             {
                 if (bCloned)
                 {
-                    this.m_pStyle = GSC.GSStyle_Clone((GSC.GSStyle*)pStyle);
+                    this.m_pStyle = GSC.GSCModule5.GSStyle_Clone((GSC.GSStyle*)pStyle);
                     this.m_bDisposable = true;
                     constructSuccess = true;
                 }
@@ -245,7 +250,7 @@ namespace ZalveTia.Data
                 {
                     // Returns 0 once the handle is gone, which cannot be told apart from a real
                     // factor of 0.
-                    if (m_pStyle != null) return GSC.GSElecLineStyle3D_GetCurveFactor((GSC.GSElecLineStyle3D*)m_pStyle);
+                    if (m_pStyle != null) return Module1.GSElecLineStyle3D_GetCurveFactor((GSC.GSElecLineStyle3D*)m_pStyle);
                     return 0;
                 }
             }
@@ -253,7 +258,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) GSC.GSElecLineStyle3D_SetCurveFactor((GSC.GSElecLineStyle3D*)m_pStyle, value);
+                    if (m_pStyle != null) Module1.GSElecLineStyle3D_SetCurveFactor((GSC.GSElecLineStyle3D*)m_pStyle, value);
                 }
             }
         }
@@ -266,7 +271,7 @@ namespace ZalveTia.Data
                 unsafe
                 {
                     // A null handle reads as 0 segments, and the setter then does nothing.
-                    if (m_pStyle != null) return GSC.GSElecLineStyle3D_GetSegments((GSC.GSElecLineStyle3D*)m_pStyle);
+                    if (m_pStyle != null) return Module1.GSElecLineStyle3D_GetSegments((GSC.GSElecLineStyle3D*)m_pStyle);
                     return 0;
                 }
             }
@@ -274,7 +279,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) GSC.GSElecLineStyle3D_SetSegments((GSC.GSElecLineStyle3D*)m_pStyle, value);
+                    if (m_pStyle != null) Module1.GSElecLineStyle3D_SetSegments((GSC.GSElecLineStyle3D*)m_pStyle, value);
                 }
             }
         }
@@ -292,6 +297,17 @@ namespace ZalveTia.Data
     /// <summary>可绑定模型的3维对象的样式[分放样风格]</summary>
     public partial class GSOEntityStyle3D : GSOStyle3D
     {
+        /// <summary> Copy construction: the copy owns its own native style </summary>
+        public unsafe GSOEntityStyle3D(GSOEntityStyle3D style3D)
+        {
+            Attach(style3D.m_pStyle, true);
+        }
+
+        internal unsafe GSOEntityStyle3D(GSC.GSEntityStyle3D* pStyle, Boolean bCloned)
+        {
+            Attach((GSC.GSStyle*)pStyle, bCloned);
+        }
+
         /// <summary>
         /// The managed enum and the engine's PolygonMode are cast directly into each other, so
         /// their numeric values must stay aligned.
@@ -303,7 +319,7 @@ namespace ZalveTia.Data
                 unsafe
                 {
                     if (m_pStyle != null)
-                        return (EnumPolygonMode)GSC.GSEntityStyle3D_GetPolygonMode((GSC.GSEntityStyle3D*)m_pStyle);
+                        return (EnumPolygonMode)Module1.GSEntityStyle3D_GetPolygonMode((GSC.GSEntityStyle3D*)m_pStyle);
                     // Without a handle, the getter reports Solid as a fixed default rather than a
                     // stored value.
                     return EnumPolygonMode.Solid;
@@ -314,7 +330,7 @@ namespace ZalveTia.Data
                 unsafe
                 {
                     if (m_pStyle != null)
-                        GSC.GSEntityStyle3D_SetPolygonMode((GSC.GSEntityStyle3D*)m_pStyle, (GSC.PolygonMode)value);
+                        Module1.GSEntityStyle3D_SetPolygonMode((GSC.GSEntityStyle3D*)m_pStyle, (GSC.PolygonMode)value);
                 }
             }
         }
@@ -345,7 +361,7 @@ namespace ZalveTia.Data
             Boolean constructSuccess = false;
             try
             {
-                GSC.GSStyle* pGSStyle = GSC.GSStyle_Clone(style3D.m_pStyle);
+                GSC.GSStyle* pGSStyle = GSC.GSCModule5.GSStyle_Clone(style3D.m_pStyle);
                 this.m_pStyle = pGSStyle;
                 this.m_bDisposable = true;
                 constructSuccess = true;
@@ -371,7 +387,7 @@ namespace ZalveTia.Data
             {
                 if (bCloned)
                 {
-                    this.m_pStyle = GSC.GSStyle_Clone((GSC.GSStyle*)pStyle);
+                    this.m_pStyle = GSC.GSCModule5.GSStyle_Clone((GSC.GSStyle*)pStyle);
                     this.m_bDisposable = true;
                     constructSuccess = true;
                 }
@@ -405,7 +421,7 @@ namespace ZalveTia.Data
                     {
                         // The engine reports a flag as a number: any nonzero value maps to true, 0
                         // to false.
-                        return (Boolean)(GSC.GSExtendSectionLineStyle3D_GetIsClosed((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0 ? true : false);
+                        return (Boolean)(Module1.GSExtendSectionLineStyle3D_GetIsClosed((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0 ? true : false);
 
                     }
                     // With no handle, this flag reads as true, not false.
@@ -419,7 +435,7 @@ namespace ZalveTia.Data
                     if (m_pStyle != null)
                     {
                         // Booleans are sent to the engine as byte 1 or 0.
-                        GSC.GSExtendSectionLineStyle3D_SetIsClosed((GSC.GSExtendSectionLineStyle3D*)m_pStyle, (byte)(value ? 1 : 0));
+                        Module1.GSExtendSectionLineStyle3D_SetIsClosed((GSC.GSExtendSectionLineStyle3D*)m_pStyle, (byte)(value ? 1 : 0));
                     }
                 }
             }
@@ -434,7 +450,7 @@ namespace ZalveTia.Data
                 {
                     if (m_pStyle != null)
                     {
-                        return (Boolean)(GSC.GSExtendSectionLineStyle3D_GetIsNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0 ? true : false);
+                        return (Boolean)(Module1.GSExtendSectionLineStyle3D_GetIsNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0 ? true : false);
 
                     }
                     // A missing handle makes this flag read true, the same default as IsClosed.
@@ -447,7 +463,7 @@ namespace ZalveTia.Data
                 {
                     if (m_pStyle != null)
                     {
-                        GSC.GSExtendSectionLineStyle3D_SetIsNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle, (byte)(value ? 1 : 0));
+                        Module1.GSExtendSectionLineStyle3D_SetIsNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle, (byte)(value ? 1 : 0));
                     }
                 }
             }
@@ -464,7 +480,7 @@ namespace ZalveTia.Data
                     {
                         // The property is named IsConerSmooth, but it calls the engine's
                         // ConerNormalSmooth functions.
-                        return (Boolean)(GSC.GSExtendSectionLineStyle3D_GetIsConerNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0 ? true : false);
+                        return (Boolean)(Module1.GSExtendSectionLineStyle3D_GetIsConerNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0 ? true : false);
 
                     }
                     // This also defaults to true when there is no handle.
@@ -477,7 +493,7 @@ namespace ZalveTia.Data
                 {
                     if (m_pStyle != null)
                     {
-                        GSC.GSExtendSectionLineStyle3D_SetIsConerNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle, (byte)(value ? 1 : 0));
+                        Module1.GSExtendSectionLineStyle3D_SetIsConerNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle, (byte)(value ? 1 : 0));
                     }
                 }
             }
@@ -493,7 +509,7 @@ namespace ZalveTia.Data
                 {
                     if (m_pStyle != null)
                     {
-                        return GSC.GSExtendSectionLineStyle3D_GetCornerAxisOffset((GSC.GSExtendSectionLineStyle3D*)m_pStyle);
+                        return Module1.GSExtendSectionLineStyle3D_GetCornerAxisOffset((GSC.GSExtendSectionLineStyle3D*)m_pStyle);
 
                     }
                     // Returns 0 when no handle is held.
@@ -506,7 +522,7 @@ namespace ZalveTia.Data
                 {
                     if (m_pStyle != null)
                     {
-                        GSC.GSExtendSectionLineStyle3D_SetCornerAxisOffset((GSC.GSExtendSectionLineStyle3D*)m_pStyle, value);
+                        Module1.GSExtendSectionLineStyle3D_SetCornerAxisOffset((GSC.GSExtendSectionLineStyle3D*)m_pStyle, value);
                     }
                 }
             }
@@ -518,7 +534,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) return GSC.GSExtendSectionLineStyle3D_GetThickness((GSC.GSExtendSectionLineStyle3D*)m_pStyle);
+                    if (m_pStyle != null) return Module1.GSExtendSectionLineStyle3D_GetThickness((GSC.GSExtendSectionLineStyle3D*)m_pStyle);
                     return 0;
                 }
             }
@@ -526,7 +542,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) GSC.GSExtendSectionLineStyle3D_SetThickness((GSC.GSExtendSectionLineStyle3D*)m_pStyle, value);
+                    if (m_pStyle != null) Module1.GSExtendSectionLineStyle3D_SetThickness((GSC.GSExtendSectionLineStyle3D*)m_pStyle, value);
                 }
             }
         }
@@ -536,7 +552,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) return GSC.GSExtendSectionLineStyle3D_GetCornerSliceAngle((GSC.GSExtendSectionLineStyle3D*)m_pStyle);
+                    if (m_pStyle != null) return Module1.GSExtendSectionLineStyle3D_GetCornerSliceAngle((GSC.GSExtendSectionLineStyle3D*)m_pStyle);
                     return 0;
                 }
             }
@@ -544,7 +560,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) GSC.GSExtendSectionLineStyle3D_SetCornerSliceAngle((GSC.GSExtendSectionLineStyle3D*)m_pStyle, value);
+                    if (m_pStyle != null) Module1.GSExtendSectionLineStyle3D_SetCornerSliceAngle((GSC.GSExtendSectionLineStyle3D*)m_pStyle, value);
                 }
             }
         }
@@ -555,7 +571,7 @@ namespace ZalveTia.Data
         {
             unsafe
             {
-                if (m_pStyle != null) GSC.GSExtendSectionLineStyle3D_SetAnchorByAlign((GSC.GSExtendSectionLineStyle3D*)m_pStyle, (GSC.GSEnumAlign)eAlign);
+                if (m_pStyle != null) Module1.GSExtendSectionLineStyle3D_SetAnchorByAlign((GSC.GSExtendSectionLineStyle3D*)m_pStyle, (GSC.GSEnumAlign)eAlign);
             }
         }
 
@@ -567,7 +583,7 @@ namespace ZalveTia.Data
             {
                 // A null geometry is ignored without error and leaves the current section shape as
                 // it was.
-                if (m_pStyle != null && geometry != null) GSC.GSExtendSectionLineStyle3D_SetSectionPointsByGeometry((GSC.GSExtendSectionLineStyle3D*)m_pStyle, geometry.gscHandle);
+                if (m_pStyle != null && geometry != null) Module1.GSExtendSectionLineStyle3D_SetSectionPointsByGeometry((GSC.GSExtendSectionLineStyle3D*)m_pStyle, geometry.gscHandle);
             }
         }
         
@@ -579,7 +595,7 @@ namespace ZalveTia.Data
             {
                 // The value is passed straight to the engine, named as degrees, with no conversion
                 // here.
-                if (m_pStyle != null) GSC.GSExtendSectionLineStyle3D_RotateSectionPoints((GSC.GSExtendSectionLineStyle3D*)m_pStyle, dAngleDegree);
+                if (m_pStyle != null) Module1.GSExtendSectionLineStyle3D_RotateSectionPoints((GSC.GSExtendSectionLineStyle3D*)m_pStyle, dAngleDegree);
             }
         }
 
@@ -593,7 +609,7 @@ namespace ZalveTia.Data
             {
                 // nSlices is a Double, and the int cast truncates toward zero. For example, 12.9
                 // becomes 12 slices and -1.5 becomes -1.
-                if (m_pStyle != null) GSC.GSExtendSectionLineStyle3D_CreateSectionPoints((GSC.GSExtendSectionLineStyle3D*)m_pStyle, dRadiusX, dRadiusY, (int)nSlices);
+                if (m_pStyle != null) Module1.GSExtendSectionLineStyle3D_CreateSectionPoints((GSC.GSExtendSectionLineStyle3D*)m_pStyle, dRadiusX, dRadiusY, (int)nSlices);
             }
         }
 
@@ -605,7 +621,7 @@ namespace ZalveTia.Data
             unsafe
             {
                 // The overload with one radius passes an already-integer slice count.
-                if (m_pStyle != null) GSC.GSExtendSectionLineStyle3D_CreateSectionPoints((GSC.GSExtendSectionLineStyle3D*)m_pStyle, dRadius, nSlices);
+                if (m_pStyle != null) Module1.GSExtendSectionLineStyle3D_CreateSectionPoints((GSC.GSExtendSectionLineStyle3D*)m_pStyle, dRadius, nSlices);
             }
         }
 
@@ -616,7 +632,7 @@ namespace ZalveTia.Data
             unsafe
             {
                 // Returns null, not an empty set, when the style has no handle.
-                if (m_pStyle != null) return GSOConverter.ToPoint3ds(GSC.GSExtendSectionLineStyle3D_GetSectionPoints((GSC.GSExtendSectionLineStyle3D*)m_pStyle));
+                if (m_pStyle != null) return GSOConverter.ToPoint3ds(Module1.GSExtendSectionLineStyle3D_GetSectionPoints((GSC.GSExtendSectionLineStyle3D*)m_pStyle));
                 return null;
             }
         }
@@ -634,6 +650,22 @@ namespace ZalveTia.Data
     /// <summary>Polygon object the style of 3D and 3D Line style using All Anti-weiqu tessellation algorithm.</summary>
     public partial class GSOPolygonStyle3D : GSOStyle3D
     {
+        /// <summary> For the derived polygon styles, which attach their native style themselves </summary>
+        private protected GSOPolygonStyle3D()
+        {
+        }
+
+        /// <summary> Copy construction: the copy owns its own native style </summary>
+        public unsafe GSOPolygonStyle3D(GSOPolygonStyle3D style3D)
+        {
+            Attach(style3D.m_pStyle, true);
+        }
+
+        internal unsafe GSOPolygonStyle3D(GSC.GSPolygonStyle3D* pStyle, Boolean bCloned)
+        {
+            Attach((GSC.GSStyle*)pStyle, bCloned);
+        }
+
         #region Instance Methods
 
         /// <summary> Whether open loop boundary </summary>
@@ -643,7 +675,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) return (Boolean)(GSC.GSPolygonStyle3D_GetOutLineVisible((GSC.GSPolygonStyle3D*)m_pStyle) != 0 ? true : false);
+                    if (m_pStyle != null) return (Boolean)(Module1.GSPolygonStyle3D_GetOutLineVisible((GSC.GSPolygonStyle3D*)m_pStyle) != 0 ? true : false);
                     return false;
                 }
             }
@@ -651,7 +683,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) GSC.GSPolygonStyle3D_SetOutLineVisible((GSC.GSPolygonStyle3D*)m_pStyle, (byte)(value ? 1 : 0));
+                    if (m_pStyle != null) Module1.GSPolygonStyle3D_SetOutLineVisible((GSC.GSPolygonStyle3D*)m_pStyle, (byte)(value ? 1 : 0));
                 }
             }
         }
@@ -663,7 +695,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) return (Boolean)(GSC.GSPolygonStyle3D_GetFill((GSC.GSPolygonStyle3D*)m_pStyle) != 0 ? true : false);
+                    if (m_pStyle != null) return (Boolean)(Module1.GSPolygonStyle3D_GetFill((GSC.GSPolygonStyle3D*)m_pStyle) != 0 ? true : false);
                     return false;
                 }
             }
@@ -671,7 +703,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) GSC.GSPolygonStyle3D_SetFill((GSC.GSPolygonStyle3D*)m_pStyle, (byte)(value ? 1 : 0));
+                    if (m_pStyle != null) Module1.GSPolygonStyle3D_SetFill((GSC.GSPolygonStyle3D*)m_pStyle, (byte)(value ? 1 : 0));
                 }
             }
         }
