@@ -535,3 +535,98 @@ internal unsafe partial class Module1
         GSExtendSectionLineStyle3D_CreateSectionPoints(p, radius, radius, slices);
     }
 }
+
+namespace GSC
+{
+    internal sealed unsafe class ArrowStyleState : ICloneable
+    {
+        internal GSArrowStyle.Shape Shape;
+        internal float BodyLen, BodyWidth, HeadLen, HeadWidth, ArrowGap, OutlineWidth, Speed, MinDistance, MaxDistance;
+        internal GSELineType OutlineType;
+        internal bool Playing, DepthTest, PixelLen, NegtiveDir, OutlineVisible, AlongCenter;
+        internal int TimerInterval;
+        internal GSString* DirField = GSString.Create("");
+
+        public object Clone() { return MemberwiseClone(); }
+    }
+
+    internal unsafe partial struct GSArrowStyle
+    {
+        internal enum Shape { }
+
+        /// <summary>The in-place constructor: registers a new arrow style's state.</summary>
+        internal GSArrowStyle* Construct() { fixed (GSArrowStyle* p = &this) { NativeObjects.Register(p, new ArrowStyleState()); return p; } }
+
+        internal void Destruct() { fixed (GSArrowStyle* p = &this) { NativeObjects.Drop(p); } }
+    }
+
+    internal sealed unsafe class PipeJointParamState
+    {
+        internal bool DiffRadius;
+        internal float Extent, JointRadius;
+        internal GSString* Field = GSString.Create("");
+    }
+
+    internal unsafe partial struct GSPipeJointParam
+    {
+        /// <summary>The in-place constructor: registers new joint parameters' state.</summary>
+        internal GSPipeJointParam* Construct() { fixed (GSPipeJointParam* p = &this) { NativeObjects.Register(p, new PipeJointParamState()); return p; } }
+
+        internal void Destruct() { fixed (GSPipeJointParam* p = &this) { NativeObjects.Drop(p); } }
+    }
+}
+
+internal unsafe partial class Module1
+{
+    private static ArrowStyleState Arrow(GSArrowStyle* p) { return NativeObjects.Get<ArrowStyleState>(p); }
+    private static PipeJointParamState Joint(GSPipeJointParam* p) { return NativeObjects.Get<PipeJointParamState>(p); }
+
+    internal static GSArrowStyle.Shape ztm(GSArrowStyle* p) { return Arrow(p).Shape; }
+    internal static void ztl(GSArrowStyle* p, GSArrowStyle.Shape value) { Arrow(p).Shape = value; }
+    internal static float ztk(GSArrowStyle* p) { return Arrow(p).BodyLen; }
+    internal static void ztj(GSArrowStyle* p, float value) { Arrow(p).BodyLen = value; }
+    internal static float zti(GSArrowStyle* p) { return Arrow(p).BodyWidth; }
+    internal static void zth(GSArrowStyle* p, float value) { Arrow(p).BodyWidth = value; }
+    internal static float ztg(GSArrowStyle* p) { return Arrow(p).HeadLen; }
+    internal static void ztf(GSArrowStyle* p, float value) { Arrow(p).HeadLen = value; }
+    internal static float zte(GSArrowStyle* p) { return Arrow(p).HeadWidth; }
+    internal static void ztd(GSArrowStyle* p, float value) { Arrow(p).HeadWidth = value; }
+    internal static float ztc(GSArrowStyle* p) { return Arrow(p).ArrowGap; }
+    internal static void ztb(GSArrowStyle* p, float value) { Arrow(p).ArrowGap = value; }
+    internal static uint ztn(GSArrowStyle* p) { return Arrow(p).Playing ? 1u : 0u; }
+    internal static void zsd(GSArrowStyle* p) { Arrow(p).Playing = true; }
+    internal static void zsc(GSArrowStyle* p) { Arrow(p).Playing = false; }
+    internal static float zsg(GSArrowStyle* p) { return Arrow(p).OutlineWidth; }
+    internal static void zsf(GSArrowStyle* p, float value) { Arrow(p).OutlineWidth = value; }
+    internal static GSELineType zsi(GSArrowStyle* p) { return Arrow(p).OutlineType; }
+    internal static void zsh(GSArrowStyle* p, GSELineType value) { Arrow(p).OutlineType = value; }
+    internal static uint zsu(GSArrowStyle* p) { return Arrow(p).DepthTest ? 1u : 0u; }
+    internal static void zst(GSArrowStyle* p, byte value) { Arrow(p).DepthTest = value != 0; }
+    internal static uint zss(GSArrowStyle* p) { return Arrow(p).PixelLen ? 1u : 0u; }
+    internal static void zsr(GSArrowStyle* p, byte value) { Arrow(p).PixelLen = value != 0; }
+    internal static uint zsq(GSArrowStyle* p) { return Arrow(p).NegtiveDir ? 1u : 0u; }
+    internal static void zsp(GSArrowStyle* p, byte value) { Arrow(p).NegtiveDir = value != 0; }
+    internal static uint zso(GSArrowStyle* p) { return Arrow(p).OutlineVisible ? 1u : 0u; }
+    internal static void zsn(GSArrowStyle* p, byte value) { Arrow(p).OutlineVisible = value != 0; }
+    internal static uint zsm(GSArrowStyle* p) { return Arrow(p).AlongCenter ? 1u : 0u; }
+    internal static void zsl(GSArrowStyle* p, byte value) { Arrow(p).AlongCenter = value != 0; }
+    internal static GSString* zsk(GSArrowStyle* p) { return Arrow(p).DirField; }
+    internal static int zse(GSArrowStyle* p) { return Arrow(p).TimerInterval; }
+    internal static void zsb(GSArrowStyle* p, int value) { Arrow(p).TimerInterval = value; }
+    internal static float zta(GSArrowStyle* p) { return Arrow(p).Speed; }
+    internal static void zsz(GSArrowStyle* p, float value) { Arrow(p).Speed = value; }
+    internal static float zsy(GSArrowStyle* p) { return Arrow(p).MinDistance; }
+    internal static void zsx(GSArrowStyle* p, float value) { Arrow(p).MinDistance = value; }
+    internal static float zsw(GSArrowStyle* p) { return Arrow(p).MaxDistance; }
+    internal static void zsv(GSArrowStyle* p, float value) { Arrow(p).MaxDistance = value; }
+    /// <summary>Copies the arrow style from into to.</summary>
+    internal static void ztu(GSArrowStyle* to, GSArrowStyle* from) { NativeObjects.CopyState(to, from); }
+
+    internal static uint abwl(GSPipeJointParam* p) { return Joint(p).DiffRadius ? 1u : 0u; }
+    internal static void abwk(GSPipeJointParam* p, byte value) { Joint(p).DiffRadius = value != 0; }
+    internal static float abwj(GSPipeJointParam* p) { return Joint(p).Extent; }
+    internal static void abwi(GSPipeJointParam* p, float value) { Joint(p).Extent = value; }
+    internal static float abwh(GSPipeJointParam* p) { return Joint(p).JointRadius; }
+    internal static void abwg(GSPipeJointParam* p, float value) { Joint(p).JointRadius = value; }
+    internal static GSString* abwc(GSPipeJointParam* p) { return Joint(p).Field; }
+}

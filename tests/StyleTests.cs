@@ -434,5 +434,77 @@ namespace ZalveTia.Tests
             Assert.Equal(0, style.CornerAxisOffset);
             Assert.Null(style.GetSectionPoints());
         }
+
+        [Fact]
+        public void ArrowStylePlaysAndClonesIntoAnIndependentStyle()
+        {
+            using (GSOArrowStyle arrow = new GSOArrowStyle())
+            {
+                arrow.ArrowShape = (EnumArrowShape)1;
+                arrow.HeadWidth = 2;
+                arrow.OutlineType = (EnumLineType)1;
+                arrow.IsAlongCenter = true;
+                arrow.MaxVisibleDistance = 900;
+                arrow.Play();
+                Assert.True(arrow.IsPlaying);
+
+                using (GSOArrowStyle clone = arrow.Clone())
+                {
+                    arrow.Stop();
+                    arrow.HeadWidth = 5;
+                    Assert.True(clone.IsPlaying);
+                    Assert.Equal(2, clone.HeadWidth);
+                    Assert.Equal((EnumArrowShape)1, clone.ArrowShape);
+                    Assert.Equal((EnumLineType)1, clone.OutlineType);
+                    Assert.True(clone.IsAlongCenter);
+                    Assert.Equal(900, clone.MaxVisibleDistance);
+                    Assert.Equal("", clone.DirField);
+                    clone.Copy(arrow);
+                    Assert.False(clone.IsPlaying);
+                }
+            }
+        }
+
+        [Fact]
+        public void PipeJointParamKeepsItsJointSize()
+        {
+            using (GSOPipeJointParam joint = new GSOPipeJointParam())
+            {
+                joint.IsDiffRadius = true;
+                joint.JointRadius = 0.3f;
+                joint.Extent = 1.5f;
+                Assert.True(joint.IsDiffRadius);
+                Assert.Equal(0.3f, joint.JointRadius);
+                Assert.Equal(1.5f, joint.Extent);
+                Assert.Equal("", joint.JointPointField);
+            }
+        }
+
+        [Fact]
+        public void DisposedArrowStyleAndJointParamReadDefaults()
+        {
+            GSOArrowStyle arrow = new GSOArrowStyle();
+            arrow.Dispose();
+            arrow.Dispose();
+            arrow.Play();
+            arrow.BodyLen = 4;
+            Assert.False(arrow.IsPlaying);
+            Assert.Equal(0f, arrow.BodyLen);
+            Assert.Equal(EnumArrowShape.Shape3D, arrow.ArrowShape);
+            Assert.Equal(EnumLineType.Solid, arrow.OutlineType);
+            Assert.Equal(-1f, arrow.MinVisibleDistance);
+            Assert.Equal("", arrow.DirField);
+            using (GSOArrowStyle clone = arrow.Clone())
+            {
+                Assert.Equal(0f, clone.BodyLen);
+            }
+
+            GSOPipeJointParam joint = new GSOPipeJointParam();
+            joint.Dispose();
+            joint.Extent = 2;
+            Assert.Equal(0f, joint.Extent);
+            Assert.False(joint.IsDiffRadius);
+            Assert.Equal("", joint.ExtentField);
+        }
 }
 }

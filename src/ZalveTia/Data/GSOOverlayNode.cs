@@ -29,6 +29,38 @@ namespace ZalveTia.Data
             }
         }
 
+        /// <summary>
+        /// Makes and owns a new native arrow style.
+        /// </summary>
+        public unsafe GSOArrowStyle()
+        {
+            m_pArrowStyle = ((GSArrowStyle*)Module1.@new((ulong)sizeof(GSArrowStyle)))->Construct();
+            m_bDisposable = true;
+        }
+
+        /// <summary>
+        /// Deep copy into a new native arrow style that this instance owns; an unbound source
+        /// gives a new style with the native starting values.
+        /// </summary>
+        public unsafe GSOArrowStyle(GSOArrowStyle style) : this()
+        {
+            Copy(style);
+        }
+
+        /// <summary>
+        /// Frees the native style only when owned, and forgets the pointer in either case.
+        /// </summary>
+        private unsafe void acfl()
+        {
+            GSArrowStyle* ptr = m_pArrowStyle;
+            if (m_bDisposable && ptr != null)
+            {
+                ptr->Destruct();
+                Module1.delete(ptr);
+            }
+            m_pArrowStyle = null;
+        }
+
         private void DisposeManaged()
         {
             if (!m_bDisposable)
@@ -528,6 +560,29 @@ namespace ZalveTia.Data
             {
                 m_pJointParam = value;
             }
+        }
+
+        /// <summary>
+        /// Makes and owns new native joint parameters.
+        /// </summary>
+        public unsafe GSOPipeJointParam()
+        {
+            m_pJointParam = ((GSPipeJointParam*)Module1.@new((ulong)sizeof(GSPipeJointParam)))->Construct();
+            m_bDisposable = true;
+        }
+
+        /// <summary>
+        /// Frees the native parameters when owned, and forgets the pointer in either case.
+        /// </summary>
+        private unsafe void acfn()
+        {
+            GSPipeJointParam* ptr = m_pJointParam;
+            if (m_bDisposable && ptr != null)
+            {
+                ptr->Destruct();
+                Module1.delete(ptr);
+            }
+            m_pJointParam = null;
         }
 
         private void DisposeManaged()
