@@ -6,7 +6,6 @@ namespace GSC
     internal partial struct GSAniBreakPoint { }
     internal partial struct GSAniKeyFrame { }
     internal partial struct GSAnimationPage { }
-    internal partial struct GSArrowStyle { }
     internal partial struct GSCameraState { }
     internal partial struct GSDataSource { }
     internal partial struct GSDataset { }
@@ -59,7 +58,6 @@ namespace GSC
     internal partial struct GSParticle { }
     internal partial struct GSParticleEffector { }
     internal partial struct GSParticleEmitter { }
-    internal partial struct GSPipeJointParam { }
     internal partial struct GSPoint2d { }
     internal partial struct GSPoint3d { }
     internal partial struct GSProjectItem { }

@@ -744,21 +744,6 @@ namespace GSC
         internal static void gscSetGSGeoScreenImageHeightFixed(GSGeoScreenImage* p, byte value) { ValueBag.Of(p).Set("HeightFixed", value); }
     }
 
-    /// <summary>An arrow style's and a pipe joint's values live in a ValueBag.</summary>
-    internal unsafe partial struct GSArrowStyle
-    {
-        internal enum Shape { }
-
-        internal GSArrowStyle* Construct() { fixed (GSArrowStyle* p = &this) { NativeObjects.Register(p, new ValueBag()); return p; } }
-        internal void Destruct() { fixed (GSArrowStyle* p = &this) { NativeObjects.Drop(p); } }
-    }
-
-    internal unsafe partial struct GSPipeJointParam
-    {
-        internal GSPipeJointParam* Construct() { fixed (GSPipeJointParam* p = &this) { NativeObjects.Register(p, new ValueBag()); return p; } }
-        internal void Destruct() { fixed (GSPipeJointParam* p = &this) { NativeObjects.Drop(p); } }
-    }
-
     /// <summary>A camera state: the stand-in copies whatever state it was registered with.</summary>
     internal static unsafe partial class _GSCameraState
     {
@@ -861,50 +846,4 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static GSArrowStyle.Shape ztm(GSArrowStyle* p) { return ValueBag.Of(p).Get<GSArrowStyle.Shape>("ArrowShape"); }
-    internal static void ztl(GSArrowStyle* p, GSArrowStyle.Shape value) { ValueBag.Of(p).Set("ArrowShape", value); }
-    internal static float ztk(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("BodyLen"); }
-    internal static void ztj(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("BodyLen", value); }
-    internal static float zti(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("BodyWidth"); }
-    internal static void zth(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("BodyWidth", value); }
-    internal static float ztg(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("HeadLen"); }
-    internal static void ztf(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("HeadLen", value); }
-    internal static float zte(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("HeadWidth"); }
-    internal static void ztd(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("HeadWidth", value); }
-    internal static float ztc(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("ArrowGap"); }
-    internal static void ztb(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("ArrowGap", value); }
-    internal static float zsg(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("OutlineWidth"); }
-    internal static void zsf(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("OutlineWidth", value); }
-    internal static GSELineType zsi(GSArrowStyle* p) { return ValueBag.Of(p).Get<GSELineType>("OutlineType"); }
-    internal static void zsh(GSArrowStyle* p, GSELineType value) { ValueBag.Of(p).Set("OutlineType", value); }
-    internal static int zse(GSArrowStyle* p) { return ValueBag.Of(p).Get<int>("TimerInterval"); }
-    internal static void zsb(GSArrowStyle* p, int value) { ValueBag.Of(p).Set("TimerInterval", value); }
-    internal static float zta(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("Speed"); }
-    internal static void zsz(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("Speed", value); }
-    internal static float zsy(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("MinVisibleDistance"); }
-    internal static void zsx(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("MinVisibleDistance", value); }
-    internal static float zsw(GSArrowStyle* p) { return ValueBag.Of(p).Get<float>("MaxVisibleDistance"); }
-    internal static void zsv(GSArrowStyle* p, float value) { ValueBag.Of(p).Set("MaxVisibleDistance", value); }
-    internal static uint zsu(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("UsingDepthTest"); }
-    internal static void zst(GSArrowStyle* p, byte value) { ValueBag.Of(p).Set("UsingDepthTest", value); }
-    internal static uint zss(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("UsingPixelLen"); }
-    internal static void zsr(GSArrowStyle* p, byte value) { ValueBag.Of(p).Set("UsingPixelLen", value); }
-    internal static uint zsq(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("IsNegtiveDir"); }
-    internal static void zsp(GSArrowStyle* p, byte value) { ValueBag.Of(p).Set("IsNegtiveDir", value); }
-    internal static uint zso(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("OutlineVisible"); }
-    internal static void zsn(GSArrowStyle* p, byte value) { ValueBag.Of(p).Set("OutlineVisible", value); }
-    internal static uint zsm(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("IsAlongCenter"); }
-    internal static void zsl(GSArrowStyle* p, byte value) { ValueBag.Of(p).Set("IsAlongCenter", value); }
-    internal static uint ztn(GSArrowStyle* p) { return ValueBag.Of(p).Get<byte>("Playing"); }
-    internal static void zsd(GSArrowStyle* p) { ValueBag.Of(p).Set("Playing", (byte)1); }
-    internal static void zsc(GSArrowStyle* p) { ValueBag.Of(p).Set("Playing", (byte)0); }
-    internal static sbyte* zsk(GSArrowStyle* p) { return ValueBag.Of(p).Text("DirField"); }
-    internal static void ztu(GSArrowStyle* p, GSArrowStyle* from) { NativeObjects.CopyState(p, from); }
-    internal static uint abwl(GSPipeJointParam* p) { return ValueBag.Of(p).Get<byte>("IsDiffRadius"); }
-    internal static void abwk(GSPipeJointParam* p, byte value) { ValueBag.Of(p).Set("IsDiffRadius", value); }
-    internal static float abwj(GSPipeJointParam* p) { return ValueBag.Of(p).Get<float>("Extent"); }
-    internal static void abwi(GSPipeJointParam* p, float value) { ValueBag.Of(p).Set("Extent", value); }
-    internal static float abwh(GSPipeJointParam* p) { return ValueBag.Of(p).Get<float>("JointRadius"); }
-    internal static void abwg(GSPipeJointParam* p, float value) { ValueBag.Of(p).Set("JointRadius", value); }
-    internal static sbyte* abwc(GSPipeJointParam* p) { return ValueBag.Of(p).Text("Field"); }
 }

@@ -2,6 +2,8 @@
 // parameters, materials and the engine's strings. Setters store, getters return what was stored or
 // the starting value; clones and copies copy the state. Nothing is drawn.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using GSC;
 
 namespace GSC
@@ -83,10 +85,64 @@ namespace GSC
         internal bool TextAvoidance, TextVisible, IconVisible;
     }
 
+    internal class PolygonStyle3DState : Style3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.Polygon; } }
+        internal bool OutLineVisible, Fill;
+    }
+
+    internal sealed unsafe class SimplePolygonStyle3DState : PolygonStyle3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.SimplePolygon; } }
+        internal GSTextureParam* TextureParam;
+    }
+
+    internal class PipeLineStyle3DState : LineStyle3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.PipeLine; } }
+        internal double Radius, Thickness, Angle;
+        internal int Slice;
+    }
+
+    internal sealed class ElecLineStyle3DState : PipeLineStyle3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.ElecLine; } }
+        internal double CurveFactor;
+        internal int Segments;
+    }
+
+    internal sealed unsafe class ExtendSectionLineStyle3DState : LineStyle3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.ExtendSectionLine; } }
+        internal bool IsClosed, NormalSmooth, CornerNormalSmooth;
+        internal double CornerAxisOffset, Thickness, CornerSliceAngle;
+        internal GSEnumAlign Anchor;
+        internal NativePoint3ds* SectionPoints = NativeObjects.Create<NativePoint3ds>(new List<GSPoint3d>());
+
+        internal List<GSPoint3d> Points { get { return NativeObjects.Get<List<GSPoint3d>>(SectionPoints); } }
+
+        public override object Clone()
+        {
+            ExtendSectionLineStyle3DState copy = (ExtendSectionLineStyle3DState)base.Clone();
+            copy.SectionPoints = NativeObjects.Create<NativePoint3ds>(new List<GSPoint3d>(Points));
+            return copy;
+        }
+    }
+
+    internal sealed class EntityStyle3DState : Style3DState
+    {
+        internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.Entity; } }
+        internal PolygonMode Mode;
+    }
+
     internal unsafe partial struct GSStyle
     {
         /// <summary>The kinds of style that the engine makes.</summary>
-        internal enum StyleType { Style, Line, SimpleLine, SimplePoint, IconPoint, Marker, ModelPoint, GeometryPoint }
+        internal enum StyleType
+        {
+            Style, Line, SimpleLine, SimplePoint, IconPoint, Marker, ModelPoint, GeometryPoint,
+            Polygon, SimplePolygon, PipeLine, ElecLine, ExtendSectionLine, Entity
+        }
 
         internal StyleType GetStyleType()
         {
@@ -111,6 +167,14 @@ namespace GSC
     internal partial struct GSIconPointStyle3D { }
     internal partial struct GSMarkerStyle3D { }
     internal partial struct GSTextStyle { }
+    internal partial struct GSPolygonStyle3D { }
+    internal partial struct GSSimplePolygonStyle3D { }
+    internal partial struct GSPipeLineStyle3D { }
+    internal partial struct GSElecLineStyle3D { }
+    internal partial struct GSEntityStyle3D { }
+    internal partial struct GSExtendSectionLineStyle3D { }
+    internal enum PolygonMode { }
+    internal enum GSEnumAlign { }
 
     internal static unsafe partial class GSCModule5
     {
@@ -127,6 +191,9 @@ namespace GSC
         internal static void GSSimpleLineStyle3D_SetLineWidth(GSSimpleLineStyle3D* p, float value) { Line(p).LineWidth = value; }
         internal static GSELineType GSSimpleLineStyle3D_GetLineType(GSSimpleLineStyle3D* p) { return Line(p).LineType; }
         internal static void GSSimpleLineStyle3D_SetLineType(GSSimpleLineStyle3D* p, GSELineType value) { Line(p).LineType = value; }
+
+        internal static GSTextureParam* GSSimplePolygonStyle3D_GetTextureParam(GSSimplePolygonStyle3D* p) { return NativeObjects.Get<SimplePolygonStyle3DState>(p).TextureParam; }
+        internal static void GSSimplePolygonStyle3D_SetTextureParam(GSSimplePolygonStyle3D* p, GSTextureParam* value) { NativeObjects.Get<SimplePolygonStyle3DState>(p).TextureParam = value; }
 
         internal static float GSSimplePointStyle3D_GetPointSize(GSSimplePointStyle3D* p) { return NativeObjects.Get<SimplePointStyle3DState>(p).PointSize; }
         internal static void GSSimplePointStyle3D_SetPointSize(GSSimplePointStyle3D* p, float value) { NativeObjects.Get<SimplePointStyle3DState>(p).PointSize = value; }
@@ -390,4 +457,176 @@ internal unsafe partial class Module1
     internal static GSString* abpb(GSMaterial* p) { return NativeObjects.Get<MaterialState>(p).TexturePath; }
     internal static byte abpd(GSMaterial* p) { return (byte)(NativeObjects.Get<MaterialState>(p).TextureChange ? 1 : 0); }
     internal static void abpc(GSMaterial* p, byte value) { NativeObjects.Get<MaterialState>(p).TextureChange = value != 0; }
+
+    private static PipeLineStyle3DState Pipe(GSPipeLineStyle3D* p) { return NativeObjects.Get<PipeLineStyle3DState>(p); }
+    private static ElecLineStyle3DState Elec(GSElecLineStyle3D* p) { return NativeObjects.Get<ElecLineStyle3DState>(p); }
+    private static PolygonStyle3DState Polygon(GSPolygonStyle3D* p) { return NativeObjects.Get<PolygonStyle3DState>(p); }
+
+    internal static double GSPipeLineStyle3D_GetRadius(GSPipeLineStyle3D* p) { return Pipe(p).Radius; }
+    internal static void GSPipeLineStyle3D_SetRadius(GSPipeLineStyle3D* p, double value) { Pipe(p).Radius = value; }
+    internal static double GSPipeLineStyle3D_GetThickness(GSPipeLineStyle3D* p) { return Pipe(p).Thickness; }
+    internal static void GSPipeLineStyle3D_SetThickness(GSPipeLineStyle3D* p, double value) { Pipe(p).Thickness = value; }
+    internal static double GSPipeLineStyle3D_GetAngle(GSPipeLineStyle3D* p) { return Pipe(p).Angle; }
+    internal static void GSPipeLineStyle3D_SetAngle(GSPipeLineStyle3D* p, double value) { Pipe(p).Angle = value; }
+    internal static int GSPipeLineStyle3D_GetSlice(GSPipeLineStyle3D* p) { return Pipe(p).Slice; }
+    internal static void GSPipeLineStyle3D_SetSlice(GSPipeLineStyle3D* p, int value) { Pipe(p).Slice = value; }
+
+    internal static double GSElecLineStyle3D_GetCurveFactor(GSElecLineStyle3D* p) { return Elec(p).CurveFactor; }
+    internal static void GSElecLineStyle3D_SetCurveFactor(GSElecLineStyle3D* p, double value) { Elec(p).CurveFactor = value; }
+    internal static int GSElecLineStyle3D_GetSegments(GSElecLineStyle3D* p) { return Elec(p).Segments; }
+    internal static void GSElecLineStyle3D_SetSegments(GSElecLineStyle3D* p, int value) { Elec(p).Segments = value; }
+
+    internal static PolygonMode GSEntityStyle3D_GetPolygonMode(GSEntityStyle3D* p) { return NativeObjects.Get<EntityStyle3DState>(p).Mode; }
+    internal static void GSEntityStyle3D_SetPolygonMode(GSEntityStyle3D* p, PolygonMode value) { NativeObjects.Get<EntityStyle3DState>(p).Mode = value; }
+
+    internal static byte GSPolygonStyle3D_GetOutLineVisible(GSPolygonStyle3D* p) { return (byte)(Polygon(p).OutLineVisible ? 1 : 0); }
+    internal static void GSPolygonStyle3D_SetOutLineVisible(GSPolygonStyle3D* p, byte value) { Polygon(p).OutLineVisible = value != 0; }
+    internal static byte GSPolygonStyle3D_GetFill(GSPolygonStyle3D* p) { return (byte)(Polygon(p).Fill ? 1 : 0); }
+    internal static void GSPolygonStyle3D_SetFill(GSPolygonStyle3D* p, byte value) { Polygon(p).Fill = value != 0; }
+
+    private static ExtendSectionLineStyle3DState Section(GSExtendSectionLineStyle3D* p) { return NativeObjects.Get<ExtendSectionLineStyle3DState>(p); }
+
+    internal static byte GSExtendSectionLineStyle3D_GetIsClosed(GSExtendSectionLineStyle3D* p) { return (byte)(Section(p).IsClosed ? 1 : 0); }
+    internal static void GSExtendSectionLineStyle3D_SetIsClosed(GSExtendSectionLineStyle3D* p, byte value) { Section(p).IsClosed = value != 0; }
+    internal static byte GSExtendSectionLineStyle3D_GetIsNormalSmooth(GSExtendSectionLineStyle3D* p) { return (byte)(Section(p).NormalSmooth ? 1 : 0); }
+    internal static void GSExtendSectionLineStyle3D_SetIsNormalSmooth(GSExtendSectionLineStyle3D* p, byte value) { Section(p).NormalSmooth = value != 0; }
+    internal static byte GSExtendSectionLineStyle3D_GetIsConerNormalSmooth(GSExtendSectionLineStyle3D* p) { return (byte)(Section(p).CornerNormalSmooth ? 1 : 0); }
+    internal static void GSExtendSectionLineStyle3D_SetIsConerNormalSmooth(GSExtendSectionLineStyle3D* p, byte value) { Section(p).CornerNormalSmooth = value != 0; }
+    internal static double GSExtendSectionLineStyle3D_GetCornerAxisOffset(GSExtendSectionLineStyle3D* p) { return Section(p).CornerAxisOffset; }
+    internal static void GSExtendSectionLineStyle3D_SetCornerAxisOffset(GSExtendSectionLineStyle3D* p, double value) { Section(p).CornerAxisOffset = value; }
+    internal static double GSExtendSectionLineStyle3D_GetThickness(GSExtendSectionLineStyle3D* p) { return Section(p).Thickness; }
+    internal static void GSExtendSectionLineStyle3D_SetThickness(GSExtendSectionLineStyle3D* p, double value) { Section(p).Thickness = value; }
+    internal static double GSExtendSectionLineStyle3D_GetCornerSliceAngle(GSExtendSectionLineStyle3D* p) { return Section(p).CornerSliceAngle; }
+    internal static void GSExtendSectionLineStyle3D_SetCornerSliceAngle(GSExtendSectionLineStyle3D* p, double value) { Section(p).CornerSliceAngle = value; }
+    internal static void GSExtendSectionLineStyle3D_SetAnchorByAlign(GSExtendSectionLineStyle3D* p, GSEnumAlign value) { Section(p).Anchor = value; }
+    internal static NativePoint3ds* GSExtendSectionLineStyle3D_GetSectionPoints(GSExtendSectionLineStyle3D* p) { return Section(p).SectionPoints; }
+
+    /// <summary>The section becomes the geometry's points.</summary>
+    internal static void GSExtendSectionLineStyle3D_SetSectionPointsByGeometry(GSExtendSectionLineStyle3D* p, GSGeometry* geometry)
+    {
+        List<GSPoint3d> points = Section(p).Points;
+        points.Clear();
+        points.AddRange(NativeObjects.Get<GeometryState>(geometry).Points);
+    }
+
+    /// <summary>Turns the section's points about the section's origin.</summary>
+    internal static void GSExtendSectionLineStyle3D_RotateSectionPoints(GSExtendSectionLineStyle3D* p, double angleDegree)
+    {
+        double angle = angleDegree * Math.PI / 180, cos = Math.Cos(angle), sin = Math.Sin(angle);
+        List<GSPoint3d> points = Section(p).Points;
+        for (int i = 0; i < points.Count; i++)
+        {
+            GSPoint3d point = points[i];
+            points[i] = new GSPoint3d(point.x * cos - point.y * sin, point.x * sin + point.y * cos, point.z);
+        }
+    }
+
+    /// <summary>The section becomes an ellipse of the given radii, one point per slice.</summary>
+    internal static void GSExtendSectionLineStyle3D_CreateSectionPoints(GSExtendSectionLineStyle3D* p, double radiusX, double radiusY, int slices)
+    {
+        List<GSPoint3d> points = Section(p).Points;
+        points.Clear();
+        points.AddRange(Enumerable.Range(0, Math.Max(slices, 0)).Select(i => 2 * Math.PI * i / slices)
+            .Select(angle => new GSPoint3d(radiusX * Math.Cos(angle), radiusY * Math.Sin(angle), 0)));
+    }
+
+    internal static void GSExtendSectionLineStyle3D_CreateSectionPoints(GSExtendSectionLineStyle3D* p, double radius, int slices)
+    {
+        GSExtendSectionLineStyle3D_CreateSectionPoints(p, radius, radius, slices);
+    }
+}
+
+namespace GSC
+{
+    internal sealed unsafe class ArrowStyleState : ICloneable
+    {
+        internal GSArrowStyle.Shape Shape;
+        internal float BodyLen, BodyWidth, HeadLen, HeadWidth, ArrowGap, OutlineWidth, Speed, MinDistance, MaxDistance;
+        internal GSELineType OutlineType;
+        internal bool Playing, DepthTest, PixelLen, NegtiveDir, OutlineVisible, AlongCenter;
+        internal int TimerInterval;
+        internal GSString* DirField = GSString.Create("");
+
+        public object Clone() { return MemberwiseClone(); }
+    }
+
+    internal unsafe partial struct GSArrowStyle
+    {
+        internal enum Shape { }
+
+        /// <summary>The in-place constructor: registers a new arrow style's state.</summary>
+        internal GSArrowStyle* Construct() { fixed (GSArrowStyle* p = &this) { NativeObjects.Register(p, new ArrowStyleState()); return p; } }
+
+        internal void Destruct() { fixed (GSArrowStyle* p = &this) { NativeObjects.Drop(p); } }
+    }
+
+    internal sealed unsafe class PipeJointParamState
+    {
+        internal bool DiffRadius;
+        internal float Extent, JointRadius;
+        internal GSString* Field = GSString.Create("");
+    }
+
+    internal unsafe partial struct GSPipeJointParam
+    {
+        /// <summary>The in-place constructor: registers new joint parameters' state.</summary>
+        internal GSPipeJointParam* Construct() { fixed (GSPipeJointParam* p = &this) { NativeObjects.Register(p, new PipeJointParamState()); return p; } }
+
+        internal void Destruct() { fixed (GSPipeJointParam* p = &this) { NativeObjects.Drop(p); } }
+    }
+}
+
+internal unsafe partial class Module1
+{
+    private static ArrowStyleState Arrow(GSArrowStyle* p) { return NativeObjects.Get<ArrowStyleState>(p); }
+    private static PipeJointParamState Joint(GSPipeJointParam* p) { return NativeObjects.Get<PipeJointParamState>(p); }
+
+    internal static GSArrowStyle.Shape ztm(GSArrowStyle* p) { return Arrow(p).Shape; }
+    internal static void ztl(GSArrowStyle* p, GSArrowStyle.Shape value) { Arrow(p).Shape = value; }
+    internal static float ztk(GSArrowStyle* p) { return Arrow(p).BodyLen; }
+    internal static void ztj(GSArrowStyle* p, float value) { Arrow(p).BodyLen = value; }
+    internal static float zti(GSArrowStyle* p) { return Arrow(p).BodyWidth; }
+    internal static void zth(GSArrowStyle* p, float value) { Arrow(p).BodyWidth = value; }
+    internal static float ztg(GSArrowStyle* p) { return Arrow(p).HeadLen; }
+    internal static void ztf(GSArrowStyle* p, float value) { Arrow(p).HeadLen = value; }
+    internal static float zte(GSArrowStyle* p) { return Arrow(p).HeadWidth; }
+    internal static void ztd(GSArrowStyle* p, float value) { Arrow(p).HeadWidth = value; }
+    internal static float ztc(GSArrowStyle* p) { return Arrow(p).ArrowGap; }
+    internal static void ztb(GSArrowStyle* p, float value) { Arrow(p).ArrowGap = value; }
+    internal static uint ztn(GSArrowStyle* p) { return Arrow(p).Playing ? 1u : 0u; }
+    internal static void zsd(GSArrowStyle* p) { Arrow(p).Playing = true; }
+    internal static void zsc(GSArrowStyle* p) { Arrow(p).Playing = false; }
+    internal static float zsg(GSArrowStyle* p) { return Arrow(p).OutlineWidth; }
+    internal static void zsf(GSArrowStyle* p, float value) { Arrow(p).OutlineWidth = value; }
+    internal static GSELineType zsi(GSArrowStyle* p) { return Arrow(p).OutlineType; }
+    internal static void zsh(GSArrowStyle* p, GSELineType value) { Arrow(p).OutlineType = value; }
+    internal static uint zsu(GSArrowStyle* p) { return Arrow(p).DepthTest ? 1u : 0u; }
+    internal static void zst(GSArrowStyle* p, byte value) { Arrow(p).DepthTest = value != 0; }
+    internal static uint zss(GSArrowStyle* p) { return Arrow(p).PixelLen ? 1u : 0u; }
+    internal static void zsr(GSArrowStyle* p, byte value) { Arrow(p).PixelLen = value != 0; }
+    internal static uint zsq(GSArrowStyle* p) { return Arrow(p).NegtiveDir ? 1u : 0u; }
+    internal static void zsp(GSArrowStyle* p, byte value) { Arrow(p).NegtiveDir = value != 0; }
+    internal static uint zso(GSArrowStyle* p) { return Arrow(p).OutlineVisible ? 1u : 0u; }
+    internal static void zsn(GSArrowStyle* p, byte value) { Arrow(p).OutlineVisible = value != 0; }
+    internal static uint zsm(GSArrowStyle* p) { return Arrow(p).AlongCenter ? 1u : 0u; }
+    internal static void zsl(GSArrowStyle* p, byte value) { Arrow(p).AlongCenter = value != 0; }
+    internal static GSString* zsk(GSArrowStyle* p) { return Arrow(p).DirField; }
+    internal static int zse(GSArrowStyle* p) { return Arrow(p).TimerInterval; }
+    internal static void zsb(GSArrowStyle* p, int value) { Arrow(p).TimerInterval = value; }
+    internal static float zta(GSArrowStyle* p) { return Arrow(p).Speed; }
+    internal static void zsz(GSArrowStyle* p, float value) { Arrow(p).Speed = value; }
+    internal static float zsy(GSArrowStyle* p) { return Arrow(p).MinDistance; }
+    internal static void zsx(GSArrowStyle* p, float value) { Arrow(p).MinDistance = value; }
+    internal static float zsw(GSArrowStyle* p) { return Arrow(p).MaxDistance; }
+    internal static void zsv(GSArrowStyle* p, float value) { Arrow(p).MaxDistance = value; }
+    /// <summary>Copies the arrow style from into to.</summary>
+    internal static void ztu(GSArrowStyle* to, GSArrowStyle* from) { NativeObjects.CopyState(to, from); }
+
+    internal static uint abwl(GSPipeJointParam* p) { return Joint(p).DiffRadius ? 1u : 0u; }
+    internal static void abwk(GSPipeJointParam* p, byte value) { Joint(p).DiffRadius = value != 0; }
+    internal static float abwj(GSPipeJointParam* p) { return Joint(p).Extent; }
+    internal static void abwi(GSPipeJointParam* p, float value) { Joint(p).Extent = value; }
+    internal static float abwh(GSPipeJointParam* p) { return Joint(p).JointRadius; }
+    internal static void abwg(GSPipeJointParam* p, float value) { Joint(p).JointRadius = value; }
+    internal static GSString* abwc(GSPipeJointParam* p) { return Joint(p).Field; }
 }

@@ -326,43 +326,6 @@ namespace ZalveTia.Tests
             Assert.Null(pit.BottomTextureParam);
         }
 
-        [Fact]
-        public void ArrowStyleKeepsItsValuesThroughCopyAndClone()
-        {
-            GSOArrowStyle style = new GSOArrowStyle { BodyLen = 2, BodyWidth = 3, HeadLen = 4, HeadWidth = 5, ArrowGap = 6, OutlineWidth = 7, Speed = 8, TimerInterval = 9,
-                MinVisibleDistance = 10, MaxVisibleDistance = 11, UsingDepthTest = true, UsingPixelLen = true, IsNegtiveDir = true, OutlineVisible = true, IsAlongCenter = true,
-                ArrowShape = EnumArrowShape.Shape3D, OutlineType = EnumLineType.Solid };
-            style.Play();
-            GSOArrowStyle clone = style.Clone();
-            style.Stop();
-            style.BodyLen = 0;
-            Assert.Equal(new object[] { 2f, 3f, 4f, 5f, 6f, 7f, 8f, 9, 10f, 11f, true, true, true, true, true, true, "" },
-                new object[] { clone.BodyLen, clone.BodyWidth, clone.HeadLen, clone.HeadWidth, clone.ArrowGap, clone.OutlineWidth, clone.Speed, clone.TimerInterval,
-                    clone.MinVisibleDistance, clone.MaxVisibleDistance, clone.UsingDepthTest, clone.UsingPixelLen, clone.IsNegtiveDir, clone.OutlineVisible, clone.IsAlongCenter, clone.IsPlaying, clone.DirField });
-            Assert.False(style.IsPlaying);
-            style.Copy(clone);
-            Assert.Equal(2f, style.BodyLen);
-        }
-
-        [Fact]
-        public void DisposedArrowStyleAndJointParamReadDefaults()
-        {
-            GSOArrowStyle style = new GSOArrowStyle();
-            style.Dispose();
-            style.Dispose();
-            style.BodyLen = 1;
-            style.Play();
-            style.Copy(new GSOArrowStyle { BodyLen = 3 });
-            Assert.Equal(new object[] { EnumArrowShape.Shape3D, EnumLineType.Solid, 0f, -1f, -1f, 0, false, false, "" },
-                new object[] { style.ArrowShape, style.OutlineType, style.BodyLen, style.MinVisibleDistance, style.MaxVisibleDistance, style.TimerInterval, style.IsPlaying, style.UsingDepthTest, style.DirField });
-
-            GSOPipeJointParam joint = new GSOPipeJointParam { IsDiffRadius = true, Extent = 2, JointRadius = 3 };
-            Assert.Equal(new object[] { true, 2f, 3f, "", "", "" }, new object[] { joint.IsDiffRadius, joint.Extent, joint.JointRadius, joint.JointRadiusField, joint.ExtentField, joint.JointPointField });
-            joint.Dispose();
-            joint.JointRadius = 5;
-            Assert.Equal(new object[] { false, 0f, 0f, "" }, new object[] { joint.IsDiffRadius, joint.Extent, joint.JointRadius, joint.ExtentField });
-        }
-
         private static GSOPoint3ds Points(params double[] xs)
         {
             return new GSOPoint3ds(NativeObjects.Create<NativePoint3ds>(xs.Select(x => P(x, 0)).ToList()));

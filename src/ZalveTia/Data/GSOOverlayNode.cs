@@ -29,28 +29,34 @@ namespace ZalveTia.Data
             }
         }
 
+        /// <summary>
+        /// Makes and owns a new native arrow style.
+        /// </summary>
         public unsafe GSOArrowStyle()
         {
             m_pArrowStyle = ((GSArrowStyle*)Module1.@new((ulong)sizeof(GSArrowStyle)))->Construct();
             m_bDisposable = true;
         }
 
-        internal GSOArrowStyle(GSOArrowStyle style)
-            : this()
+        /// <summary>
+        /// Deep copy into a new native arrow style that this instance owns; an unbound source
+        /// gives a new style with the native starting values.
+        /// </summary>
+        public unsafe GSOArrowStyle(GSOArrowStyle style) : this()
         {
             Copy(style);
         }
 
         /// <summary>
-        /// Destroys and frees an owned native object; the pointer is cleared in every case, so a
-        /// second release does nothing.
+        /// Frees the native style only when owned, and forgets the pointer in either case.
         /// </summary>
         private unsafe void acfl()
         {
-            if (m_bDisposable && m_pArrowStyle != null)
+            GSArrowStyle* ptr = m_pArrowStyle;
+            if (m_bDisposable && ptr != null)
             {
-                m_pArrowStyle->Destruct();
-                Module1.delete(m_pArrowStyle);
+                ptr->Destruct();
+                Module1.delete(ptr);
             }
             m_pArrowStyle = null;
         }
@@ -556,6 +562,9 @@ namespace ZalveTia.Data
             }
         }
 
+        /// <summary>
+        /// Makes and owns new native joint parameters.
+        /// </summary>
         public unsafe GSOPipeJointParam()
         {
             m_pJointParam = ((GSPipeJointParam*)Module1.@new((ulong)sizeof(GSPipeJointParam)))->Construct();
@@ -563,22 +572,22 @@ namespace ZalveTia.Data
         }
 
         /// <summary>
-        /// Destroys and frees an owned native object; the pointer is cleared in every case, so a
-        /// second release does nothing.
+        /// Frees the native parameters when owned, and forgets the pointer in either case.
         /// </summary>
         private unsafe void acfn()
         {
-            if (m_bDisposable && m_pJointParam != null)
+            GSPipeJointParam* ptr = m_pJointParam;
+            if (m_bDisposable && ptr != null)
             {
-                m_pJointParam->Destruct();
-                Module1.delete(m_pJointParam);
+                ptr->Destruct();
+                Module1.delete(ptr);
             }
             m_pJointParam = null;
         }
 
         private void DisposeManaged()
         {
-            // Unlike GSOArrowStyle, a borrowed param is not refused; acfn frees only an owned one.
+            // Unlike GSOArrowStyle, this ignores m_bDisposable and always frees.
             acfn();
         }
 
