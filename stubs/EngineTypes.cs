@@ -23,6 +23,8 @@ namespace GSC
     internal partial struct GSGeoBBox { }
     internal partial struct GSGeoCircle { }
     internal partial struct GSGeoEllipse { }
+    internal partial struct GSGeoGroupEntity { }
+    internal partial struct GSGeoModel { }
     internal partial struct GSGeoEllipsePie { }
     internal partial struct GSGeoGroundOverlay { }
     internal partial struct GSGeoMarker { }

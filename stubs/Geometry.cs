@@ -428,6 +428,9 @@ namespace GSC
             ScreenImage,
             Water,
             Pit,
+            Entity,
+            GroupEntity,
+            Model,
         }
 
         private GeometryState State
@@ -699,6 +702,11 @@ namespace GSC
         internal GSGeoPit* Construct() { fixed (GSGeoPit* p = &this) { return GSGeometry.Construct(p, new PitState(GSGeometry.GeometryType.Pit)); } }
     }
 
+    internal unsafe partial struct GSGeoModel
+    {
+        internal GSGeoModel* Construct() { fixed (GSGeoModel* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Model)); } }
+    }
+
     /// <summary>A pit holds its own polygon: a copy of the one it is given, copied again with the pit.</summary>
     internal unsafe class PitState : GeometryState
     {
@@ -846,4 +854,28 @@ internal unsafe partial class Module1
         }
     }
 
+    internal static double aafq(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("PositionX"); }
+    internal static double aafp(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("PositionY"); }
+    internal static double aafo(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("PositionZ"); }
+    internal static double aafv(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("OffsetMetersX"); }
+    internal static double aafu(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("OffsetMetersY"); }
+    internal static double aaft(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("OffsetMetersZ"); }
+    internal static double aafn(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("ScaleX"); }
+    internal static double aafm(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("ScaleY"); }
+    internal static double aafl(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("ScaleZ"); }
+    internal static double aafk(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("RotateX"); }
+    internal static double aafj(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("RotateY"); }
+    internal static double aafi(GSGeoEntity* p) { return ValueBag.Of(p).Get<double>("RotateZ"); }
+    internal static sbyte* aake(GSGeoModel* p) { return ValueBag.Of(p).Text("FilePath"); }
+
+    /// <summary>A model's materials come with its loaded file, and the stand-in loads none.</summary>
+    internal static GSMaterial* aajx(GSGeoModel* p, int index) { ValueBag.Of(p); return null; }
+
+    internal static byte aajz(GSGeoModel* p) { return ValueBag.Of(p).Get<byte>("CoordInfoValid"); }
+    internal static byte aajy(GSGeoModel* p) { return ValueBag.Of(p).Get<byte>("Loaded"); }
+
+    /// <summary>Loading a model file is the engine's: the stand-in keeps the call and loads nothing.</summary>
+    internal static void aaka(GSGeoModel* p) { }
+    internal static void aakb(GSGeoModel* p) { }
+    internal static void zvq(GSGeoModel* p) { }
 }

@@ -299,6 +299,20 @@ namespace ZalveTia.Tests
             Assert.IsType<GSOGeoWater>(GSOGeometry.CreateManagedInstance(new GSOGeoWater().gscHandle));
             Assert.IsType<GSOGeoScreenText>(GSOGeometry.CreateManagedInstance(new GSOGeoScreenText().gscHandle));
             Assert.IsType<GSOGeoPit>(GSOGeometry.CreateManagedInstance(new GSOGeoPit().gscHandle));
+            Assert.IsType<GSOGeoModel>(GSOGeometry.CreateManagedInstance(new GSOGeoModel().gscHandle));
+            GSOGeometry group = GSOGeometry.CreateManagedInstance(NativeObjects.Create<GSGeometry>(new GeometryState(GSGeometry.GeometryType.GroupEntity)));
+            Assert.IsType<GSOGeoGroupEntity>(group.Clone());
+        }
+
+        [Fact]
+        public void ModelLoadsNothingWithoutAFile()
+        {
+            GSOGeoModel model = (GSOGeoModel)new GSOGeoModel().Clone();
+            model.Load();
+            model.LoadGCMBaseInfo();
+            model.LoadGCMCoordInfo();
+            Assert.Equal(new object[] { "", false, false, 0.0, 0.0 }, new object[] { model.FilePath, model.IsLoaded(), model.IsCoordInfoValid(), model.PositionX, model.RotateZ });
+            Assert.Null(model.getMaterial(0));
         }
 
         [Fact]

@@ -93,6 +93,22 @@ namespace ZalveTia.Data
 			Module1.zvq((GSC.GSGeoModel*)m_pGeometry);
 		}
 
+		public unsafe GSOGeoModel()
+			: this(((GSC.GSGeoModel*)Module1.@new((ulong)sizeof(GSC.GSGeoModel)))->Construct(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
+		internal unsafe GSOGeoModel(GSOGeoModel geometry)
+			: this((GSC.GSGeoModel*)geometry.m_pGeometry, true)
+		{
+		}
+
+		internal unsafe GSOGeoModel(GSC.GSGeoModel* pGeometry, bool bClone)
+			: base((GSC.GSGeoEntity*)pGeometry, bClone)
+		{
+		}
+
 		/// <summary>
 		/// Returns a new managed model built from this one through a constructor taking the model.
 		/// </summary>

@@ -552,6 +552,12 @@ namespace ZalveTia.Data
 					return new GSOGeoWater((GSGeoWater*)pGSGeometry, bClone);
 				case GSGeometry.GeometryType.Pit:
 					return new GSOGeoPit((GSGeoPit*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Entity:
+					return new GSOGeoEntity((GSGeoEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.GroupEntity:
+					return new GSOGeoGroupEntity((GSGeoGroupEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Model:
+					return new GSOGeoModel((GSGeoModel*)pGSGeometry, bClone);
 				default:
 					return null;
 			}
