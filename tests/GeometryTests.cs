@@ -85,7 +85,7 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
-        public void AttachedLabelAndCameraStateComeBackBorrowed()
+        public void AttachedLabelCameraAndExtrudeStyleComeBackBorrowed()
         {
             GSOGeoPoint3D point = new GSOGeoPoint3D();
             GSOLabel label = new GSOLabel();
@@ -98,10 +98,15 @@ namespace ZalveTia.Tests
             point.CameraState = new ZalveTia.Globe.GSOCameraState(camera, 0);
             point.CameraState.Dispose();
             Assert.True(point.CameraState.gscHandle == camera);
+            GSExtrudeStyle* extrude = NativeObjects.Create<GSExtrudeStyle>(new ExtrudeStyleState());
+            point.ExtrudeStyle = new GSOExtrudeStyle(extrude, 0);
+            Assert.True(point.ExtrudeStyle.gscHandle == extrude);
             point.CameraState = null;
             point.Label = null;
+            point.ExtrudeStyle = null;
             Assert.Null(point.CameraState);
             Assert.Null(point.Label);
+            Assert.Null(point.ExtrudeStyle);
         }
 
         [Fact]
