@@ -657,7 +657,7 @@ namespace NativeLayouts
     internal struct hw { }
     internal struct i { }
     internal struct io { }
-    internal struct ios_base { }
+    internal struct ios_base { internal struct failure { } }
     internal struct ir { }
     internal struct kj { }
     internal struct lw { }
@@ -685,4 +685,43 @@ namespace NativeLayouts
     internal struct xu { }
     internal struct yd { }
     internal struct ym { }
+    internal struct exception { }
+    internal struct jz { }
+    internal struct kc { }
+    internal struct ky { }
+    internal struct ld { }
+    internal struct lf { }
+    internal struct th { }
+    internal struct ti { }
+    internal struct tj { }
+    internal struct tk { }
+    internal struct tl { }
+    internal struct tn { }
+    internal struct to { }
+    internal struct tp { }
+    internal struct tq { }
+    internal struct tr { }
+    internal struct tv { }
+    internal struct tw { }
+    internal struct tx { }
+    internal struct ty { }
+    internal struct tz { }
+    internal struct ua { }
+    internal struct ub { }
+    internal struct uc { }
+    internal struct ud { }
+    internal struct ue { }
+    internal struct uf { }
+    internal struct ug { }
+    internal struct uh { }
+    internal struct ui { }
+    internal struct ul { }
+    internal struct um { }
+    internal struct un { }
+    internal struct uo { }
+    internal struct up { }
+    internal struct uq { }
+    internal struct ur { }
+    internal struct us { }
+    internal struct uu { }
 }

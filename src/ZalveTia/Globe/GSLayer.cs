@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using ZalveTia.Engine;
 using ZalveTia.Data;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Globe
 {
@@ -57,6 +57,35 @@ namespace ZalveTia.Globe
 			}
 
 			return oLayer;
+		}
+
+		/// <summary>
+		/// Wraps the native layer in the class of its kind; a null layer gives null. The layer
+		/// belongs to the globe, so the wrapper never frees it.
+		/// </summary>
+		unsafe internal static GSOLayer CreateInstance(GSC.GSLayer* pGSLayer, [MarshalAs(UnmanagedType.U1)] bool bCloned)
+		{
+			if (pGSLayer == null)
+				return null;
+
+			switch (pGSLayer->GetLayerType())
+			{
+			case GSC.GSLayer.LayerType.Memory:
+				return new GSOMemoryLayer((GSC.GSMemoryLayer*)pGSLayer, bCloned);
+			case GSC.GSLayer.LayerType.Image:
+				return new GSOImageLayer((GSC.GSImageLayer*)pGSLayer, bCloned);
+			case GSC.GSLayer.LayerType.Feature:
+				return new GSOPageLODFeatureLayer((GSC.GSFeatureLayer*)pGSLayer, bCloned);
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Forgets the native layer, which stays with the globe; a second call does nothing.
+		/// </summary>
+		unsafe private void ReleaseInnerPointer()
+		{
+			m_pLayer = null;
 		}
 
 		private void NativeDispose()
@@ -351,6 +380,19 @@ namespace ZalveTia.Globe
 		public GSOFeatures GetAllFeatures()
 		{
 			return GetAllFeatures(false);
+		}
+
+		/// <summary>
+		/// 返回图层中的所有要素，作为集合返回
+		/// </summary>
+		/// <param name="bClone">是否复制要素</param>
+		unsafe public GSOFeatures GetAllFeatures([MarshalAs(UnmanagedType.U1)] bool bClone)
+		{
+			// With bClone the collection holds copies; otherwise it shares the layer's features.
+			if (m_pLayer != null)
+				return new GSOFeatures(GSCNative.GSLayer_GetAllFeatures(m_pLayer, (byte)(bClone ? 1 : 0)));
+
+			return null;
 		}
 
 		/// <summary>

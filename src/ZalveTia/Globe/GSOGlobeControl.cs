@@ -188,6 +188,47 @@ namespace ZalveTia.Globe
         //     类型安全的AfterNetSceneAddEvent委托.
         public event AfterNetSceneAddEventHandler AfterNetSceneAddEvent;
 
+        /**
+         * @brief 构造方法
+         */
+        public GSOGlobeControl()
+        {
+            try
+            {
+                // Validation runs before any component is created; failing it ends the process.
+                license = LicenseManager.Validate(typeof(GSOGlobeControl), this);
+            }
+            catch (LicenseException)
+            {
+                MessageBox.Show("  系统未能通过许可检测，请您用许可配置管理工具检查当前\n许可是否正常工作，然后再启动应用程序。如果仍然不能启\n动，请与我们联系！",
+                               "出错警告", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+                System.Environment.Exit(0);
+            }
+            InitializeGlobe();
+        }
+
+        /// <summary>
+        /// Builds the control without the licence check; only the tests call it.
+        /// </summary>
+        internal GSOGlobeControl(bool bWithoutLicenseCheck)
+        {
+            InitializeGlobe();
+        }
+
+        /// <summary>
+        /// What the constructor does once the licence is granted: the components, then the globe
+        /// scene for this control's window handle, which is created here.
+        /// </summary>
+        private void InitializeGlobe()
+        {
+            InitializeComponent();
+            m_globe = new GSOGlobe(this.Handle);
+
+            // -1 marks that no earlier mouse position has been recorded yet.
+            m_pntOldMousePos.X = -1;
+            m_pntOldMousePos.Y = -1;
+        }
+
         #region 触发事件
         protected void raise_FeatureSelectedEvent(object sender, FeatureSelectedEventArgs e)
         {
@@ -588,6 +629,44 @@ namespace ZalveTia.Globe
 
 
 
+        /// <summary>
+        /// The engine asks for the cursor of an action. A cursor set with SetActionCursor for that
+        /// action is loaded from its file; other actions leave the current cursor unchanged.
+        /// </summary>
+        internal void OnLoadCursor(int nCursorID)
+        {
+            if (nCursorID >= 0 && nCursorID < m_ArrayCursorSource.Length && m_ArrayCursorSource[nCursorID] != null)
+            {
+                SetCursorImage((EnumCursorAction)nCursorID, m_ArrayCursorXOffset[nCursorID], m_ArrayCursorYOffset[nCursorID], m_ArrayCursorSource[nCursorID]);
+            }
+        }
+
+        /// <summary>
+        /// The renderer is the one the engine picked; its feature is wrapped as a borrowed feature,
+        /// or null when the renderer holds none.
+        /// </summary>
+        internal unsafe void OnFeatureSelected(GSC.GSRenderer* pRenderer)
+        {
+            FeatureSelectedEventArgs args = new FeatureSelectedEventArgs(FeatureOfRenderer(pRenderer));
+            raise_FeatureSelectedEvent(this, args);
+        }
+
+        internal unsafe void OnDrawAddFeature(GSC.GSRenderer* pRenderer)
+        {
+            GSOLayer layer = pRenderer != null ? GSOLayer.CreateManagedInstance(pRenderer->GetLayer()) : null;
+            DrawAddFeatureEventArgs args = new DrawAddFeatureEventArgs(FeatureOfRenderer(pRenderer), layer);
+            raise_DrawAddFeatureEvent(this, args);
+        }
+
+        private static unsafe GSOFeature FeatureOfRenderer(GSC.GSRenderer* pRenderer)
+        {
+            if (pRenderer != null && pRenderer->GetFeature() != null)
+            {
+                return new GSOFeature(pRenderer->GetFeature(), 0);
+            }
+            return null;
+        }
+
         ///
         /// 此方法为在大场景中添加了图层后的回调
         ///
@@ -844,6 +923,19 @@ namespace ZalveTia.Globe
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "GSOGlobeControl";
             this.ResumeLayout( false );
+        }
+
+
+        /// <summary>
+        /// Each tick asks the globe window to draw a frame. After the scene is destroyed there is
+        /// no window left, and the tick does nothing.
+        /// </summary>
+        private unsafe void renderTimer_Tick(object sender, EventArgs e)
+        {
+            if (m_globe != null && m_globe.m_pGlobeWindow != null)
+            {
+                m_globe.GetGSGlobeWindow().Render();
+            }
         }
 
         private System.Windows.Forms.Timer renderTimer;

@@ -30,6 +30,28 @@ namespace ZalveTia.Globe
 		{
 			m_pHudControl = null;
 		}
+		unsafe internal GSOHudControl (GSC.GSHudControl *pHudControl)
+		{
+			m_pHudControl = pHudControl;
+		}
+		/// <summary>
+		/// Wraps a control that the engine hands on, without owning it; a null control gives null.
+		/// </summary>
+		unsafe internal static GSOHudControl CreateManagedInstance(GSC.GSHudControl *pHudControl)
+		{
+			if (pHudControl == null)
+			{
+				return null;
+			}
+			return new GSOHudControl(pHudControl);
+		}
+		/// <summary>
+		/// The control belongs to the engine's HUD, so releasing only forgets it.
+		/// </summary>
+		unsafe private void acia()
+		{
+			m_pHudControl = null;
+		}
         /// <summary>
         /// Release logic lives in acia, which is not shown here; Dispose calls it on both paths.
         /// </summary>

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using GSC = GSC;
+using GSC;
 using ZalveTia.Engine;
 
 using GSODataset = ZalveTia.Engine.GSODataset;

@@ -315,6 +315,18 @@ namespace ZalveTia.Globe
             this.ResumeLayout(false);
         }
 
+        /// <summary>
+        /// Each tick asks the plane window to draw a frame; without a scene there is no window and
+        /// the tick does nothing.
+        /// </summary>
+        private unsafe void renderTimer_Tick(object sender, EventArgs e)
+        {
+            if (m_plane3DScene != null && m_plane3DScene.GetGSPlane3DWindow() != null)
+            {
+                ((GSC.GS3DWindow*)m_plane3DScene.GetGSPlane3DWindow())->Render();
+            }
+        }
+
         private void UpdateDynamicRenderersStatusTimer_Tick(object sender, EventArgs e)
         {
         }

@@ -21,6 +21,15 @@ namespace ZalveTia.Globe
             m_bDisposable = false;
             m_pTerrain = null;
         }
+        /// <summary>
+        /// Wraps a terrain that the globe owns. When bCloned is nonzero the wrapper is left
+        /// without a terrain pointer; either way it is not disposable.
+        /// </summary>
+        internal unsafe GSOTerrain(GSC.GSTerrain* pTerrain, byte bCloned)
+        {
+            m_bDisposable = false;
+            m_pTerrain = bCloned != 0 ? null : pTerrain;
+        }
         #endregion
         #region 公开属性
         /// <summary>
@@ -128,6 +137,14 @@ namespace ZalveTia.Globe
             if(!m_bDisposable)
                 throw new InvalidOperationException(InternationalResources.GetString(InternationalResources.CannotDispose));
             ClearData();
+        }
+
+        /// <summary>
+        /// Forgets the terrain, which stays with the globe; a second call does nothing.
+        /// </summary>
+        private unsafe void ClearData()
+        {
+            m_pTerrain = null;
         }
 
         /// <summary>
