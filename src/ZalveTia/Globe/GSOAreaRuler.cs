@@ -13,6 +13,15 @@ namespace ZalveTia.Globe
 
 		private protected bool m_bDisposable;
 
+		/// <summary>
+		/// Wraps a ruler that the globe owns; Dispose leaves it to its owner.
+		/// </summary>
+		internal unsafe GSOAreaRuler(GSC.GSRulerArea* pRulerArea)
+		{
+			this.m_pRulerArea = pRulerArea;
+			this.m_bDisposable = false;
+		}
+
 		internal unsafe GSC.GSRulerArea* gscHandle
 		{
 			get

@@ -13,6 +13,15 @@ namespace ZalveTia.Globe
 
 		private protected bool m_bDisposable;
 
+		/// <summary>
+		/// Wraps a ruler that the globe owns; Dispose leaves it to its owner.
+		/// </summary>
+		internal unsafe GSODistanceRuler(GSC.GSRulerDistance* pRulerDistance)
+		{
+			this.m_pRulerDistance = pRulerDistance;
+			this.m_bDisposable = false;
+		}
+
 		internal unsafe GSC.GSRulerDistance* gscHandle
 		{
 			get

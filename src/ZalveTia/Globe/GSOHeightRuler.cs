@@ -12,6 +12,15 @@ namespace ZalveTia.Globe
 
 		private protected bool m_bDisposable;
 
+		/// <summary>
+		/// Wraps a ruler that the globe owns; Dispose leaves it to its owner.
+		/// </summary>
+		internal unsafe GSOHeightRuler(GSC.GSRulerHeight* pRulerHeight)
+		{
+			this.m_pRulerHeight = pRulerHeight;
+			this.m_bDisposable = false;
+		}
+
 		internal unsafe GSC.GSRulerHeight* gscHandle
 		{
 			get

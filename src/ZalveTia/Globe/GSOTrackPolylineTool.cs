@@ -8,6 +8,20 @@ namespace ZalveTia.Globe
     public class GSOTrackPolylineTool : GSOTrackTool
     {
         /// <summary>
+        /// 构造函数
+        /// </summary>
+        public GSOTrackPolylineTool()
+        {
+        }
+
+        /// <summary>
+        /// 根据内部指针构造,工具属于地球
+        /// </summary>
+        internal unsafe GSOTrackPolylineTool(GSC.GSTrackPolylineTool* pTrackTool) : base((GSC.GSTrackTool*)pTrackTool)
+        {
+        }
+
+        /// <summary>
         /// 是否显示垂线
         /// </summary>
         public bool VerticalLineVisible

@@ -16,6 +16,13 @@ namespace ZalveTia.Globe
         }
 
         /// <summary>
+        /// 根据内部指针构造,工具属于地球
+        /// </summary>
+        internal unsafe GSOTrackRectTool(GSC.GSTrackRectTool* pTrackTool) : base((GSC.GSTrackTool*)pTrackTool)
+        {
+        }
+
+        /// <summary>
         /// 跟踪追踪显示的多边形风格
         /// </summary>
         public unsafe ZalveTia.Data.GSOPolygonStyle3D PolygonStyle

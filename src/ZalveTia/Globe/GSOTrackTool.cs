@@ -33,6 +33,14 @@ namespace ZalveTia.Globe
             m_pTrackTool = null;
         }
 
+        /// <summary>
+        /// 根据内部指针构造,工具属于地球
+        /// </summary>
+        internal unsafe GSOTrackTool(GSC.GSTrackTool* pTrackTool)
+        {
+            m_pTrackTool = pTrackTool;
+        }
+
         private unsafe void _Clear()
         {           
             m_pTrackTool = null;

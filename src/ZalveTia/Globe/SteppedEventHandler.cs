@@ -1,0 +1,4 @@
+namespace ZalveTia.Globe
+{
+    public delegate void SteppedEventHandler(object sender, SteppedEventArgs e);
+}
