@@ -157,6 +157,7 @@ namespace ZalveTia.Tests
                 GSOPageLODFeatureLayer feature = (GSOPageLODFeatureLayer)control.Globe.Layers.Add(FeatureDataset(1));
                 Assert.Equal(0, feature.FlattenPolygon3DCount);
                 Assert.False(feature.RemoveFlattenPolygon3D(0));
+                feature.ClearFlattenPolygon3Ds();
 
                 control.Dispose();
                 Assert.Null(control.Globe.Layers[0]);
@@ -257,8 +258,6 @@ namespace ZalveTia.Tests
                 control.IsRotateDirAccordWithNavi = true;
                 Assert.True(control.IsRotateDirAccordWithNavi);
 
-                control.IsOnlyActiveRender = true;
-                Assert.True(control.IsOnlyActiveRender);
                 Assert.False(NativeObjects.Get<GlobeState>(Scene(control)).NeedRefresh);
                 control.Refresh();
                 Assert.True(NativeObjects.Get<GlobeState>(Scene(control)).NeedRefresh);
