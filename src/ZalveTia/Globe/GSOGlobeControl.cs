@@ -925,7 +925,6 @@ namespace ZalveTia.Globe
             this.ResumeLayout( false );
         }
 
-
         /// <summary>
         /// Each tick asks the globe window to draw a frame. After the scene is destroyed there is
         /// no window left, and the tick does nothing.

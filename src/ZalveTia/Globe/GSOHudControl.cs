@@ -53,7 +53,7 @@ namespace ZalveTia.Globe
 			m_pHudControl = null;
 		}
         /// <summary>
-        /// Release logic lives in acia, which is not shown here; Dispose calls it on both paths.
+        /// Release logic lives in acia; Dispose calls it on both paths.
         /// </summary>
         private void Destroy()
         {
