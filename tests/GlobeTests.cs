@@ -196,6 +196,10 @@ namespace ZalveTia.Tests
                 GSCNative.GSGlobe_AddTerrain(Scene(control), null);
                 Assert.False(terrain.IsSameInnerObject(added));
                 Assert.True(terrain.Dataset.gscHandle == dataset.gscHandle);
+                GSODataset other = ImageDataset();
+                terrain.Dataset = other;
+                terrain.Dataset = null;
+                Assert.True(terrain.Dataset.gscHandle == other.gscHandle);
                 terrain.Visible = true;
                 Assert.True(new GSOTerrain(first, 0).Visible);
                 Assert.Throws<InvalidOperationException>(() => terrain.Dispose());
