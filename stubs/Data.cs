@@ -472,6 +472,105 @@ internal partial class Module1
         }
     }
 
+    // Pipelines: polylines whose parts are drawn as pipes. Joints are drawn fittings, so cancelling
+    // one keeps its flags; decomposing and butt-jointing edit the points.
+    private static unsafe PartsState Pipeline(GSGeometry* p)
+    {
+        PartsState state = NativeObjects.Get<GeometryState>(p) as PartsState;
+        return state != null && state.Type == GSGeometry.GeometryType.Polyline3D && state.Parts.Count > 0 ? state : null;
+    }
+
+    internal static unsafe byte aabe(GSGeometry* p, byte bCancelHeadJoint, byte bCancelTailJoint)
+    {
+        PartsState pipeline = Pipeline(p);
+        if (pipeline == null)
+        {
+            return 0;
+        }
+        pipeline.Set("CancelHeadJoint", bCancelHeadJoint != 0);
+        pipeline.Set("CancelTailJoint", bCancelTailJoint != 0);
+        return 1;
+    }
+
+    /// <summary>Makes each segment a part of its own; the head and tail lengths are kept.</summary>
+    internal static unsafe byte aabd(GSGeometry* p, double dDecHead, double dDecTail)
+    {
+        PartsState pipeline = Pipeline(p);
+        if (pipeline == null || !pipeline.Parts.Exists(part => part.Count > 1))
+        {
+            return 0;
+        }
+        List<List<GSPoint3d>> segments = new List<List<GSPoint3d>>();
+        foreach (List<GSPoint3d> part in pipeline.Parts)
+        {
+            for (int i = 1; i < part.Count; i++)
+            {
+                segments.Add(new List<GSPoint3d> { part[i - 1], part[i] });
+            }
+        }
+        pipeline.Parts = segments;
+        pipeline.Set("DecHead", dDecHead);
+        pipeline.Set("DecTail", dDecTail);
+        return 1;
+    }
+
+    /// <summary>Distance in the coordinates' units, or in metres on the earth's sphere for longitude and latitude.</summary>
+    private static double EndDistance(GSPoint3d a, GSPoint3d b, bool bLatLon, bool bIgnoreZ)
+    {
+        double dx = b.x - a.x, dy = b.y - a.y, dz = bIgnoreZ ? 0 : b.z - a.z;
+        if (bLatLon)
+        {
+            const double metresPerDegree = 6378137.0 * Math.PI / 180;
+            dx *= metresPerDegree * Math.Cos((a.y + b.y) / 2 * Math.PI / 180);
+            dy *= metresPerDegree;
+        }
+        return Math.Sqrt(dx * dx + dy * dy + dz * dz);
+    }
+
+    /// <summary>Moves the end of the second line that lies nearest to an end of the first, within the
+    /// tolerance, onto that end: 1 when the lines were joined, 0 when no ends are near enough.</summary>
+    internal static unsafe int aabc(GSGeometry* p1, GSGeometry* p2, byte bLatLonCoord, byte bIgnoreZ, double dTolerance, int reserved)
+    {
+        PartsState first = Pipeline(p1), second = Pipeline(p2);
+        if (first == null || second == null)
+        {
+            return 0;
+        }
+        // A line's ends: the first point of its first part and the last point of its last part.
+        List<GSPoint3d>[] parts1 = { first.Parts[0], first.Parts[first.Parts.Count - 1] };
+        List<GSPoint3d>[] parts2 = { second.Parts[0], second.Parts[second.Parts.Count - 1] };
+        if (parts1[0].Count == 0 || parts1[1].Count == 0 || parts2[0].Count == 0 || parts2[1].Count == 0)
+        {
+            return 0;
+        }
+        double best = double.MaxValue;
+        GSPoint3d target = default(GSPoint3d);
+        List<GSPoint3d> moved = null;
+        int movedIndex = 0;
+        for (int e1 = 0; e1 < 2; e1++)
+        {
+            GSPoint3d end1 = e1 == 0 ? parts1[0][0] : parts1[1][parts1[1].Count - 1];
+            for (int e2 = 0; e2 < 2; e2++)
+            {
+                int index2 = e2 == 0 ? 0 : parts2[1].Count - 1;
+                double d = EndDistance(end1, parts2[e2][index2], bLatLonCoord != 0, bIgnoreZ != 0);
+                if (d < best)
+                {
+                    best = d;
+                    target = end1;
+                    moved = parts2[e2];
+                    movedIndex = index2;
+                }
+            }
+        }
+        if (best > dTolerance)
+        {
+            return 0;
+        }
+        moved[movedIndex] = new GSPoint3d(target.x, target.y, bIgnoreZ != 0 ? moved[movedIndex].z : target.z);
+        return 1;
+    }
+
     // GSFieldAttr: the default value as UTF-8.
     internal static unsafe sbyte* aabg(GSFieldAttr* p) { return NativeObjects.Get<FieldAttrState>(p).DefaultValue.Buffer; }
 }

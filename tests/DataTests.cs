@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using GSC;
 using ZalveTia.Data;
 using ZalveTia.Engine;
@@ -27,6 +28,52 @@ namespace ZalveTia.Tests
         private static GSODataset NewDataset()
         {
             return GSODataset.CreateManagedInstance(NativeObjects.Create<GSDataset>(new DatasetState()));
+        }
+
+        private static GSOGeometry Line(GSGeometry.GeometryType type, params double[] xy)
+        {
+            List<GSPoint3d> points = new List<GSPoint3d>();
+            for (int i = 0; i < xy.Length; i += 2)
+            {
+                points.Add(new GSPoint3d(xy[i], xy[i + 1], 0));
+            }
+            PartsState state = new PartsState(type) { Parts = new List<List<GSPoint3d>> { points } };
+            return GSOGeometry.CreateManagedInstance(NativeObjects.Create<GSGeometry>(state));
+        }
+
+        [Fact]
+        public void PipelinesAreDecomposedAndButtJointed()
+        {
+            GSOGeoPolyline3D line = (GSOGeoPolyline3D)Line(GSGeometry.GeometryType.Polyline3D, 0, 0, 1, 0, 3, 0);
+            Assert.True(GSOFeatureToolkit.CancelPipelineJoint(line, true, false));
+            Assert.True(GSOFeatureToolkit.DecjointPipeline(line, 0.5, 0.5));
+            Assert.Equal(2, line.PartCount);
+
+            GSOGeometry near = Line(GSGeometry.GeometryType.Polyline3D, 9, 9, 3.05, 0);
+            Assert.Equal(0, GSOFeatureToolkit.ButtjointPipeline(line, near, false, true, 0.01));
+            Assert.Equal(1, GSOFeatureToolkit.ButtjointPipeline(line, near, false, true, 0.1));
+            Assert.Equal(3, NativeObjects.Get<PartsState>(near.gscHandle).Parts[0][1].x);
+
+            GSOGeometry east = Line(GSGeometry.GeometryType.Polyline3D, 0.0001, 0, 1, 0);
+            Assert.Equal(1, GSOFeatureToolkit.ButtjointPipeline(Line(GSGeometry.GeometryType.Polyline3D, 0, 0, 0, 1), east, true, true, 12));
+        }
+
+        [Fact]
+        public void PipelineToolsRefuseWhatIsNoPipeline()
+        {
+            GSOGeometry polygon = Line(GSGeometry.GeometryType.Polygon3D, 0, 0, 1, 0, 1, 1);
+            GSOGeometry line = Line(GSGeometry.GeometryType.Polyline3D, 0, 0, 1, 0);
+            GSOGeometry point = Line(GSGeometry.GeometryType.Polyline3D, 0, 0);
+            Assert.False(GSOFeatureToolkit.CancelPipelineJoint(polygon, true, true));
+            Assert.False(GSOFeatureToolkit.CancelPipelineJoint(null, true, true));
+            Assert.False(GSOFeatureToolkit.DecjointPipeline(point, 1, 1));
+            Assert.False(GSOFeatureToolkit.DecjointPipeline(null, 1, 1));
+            Assert.Equal(0, GSOFeatureToolkit.ButtjointPipeline(line, polygon, false, false, 100));
+            Assert.Equal(0, GSOFeatureToolkit.ButtjointPipeline(line, null, false, false, 100));
+            GSOGeoPolyline3D disposed = new GSOGeoPolyline3D();
+            disposed.Dispose();
+            Assert.Equal(0, GSOFeatureToolkit.ButtjointPipeline(disposed, line, false, false, 100));
+            Assert.Equal(1, ((GSOGeoPolyline3D)line).PartCount);
         }
 
         [Fact]
