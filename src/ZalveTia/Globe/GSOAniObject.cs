@@ -100,6 +100,43 @@ namespace ZalveTia.Globe{
 			m_pAniObject=null;
 			m_bDisposable = false;
 		}
+
+		/// <summary>
+		/// Copy constructor: owns a new native copy of the object, or nothing when the object has
+		/// no handle.
+		/// </summary>
+		private protected unsafe GSOAniObject(GSOAniObject aniObject)
+		{
+			if(aniObject.m_pAniObject!=null)
+			{
+				m_pAniObject=NativeMethods.gsAniObjectCopyNew(aniObject.m_pAniObject);
+				m_bDisposable=true;
+			}
+		}
+
+		/// <summary>
+		/// Wraps a native animation object in the wrapper of its type. bCloned wraps an owned
+		/// copy; otherwise the wrapper borrows the object.
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal static unsafe GSOAniObject CreateInstance(GSC.GSAniObject* pAniObject,bool bCloned)
+		{
+			GSC.GSAniObject* p=bCloned?NativeMethods.gsAniObjectCopyNew(pAniObject):pAniObject;
+			GSOAniObject aniObject;
+			switch(NativeMethods.gsAniObjectGetType(p))
+			{
+				case GSC.GSEAniObjectType.Scene: aniObject=new GSOAniScene((GSC.GSAniScene*)p); break;
+				case GSC.GSEAniObjectType.Layer: aniObject=new GSOAniLayer((GSC.GSAniLayer*)p); break;
+				case GSC.GSEAniObjectType.Feature: aniObject=new GSOAniFeature((GSC.GSAniFeature*)p); break;
+				case GSC.GSEAniObjectType.Camera: aniObject=new GSOAniCamera((GSC.GSAniCamera*)p); break;
+				case GSC.GSEAniObjectType.Sun: aniObject=new GSOAniSun((GSC.GSAniSun*)p); break;
+				case GSC.GSEAniObjectType.Terrain: aniObject=new GSOAniTerrain((GSC.GSAniTerrain*)p); break;
+				case GSC.GSEAniObjectType.Audio: aniObject=new GSOAniAudio((GSC.GSAniAudio*)p); break;
+				default: aniObject=new GSOAniObjGroup((GSC.GSAniObjGroup*)p); break;
+			}
+			aniObject.m_bDisposable=bCloned;
+			return aniObject;
+		}
 		
 		/// <summary>
 		/// Destructor.
@@ -136,6 +173,20 @@ namespace ZalveTia.Globe{
 	{
 		Dis();
 	}
+
+	/// <summary>
+	/// Destroys the native object only when this wrapper owns it, then forgets the handle, so later
+	/// calls get the defaults and a second call does nothing.
+	/// </summary>
+	private unsafe void Dis()
+	{
+		if(m_bDisposable && m_pAniObject!=null)
+		{
+			NativeMethods.gsAniObjectDestroy(m_pAniObject);
+			Module1.delete(m_pAniObject);
+		}
+		m_pAniObject=null;
+	}
 	#endregion
 	#endregion
 	}
@@ -145,6 +196,34 @@ namespace ZalveTia.Globe{
 	/// </summary>
 	public partial class GSOAniLayer : GSOAniObject
 	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor: makes and owns a new native object.
+		/// </summary>
+		public unsafe GSOAniLayer()
+		{
+			m_pAniObject=(GSC.GSAniObject*)((GSC.GSAniLayer*)Module1.@new((ulong)sizeof(GSC.GSAniLayer)))->Construct();
+			m_bDisposable=true;
+		}
+
+		/// <summary>
+		/// Copy constructor.
+		/// </summary>
+		public GSOAniLayer(GSOAniLayer aniLayer) : base(aniLayer)
+		{
+		}
+
+		/// <summary>
+		/// Wraps a native object that this wrapper does not own.
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal unsafe GSOAniLayer(GSC.GSAniLayer* pAniLayer)
+		{
+			m_pAniObject=(GSC.GSAniObject*)pAniLayer;
+		}
+		#endregion
+
 		
 		#region Public Members
 		
@@ -204,6 +283,34 @@ namespace ZalveTia.Globe{
 	/// </summary>
 	public partial class GSOAniFeature : GSOAniObject
 	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor: makes and owns a new native object.
+		/// </summary>
+		public unsafe GSOAniFeature()
+		{
+			m_pAniObject=(GSC.GSAniObject*)((GSC.GSAniFeature*)Module1.@new((ulong)sizeof(GSC.GSAniFeature)))->Construct();
+			m_bDisposable=true;
+		}
+
+		/// <summary>
+		/// Copy constructor.
+		/// </summary>
+		public GSOAniFeature(GSOAniFeature aniFeature) : base(aniFeature)
+		{
+		}
+
+		/// <summary>
+		/// Wraps a native object that this wrapper does not own.
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal unsafe GSOAniFeature(GSC.GSAniFeature* pAniFeature)
+		{
+			m_pAniObject=(GSC.GSAniObject*)pAniFeature;
+		}
+		#endregion
+
 		
 		#region Public Members
 		
@@ -265,6 +372,34 @@ namespace ZalveTia.Globe{
 	/// </summary>
 	public partial class GSOAniTerrain : GSOAniObject
 	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor: makes and owns a new native object.
+		/// </summary>
+		public unsafe GSOAniTerrain()
+		{
+			m_pAniObject=(GSC.GSAniObject*)((GSC.GSAniTerrain*)Module1.@new((ulong)sizeof(GSC.GSAniTerrain)))->Construct();
+			m_bDisposable=true;
+		}
+
+		/// <summary>
+		/// Copy constructor.
+		/// </summary>
+		public GSOAniTerrain(GSOAniTerrain aniTerrain) : base(aniTerrain)
+		{
+		}
+
+		/// <summary>
+		/// Wraps a native object that this wrapper does not own.
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal unsafe GSOAniTerrain(GSC.GSAniTerrain* pAniTerrain)
+		{
+			m_pAniObject=(GSC.GSAniObject*)pAniTerrain;
+		}
+		#endregion
+
 		
 		#region Public Members
 		
@@ -325,6 +460,34 @@ namespace ZalveTia.Globe{
 	/// </summary>
 	public partial class GSOAniScene : GSOAniObject
 	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor: makes and owns a new native object.
+		/// </summary>
+		public unsafe GSOAniScene()
+		{
+			m_pAniObject=(GSC.GSAniObject*)((GSC.GSAniScene*)Module1.@new((ulong)sizeof(GSC.GSAniScene)))->Construct();
+			m_bDisposable=true;
+		}
+
+		/// <summary>
+		/// Copy constructor.
+		/// </summary>
+		public GSOAniScene(GSOAniScene aniScene) : base(aniScene)
+		{
+		}
+
+		/// <summary>
+		/// Wraps a native object that this wrapper does not own.
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal unsafe GSOAniScene(GSC.GSAniScene* pAniScene)
+		{
+			m_pAniObject=(GSC.GSAniObject*)pAniScene;
+		}
+		#endregion
+
 		
 		#region Override Methods
 		
@@ -346,6 +509,34 @@ namespace ZalveTia.Globe{
 	/// </summary>
 	public partial class GSOAniCamera : GSOAniObject
 	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor: makes and owns a new native object.
+		/// </summary>
+		public unsafe GSOAniCamera()
+		{
+			m_pAniObject=(GSC.GSAniObject*)((GSC.GSAniCamera*)Module1.@new((ulong)sizeof(GSC.GSAniCamera)))->Construct();
+			m_bDisposable=true;
+		}
+
+		/// <summary>
+		/// Copy constructor.
+		/// </summary>
+		public GSOAniCamera(GSOAniCamera aniCamera) : base(aniCamera)
+		{
+		}
+
+		/// <summary>
+		/// Wraps a native object that this wrapper does not own.
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal unsafe GSOAniCamera(GSC.GSAniCamera* pAniCamera)
+		{
+			m_pAniObject=(GSC.GSAniObject*)pAniCamera;
+		}
+		#endregion
+
 		
 		#region Override Methods
 		
@@ -367,6 +558,34 @@ namespace ZalveTia.Globe{
 	/// </summary>
 	public partial class GSOAniSun : GSOAniObject
 	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor: makes and owns a new native object.
+		/// </summary>
+		public unsafe GSOAniSun()
+		{
+			m_pAniObject=(GSC.GSAniObject*)((GSC.GSAniSun*)Module1.@new((ulong)sizeof(GSC.GSAniSun)))->Construct();
+			m_bDisposable=true;
+		}
+
+		/// <summary>
+		/// Copy constructor.
+		/// </summary>
+		public GSOAniSun(GSOAniSun aniSun) : base(aniSun)
+		{
+		}
+
+		/// <summary>
+		/// Wraps a native object that this wrapper does not own.
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal unsafe GSOAniSun(GSC.GSAniSun* pAniSun)
+		{
+			m_pAniObject=(GSC.GSAniObject*)pAniSun;
+		}
+		#endregion
+
 		
 		#region Override Methods
 		
@@ -388,6 +607,34 @@ namespace ZalveTia.Globe{
 	/// </summary>
 	public partial class GSOAniAudio : GSOAniObject
 	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor: makes and owns a new native object.
+		/// </summary>
+		public unsafe GSOAniAudio()
+		{
+			m_pAniObject=(GSC.GSAniObject*)((GSC.GSAniAudio*)Module1.@new((ulong)sizeof(GSC.GSAniAudio)))->Construct();
+			m_bDisposable=true;
+		}
+
+		/// <summary>
+		/// Copy constructor.
+		/// </summary>
+		public GSOAniAudio(GSOAniAudio aniAudio) : base(aniAudio)
+		{
+		}
+
+		/// <summary>
+		/// Wraps a native object that this wrapper does not own.
+		/// </summary>
+		/// <remarks>For internal use only.</remarks>
+		internal unsafe GSOAniAudio(GSC.GSAniAudio* pAniAudio)
+		{
+			m_pAniObject=(GSC.GSAniObject*)pAniAudio;
+		}
+		#endregion
+
 		
 		#region Public Members
 		
@@ -427,6 +674,17 @@ namespace ZalveTia.Globe{
 	/// </summary>
 	public partial class GSOAniBreakPoint : IDisposable
 	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor: makes and owns a new native break point.
+		/// </summary>
+		public unsafe GSOAniBreakPoint()
+		{
+			m_pAniBreakPoint=((GSC.GSAniBreakPoint*)Module1.@new((ulong)sizeof(GSC.GSAniBreakPoint)))->Construct();
+			m_bDisposable=true;
+		}
+		#endregion
 
 		~GSOAniBreakPoint()
 		{
@@ -529,6 +787,21 @@ namespace ZalveTia.Globe{
 			Dispose(true);
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Destroys the native break point when this wrapper owns it, then forgets the handle; a
+		/// second call does nothing.
+		/// </summary>
+		private unsafe void Dis()
+		{
+			GSC.GSAniBreakPoint* pAniBreakPoint=m_pAniBreakPoint;
+			if(m_bDisposable && pAniBreakPoint!=null)
+			{
+				pAniBreakPoint->Destruct();
+				Module1.delete(pAniBreakPoint);
+			}
+			m_pAniBreakPoint=null;
+		}
 		#endregion
 	}
 
@@ -537,6 +810,25 @@ namespace ZalveTia.Globe{
 	/// </summary>
 	public partial class GSOAniObjGroup : GSOAniObject
 	{
+		#region Constructors
+
+		/// <summary>
+		/// Constructor: makes and owns a new native group.
+		/// </summary>
+		public unsafe GSOAniObjGroup()
+		{
+			m_pAniObject=(GSC.GSAniObject*)((GSC.GSAniObjGroup*)Module1.@new((ulong)sizeof(GSC.GSAniObjGroup)))->Construct();
+			m_bDisposable=true;
+		}
+
+		/// <summary>
+		/// Copy constructor: the copy holds copies of the group's objects.
+		/// </summary>
+		public GSOAniObjGroup(GSOAniObjGroup aniObjGroup) : base(aniObjGroup)
+		{
+		}
+		#endregion
+
 		
 		#region Get internal handle.
 		
@@ -853,10 +1145,19 @@ namespace ZalveTia.Globe{
 		/// <summary>
 		/// Constructor.
 		/// </summary>
+		public unsafe GSOAniObjTimeLine()
+		{
+			m_pAniObjTimeLine=((GSC.GSAniObjTimeLine*)Module1.@new((ulong)sizeof(GSC.GSAniObjTimeLine)))->Construct();
+			m_bDisposable=true;
+		}
+
+		/// <summary>
+		/// Wraps a native time line that this wrapper does not own.
+		/// </summary>
 		internal unsafe GSOAniObjTimeLine(GSC.GSAniObjTimeLine* pAniObjTimeLine)
 		{
-			// Timelines are only built from existing native pointers and never own them. Calling
-			// Dispose() on one therefore throws through Dis.
+			// Timelines built from existing native pointers never own them. Calling Dispose() on
+			// one therefore throws through Dis.
 			m_pAniObjTimeLine=pAniObjTimeLine;
 			m_bDisposable=false;
 		}
@@ -1153,6 +1454,20 @@ namespace ZalveTia.Globe{
 			);
 		}
 		Release();
+	}
+
+	/// <summary>
+	/// Destroys the native time line when this wrapper owns it, then forgets the handle.
+	/// </summary>
+	private unsafe void Release()
+	{
+		GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
+		if(m_bDisposable && pAniObjTimeLine!=null)
+		{
+			pAniObjTimeLine->Destruct();
+			Module1.delete(pAniObjTimeLine);
+		}
+		m_pAniObjTimeLine=null;
 	}
 	#endregion
 	#endregion
