@@ -118,7 +118,7 @@ namespace GSC
             return copy;
         }
 
-        internal void Free()
+        internal virtual void Free()
         {
             foreach (MeshUVMove move in MeshUVMoves)
             {
@@ -380,6 +380,10 @@ namespace GSC
             Point3D,
             Polyline3D,
             Polygon3D,
+            GroupEntity, BoxEntity, SphereEntity, EllipsoidEntity, CylinderEntity, EllipCylinderEntity,
+            EllipFrustumEntity, FrustumEntity, RangeEllipCylinderEntity, RangeEllipFrustumEntity,
+            RangeEllipsoidEntity, PowerLineNode, PowerLineLink, PowerLine, Fountain, FrameAnimation,
+            DynamicRoute, Particle, Spark,
         }
 
         private GeometryState State

@@ -64,7 +64,7 @@ namespace ZalveTia.Data
                     {
                         // A fresh GSORoute wrapper is built on each read around the pointer the
                         // native object returns.
-                        return new GSORoute(pGSRoute, 0);
+                        return new GSORoute(pGSRoute, false);
                     }
                 }
 
@@ -88,6 +88,22 @@ namespace ZalveTia.Data
             }
         }
         #endregion
+
+        public unsafe GSOGeoDynamicRoute()
+            : this(((GSC.GSGeoDynamicRoute*)Module1.@new((ulong)sizeof(GSC.GSGeoDynamicRoute)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoDynamicRoute(GSOGeoDynamicRoute geometry)
+            : this((GSC.GSGeoDynamicRoute*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoDynamicRoute(GSC.GSGeoDynamicRoute* pGeometry, bool bClone)
+            : base((GSC.GSGeometry*)pGeometry, bClone)
+        {
+        }
 
         public override GSOGeometry Clone()
         {

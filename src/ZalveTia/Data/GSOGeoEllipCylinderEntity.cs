@@ -1,6 +1,6 @@
 using System;
 using GSY = ZalveTia.Data;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Data
 {
@@ -93,6 +93,22 @@ namespace ZalveTia.Data
 		}
 
 		#region Methods
+
+        public unsafe GSOGeoEllipCylinderEntity()
+            : this(((GSC.GSGeoEllipCylinderEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoEllipCylinderEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoEllipCylinderEntity(GSOGeoEllipCylinderEntity geometry)
+            : this((GSC.GSGeoEllipCylinderEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoEllipCylinderEntity(GSC.GSGeoEllipCylinderEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
+        }
 
 		/// <summary>
 		/// 克隆函数

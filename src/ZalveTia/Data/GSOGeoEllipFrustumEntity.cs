@@ -1,6 +1,6 @@
 using System;
 using GSY = ZalveTia.Data;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Data
 {
@@ -133,6 +133,22 @@ namespace ZalveTia.Data
 		}
 
 		#region Methods
+
+        public unsafe GSOGeoEllipFrustumEntity()
+            : this(((GSC.GSGeoEllipFrustumEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoEllipFrustumEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoEllipFrustumEntity(GSOGeoEllipFrustumEntity geometry)
+            : this((GSC.GSGeoEllipFrustumEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoEllipFrustumEntity(GSC.GSGeoEllipFrustumEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
+        }
 
 		/// <summary>
 		/// 克隆函数

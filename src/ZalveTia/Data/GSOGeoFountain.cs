@@ -172,6 +172,22 @@ namespace ZalveTia.Data
         }
         #endregion
 
+        public unsafe GSOGeoFountain()
+            : this(((GSC.GSGeoFountain*)Module1.@new((ulong)sizeof(GSC.GSGeoFountain)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoFountain(GSOGeoFountain geometry)
+            : this((GSC.GSGeoFountain*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoFountain(GSC.GSGeoFountain* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoFountain(this);

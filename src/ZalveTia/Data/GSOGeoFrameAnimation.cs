@@ -251,6 +251,22 @@ namespace ZalveTia.Data
         }
         #endregion
 
+        public unsafe GSOGeoFrameAnimation()
+            : this(((GSC.GSGeoFrameAnimation*)Module1.@new((ulong)sizeof(GSC.GSGeoFrameAnimation)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoFrameAnimation(GSOGeoFrameAnimation geometry)
+            : this((GSC.GSGeoFrameAnimation*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoFrameAnimation(GSC.GSGeoFrameAnimation* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoFrameAnimation(this);

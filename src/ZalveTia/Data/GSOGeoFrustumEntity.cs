@@ -1,6 +1,6 @@
 using System;
 using GSY = ZalveTia.Data;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Data
 {
@@ -97,6 +97,22 @@ namespace ZalveTia.Data
 		}
 
 		#region Methods
+
+        public unsafe GSOGeoFrustumEntity()
+            : this(((GSC.GSGeoFrustumEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoFrustumEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoFrustumEntity(GSOGeoFrustumEntity geometry)
+            : this((GSC.GSGeoFrustumEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoFrustumEntity(GSC.GSGeoFrustumEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
+        }
 
 		/// <summary>
 		/// 克隆函数

@@ -1,6 +1,6 @@
 using System;
 using GSY = ZalveTia.Data;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Data
 {
@@ -53,6 +53,22 @@ namespace ZalveTia.Data
 					Module1.aaoo((GSC.GSGeoRangeEllipCylinderEntity*)m_pGeometry, value);
 			}
 		}
+
+        public unsafe GSOGeoRangeEllipCylinderEntity()
+            : this(((GSC.GSGeoRangeEllipCylinderEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoRangeEllipCylinderEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoRangeEllipCylinderEntity(GSOGeoRangeEllipCylinderEntity geometry)
+            : this((GSC.GSGeoRangeEllipCylinderEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoRangeEllipCylinderEntity(GSC.GSGeoRangeEllipCylinderEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEllipCylinderEntity*)pGeometry, bClone)
+        {
+        }
 
 		#region Methods
 		/// <summary>

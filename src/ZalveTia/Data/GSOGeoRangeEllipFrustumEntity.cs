@@ -1,6 +1,6 @@
 using System;
 using GSY = ZalveTia.Data;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Data
 {
@@ -52,6 +52,22 @@ namespace ZalveTia.Data
 					Module1.aaot((GSC.GSGeoRangeEllipFrustumEntity*)m_pGeometry, value);
 			}
 		}
+
+        public unsafe GSOGeoRangeEllipFrustumEntity()
+            : this(((GSC.GSGeoRangeEllipFrustumEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoRangeEllipFrustumEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoRangeEllipFrustumEntity(GSOGeoRangeEllipFrustumEntity geometry)
+            : this((GSC.GSGeoRangeEllipFrustumEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoRangeEllipFrustumEntity(GSC.GSGeoRangeEllipFrustumEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEllipFrustumEntity*)pGeometry, bClone)
+        {
+        }
 
 		#region Methods
 		/// <summary>

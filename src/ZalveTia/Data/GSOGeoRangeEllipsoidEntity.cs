@@ -1,6 +1,6 @@
 using System;
 using GSY = ZalveTia.Data;
-using GSC = GSC;
+using GSC;
 
 
 namespace ZalveTia.Data
@@ -91,6 +91,22 @@ namespace ZalveTia.Data
 					Module1.aaoy((GSC.GSGeoRangeEllipsoidEntity*)m_pGeometry, value);
 			}
 		}
+
+        public unsafe GSOGeoRangeEllipsoidEntity()
+            : this(((GSC.GSGeoRangeEllipsoidEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoRangeEllipsoidEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoRangeEllipsoidEntity(GSOGeoRangeEllipsoidEntity geometry)
+            : this((GSC.GSGeoRangeEllipsoidEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoRangeEllipsoidEntity(GSC.GSGeoRangeEllipsoidEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEllipsoidEntity*)pGeometry, bClone)
+        {
+        }
 
 		#region Methods
 		/// <summary>

@@ -12,7 +12,7 @@ namespace ZalveTia.Data
 		/// Null once the native geometry has been released; every member below checks it and falls
 		/// back to a default instead of touching native memory.
 		/// </summary>
-		private protected unsafe GSGeometry* m_pGeometry;
+		internal unsafe GSGeometry* m_pGeometry;
 
 		/// <summary>
 		/// True when this wrapper owns the native geometry; a borrowed one is only forgotten on
@@ -532,6 +532,44 @@ namespace ZalveTia.Data
 					return new GSOGeoPolyline3D((GSGeoPolyline3D*)pGSGeometry, bClone);
 				case GSGeometry.GeometryType.Polygon3D:
 					return new GSOGeoPolygon3D((GSGeoPolygon3D*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.GroupEntity:
+					return new GSOGeoGroupEntity((GSGeoGroupEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.BoxEntity:
+					return new GSOGeoBoxEntity((GSGeoBoxEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.SphereEntity:
+					return new GSOGeoSphereEntity((GSGeoSphereEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.EllipsoidEntity:
+					return new GSOGeoEllipsoidEntity((GSGeoEllipsoidEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.CylinderEntity:
+					return new GSOGeoCylinderEntity((GSGeoCylinderEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.EllipCylinderEntity:
+					return new GSOGeoEllipCylinderEntity((GSGeoEllipCylinderEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.EllipFrustumEntity:
+					return new GSOGeoEllipFrustumEntity((GSGeoEllipFrustumEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.FrustumEntity:
+					return new GSOGeoFrustumEntity((GSGeoFrustumEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.RangeEllipCylinderEntity:
+					return new GSOGeoRangeEllipCylinderEntity((GSGeoRangeEllipCylinderEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.RangeEllipFrustumEntity:
+					return new GSOGeoRangeEllipFrustumEntity((GSGeoRangeEllipFrustumEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.RangeEllipsoidEntity:
+					return new GSOGeoRangeEllipsoidEntity((GSGeoRangeEllipsoidEntity*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.PowerLineNode:
+					return new GSOGeoPowerLineNode((GSGeoPowerLineNode*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.PowerLineLink:
+					return new GSOGeoPowerLineLink((GSGeoPowerLineLink*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.PowerLine:
+					return new GSOGeoPowerLine((GSGeoPowerLine*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Fountain:
+					return new GSOGeoFountain((GSGeoFountain*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.FrameAnimation:
+					return new GSOGeoFrameAnimation((GSGeoFrameAnimation*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.DynamicRoute:
+					return new GSOGeoDynamicRoute((GSGeoDynamicRoute*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Particle:
+					return new GSOGeoParticle((GSGeoFXParticle*)pGSGeometry, bClone);
+				case GSGeometry.GeometryType.Spark:
+					return new GSOGeoSpark((GSGeoFXSpark*)pGSGeometry, bClone);
 				default:
 					return null;
 			}

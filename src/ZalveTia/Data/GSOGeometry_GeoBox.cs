@@ -95,6 +95,22 @@ namespace ZalveTia.Data
             }
         }
 
+        public unsafe GSOGeoBoxEntity()
+            : this(((GSC.GSGeoBoxEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoBoxEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoBoxEntity(GSOGeoBoxEntity geometry)
+            : this((GSC.GSGeoBoxEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoBoxEntity(GSC.GSGeoBoxEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoBoxEntity(this);
@@ -195,6 +211,22 @@ namespace ZalveTia.Data
                     }
                 }
             }
+        }
+
+        public unsafe GSOGeoSphereEntity()
+            : this(((GSC.GSGeoSphereEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoSphereEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoSphereEntity(GSOGeoSphereEntity geometry)
+            : this((GSC.GSGeoSphereEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoSphereEntity(GSC.GSGeoSphereEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
         }
 
         public override GSOGeometry Clone()
@@ -356,6 +388,22 @@ namespace ZalveTia.Data
             }
         }
 
+        public unsafe GSOGeoEllipsoidEntity()
+            : this(((GSC.GSGeoEllipsoidEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoEllipsoidEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoEllipsoidEntity(GSOGeoEllipsoidEntity geometry)
+            : this((GSC.GSGeoEllipsoidEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoEllipsoidEntity(GSC.GSGeoEllipsoidEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoEllipsoidEntity(this);
@@ -455,6 +503,22 @@ namespace ZalveTia.Data
                     }
                 }
             }
+        }
+
+        public unsafe GSOGeoCylinderEntity()
+            : this(((GSC.GSGeoCylinderEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoCylinderEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoCylinderEntity(GSOGeoCylinderEntity geometry)
+            : this((GSC.GSGeoCylinderEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoCylinderEntity(GSC.GSGeoCylinderEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
         }
 
         public override GSOGeometry Clone()

@@ -224,6 +224,16 @@ namespace ZalveTia.Data
         }
 
 
+        internal unsafe GSOGeoEntity(GSOGeoEntity geometry)
+            : this((GSC.GSGeoEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoEntity(GSC.GSGeoEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeometry*)pGeometry, bClone)
+        {
+        }
+
         /// <summary>
         /// Each subclass overrides Clone with its own copy constructor so the clone keeps the
         /// runtime type; without the override a clone would come back as the base type.
@@ -236,6 +246,22 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoGroupEntity : GSOGeoEntity
     {
+        public unsafe GSOGeoGroupEntity()
+            : this(((GSC.GSGeoGroupEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoGroupEntity)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoGroupEntity(GSOGeoGroupEntity geometry)
+            : this((GSC.GSGeoGroupEntity*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoGroupEntity(GSC.GSGeoGroupEntity* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoGroupEntity(this);

@@ -4,6 +4,16 @@ namespace ZalveTia.Data
 {
     public partial class GSOGeoFX : GSOGeoEntity
     {
+        internal unsafe GSOGeoFX(GSOGeoFX geometry)
+            : this((GSC.GSGeoFX*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoFX(GSC.GSGeoFX* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoFX(this);
@@ -115,6 +125,22 @@ namespace ZalveTia.Data
             }
         }
 
+        public unsafe GSOGeoParticle()
+            : this(((GSC.GSGeoFXParticle*)Module1.@new((ulong)sizeof(GSC.GSGeoFXParticle)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoParticle(GSOGeoParticle geometry)
+            : this((GSC.GSGeoFXParticle*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoParticle(GSC.GSGeoFXParticle* pGeometry, bool bClone)
+            : base((GSC.GSGeoFX*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoParticle(this);
@@ -124,6 +150,22 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoSpark : GSOGeoFX
     {
+        public unsafe GSOGeoSpark()
+            : this(((GSC.GSGeoFXSpark*)Module1.@new((ulong)sizeof(GSC.GSGeoFXSpark)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoSpark(GSOGeoSpark geometry)
+            : this((GSC.GSGeoFXSpark*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoSpark(GSC.GSGeoFXSpark* pGeometry, bool bClone)
+            : base((GSC.GSGeoFX*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoSpark(this);

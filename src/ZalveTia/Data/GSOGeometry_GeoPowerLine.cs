@@ -19,6 +19,35 @@ namespace ZalveTia.Data
             }
         }
 
+        public unsafe GSOPowerLineTemplate()
+        {
+            m_pPowerLineTemplate = ((GSPowerLineTemplate*)Module1.@new((ulong)sizeof(GSPowerLineTemplate)))->Construct();
+        }
+
+        /// <summary>
+        /// The copy owns its own native template.
+        /// </summary>
+        internal unsafe GSOPowerLineTemplate(GSOPowerLineTemplate template)
+        {
+            if (template.m_pPowerLineTemplate != null)
+            {
+                m_pPowerLineTemplate = template.m_pPowerLineTemplate->Clone();
+            }
+        }
+
+        /// <summary>
+        /// Destroys and frees the native template and forgets it, so a second release does nothing.
+        /// </summary>
+        private unsafe void acgz()
+        {
+            if (m_pPowerLineTemplate != null)
+            {
+                m_pPowerLineTemplate->Destruct();
+                Module1.delete(m_pPowerLineTemplate);
+                m_pPowerLineTemplate = null;
+            }
+        }
+
         public GSOPowerLineTemplate Clone()
         {
             return new GSOPowerLineTemplate(this);
@@ -65,6 +94,16 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoLinkLine : GSOGeoEntity
     {
+        internal unsafe GSOGeoLinkLine(GSOGeoLinkLine geometry)
+            : this((GSC.GSGeoLinkLine*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoLinkLine(GSC.GSGeoLinkLine* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
+        }
+
         public override GSOGeometry Clone()
         {
             return new GSOGeoLinkLine(this);
@@ -127,6 +166,22 @@ namespace ZalveTia.Data
                     Module1.aaog((GSGeoPowerLineNode*)(m_pGeometry), (GSPowerLineNodeTemplate*)(nodeTemplate.gscHandle));
                 }
             }
+        }
+
+        public unsafe GSOGeoPowerLineNode()
+            : this(((GSC.GSGeoPowerLineNode*)Module1.@new((ulong)sizeof(GSC.GSGeoPowerLineNode)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoPowerLineNode(GSOGeoPowerLineNode geometry)
+            : this((GSC.GSGeoPowerLineNode*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoPowerLineNode(GSC.GSGeoPowerLineNode* pGeometry, bool bClone)
+            : base((GSC.GSGeoEntity*)pGeometry, bClone)
+        {
         }
 
         public override GSOGeometry Clone()
@@ -225,6 +280,22 @@ namespace ZalveTia.Data
                     Module1.aanv((GSGeoPowerLineLink*)(m_pGeometry), (GSPowerLineLinkTemplate*)(linkTemplate.gscHandle));
                 }
             }
+        }
+
+        public unsafe GSOGeoPowerLineLink()
+            : this(((GSC.GSGeoPowerLineLink*)Module1.@new((ulong)sizeof(GSC.GSGeoPowerLineLink)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoPowerLineLink(GSOGeoPowerLineLink geometry)
+            : this((GSC.GSGeoPowerLineLink*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoPowerLineLink(GSC.GSGeoPowerLineLink* pGeometry, bool bClone)
+            : base((GSC.GSGeometry*)pGeometry, bClone)
+        {
         }
 
         public override GSOGeometry Clone()
@@ -462,6 +533,22 @@ namespace ZalveTia.Data
                     Module1.aand((GSGeoPowerLine*)(m_pGeometry), index, (GSGeoPowerLineLink*)(pLink.m_pGeometry));
                 }
             }
+        }
+
+        public unsafe GSOGeoPowerLine()
+            : this(((GSC.GSGeoPowerLine*)Module1.@new((ulong)sizeof(GSC.GSGeoPowerLine)))->Construct(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
+        internal unsafe GSOGeoPowerLine(GSOGeoPowerLine geometry)
+            : this((GSC.GSGeoPowerLine*)geometry.m_pGeometry, true)
+        {
+        }
+
+        internal unsafe GSOGeoPowerLine(GSC.GSGeoPowerLine* pGeometry, bool bClone)
+            : base((GSC.GSGeometry*)pGeometry, bClone)
+        {
         }
 
         public override GSOGeometry Clone()

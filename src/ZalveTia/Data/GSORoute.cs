@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using GSC = GSC;
+using GSC;
 using ZalveTia.Data;
 using ZalveTia.Globe;
 
@@ -28,6 +28,28 @@ namespace ZalveTia.Data
 			// Routes are wrapped as non-disposable, so an explicit Dispose throws unless the flag
 			// is changed.
 			m_bDisposable = false;
+		}
+
+		/// <summary>
+		/// bClone makes an owned copy of the native route; otherwise the route is borrowed.
+		/// </summary>
+		unsafe internal GSORoute(GSC.GSRoute* pRoute, bool bClone)
+		{
+			m_pRoute = (bClone && pRoute != null) ? GSCNative.GSRoute_Clone(pRoute) : pRoute;
+			m_bDisposable = bClone;
+		}
+
+		/// <summary>
+		/// Frees the native route only when owned, and forgets the pointer in either case.
+		/// </summary>
+		unsafe private void ReleaseInnerPointer()
+		{
+			if (m_bDisposable && m_pRoute != null)
+			{
+				GSCNative.GSRoute_Destruct(m_pRoute);
+				Module1.delete(m_pRoute);
+			}
+			m_pRoute = null;
 		}
 
 		private void NativeDispose()

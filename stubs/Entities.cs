@@ -1,0 +1,641 @@
+// Stand-in for the native engine: entities (boxes, spheres, ellipsoids, cylinders, frustums, their
+// range sections and groups), power lines with their nodes, links and templates, fountains, frame
+// animations, dynamic routes with their routes, and particle geometries. Setters store, getters
+// return what was stored or the starting value; lists are real lists. Nothing is loaded or drawn.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GSC;
+
+namespace GSC
+{
+    internal enum AltitudeMode { }
+
+    internal partial struct GSGeoGroupEntity { }
+    internal partial struct GSGeoLinkLine { }
+    internal partial struct GSPowerLineNodeTemplate { }
+    internal partial struct GSPowerLineLinkTemplate { }
+    internal partial struct GSGeoFX { }
+    internal partial struct GSRoute { }
+
+    internal struct BoxValues { internal double Length, Width, Height; }
+    internal struct SphereValues { internal double Radius; internal int Stacks, Slices; }
+    internal struct EllipsoidValues { internal double XRadius, YRadius, ZRadius, StartLon, EndLon, StartLat, EndLat; internal int Stacks, Slices; }
+    internal struct CylinderValues { internal double Radius, Length; internal int Slices; }
+    internal struct EllipCylinderValues { internal double XRadius, YRadius, Length, StartAngle, EndAngle; internal int Slices; }
+    internal struct EllipFrustumValues { internal double BottomXRadius, BottomYRadius, TopXRadius, TopYRadius, Length, StartAngle, EndAngle; internal int Slices; }
+    internal struct FrustumValues { internal double BottomRadius, TopRadius, Length; internal int Slices; }
+    internal struct FountainValues { internal int Steps, RaysPerStep, DropsPerRay; internal float DropSize, AngleOfDeepestStep, AccFactor; }
+
+    /// <summary>What every entity holds: where it stands, its offset, scale and rotation.</summary>
+    internal class EntityState : GeometryState
+    {
+        internal GSPoint3d Position, Offset, Scale, Rotate;
+
+        internal EntityState(GSGeometry.GeometryType type) : base(type) { }
+
+        internal override void CopyFrom(GeometryState other)
+        {
+            base.CopyFrom(other);
+            EntityState entity = other as EntityState;
+            if (entity != null)
+            {
+                Position = entity.Position;
+                Offset = entity.Offset;
+                Scale = entity.Scale;
+                Rotate = entity.Rotate;
+            }
+        }
+    }
+
+    /// <summary>An entity whose own values are the plain values of T (a shape's sizes, a fountain's drops).</summary>
+    internal sealed class EntityState<T> : EntityState where T : struct
+    {
+        internal T Values;
+
+        internal EntityState(GSGeometry.GeometryType type) : base(type) { }
+
+        internal override void CopyFrom(GeometryState other)
+        {
+            base.CopyFrom(other);
+            EntityState<T> entity = other as EntityState<T>;
+            if (entity != null)
+            {
+                Values = entity.Values;
+            }
+        }
+
+        internal static unsafe ref T Of(void* p)
+        {
+            return ref NativeObjects.Get<EntityState<T>>(p).Values;
+        }
+    }
+
+    /// <summary>A power line node: the entities its template gives it.</summary>
+    internal sealed class PowerLineNodeState : EntityState
+    {
+        internal List<IntPtr> Entities = new List<IntPtr>();
+        internal IntPtr Template;
+
+        internal PowerLineNodeState() : base(GSGeometry.GeometryType.PowerLineNode) { }
+
+        internal override void CopyFrom(GeometryState other)
+        {
+            base.CopyFrom(other);
+            PowerLineNodeState node = other as PowerLineNodeState;
+            if (node != null)
+            {
+                Entities = new List<IntPtr>(node.Entities);
+                Template = node.Template;
+            }
+        }
+    }
+
+    /// <summary>A power line link: the lines its template gives it and its line style.</summary>
+    internal sealed class PowerLineLinkState : GeometryState
+    {
+        internal List<IntPtr> LinkLines = new List<IntPtr>();
+        internal IntPtr Template, LineStyle;
+
+        internal PowerLineLinkState() : base(GSGeometry.GeometryType.PowerLineLink) { }
+
+        internal override void CopyFrom(GeometryState other)
+        {
+            base.CopyFrom(other);
+            PowerLineLinkState link = other as PowerLineLinkState;
+            if (link != null)
+            {
+                LinkLines = new List<IntPtr>(link.LinkLines);
+                Template = link.Template;
+                LineStyle = link.LineStyle;
+            }
+        }
+    }
+
+    /// <summary>A power line owns copies of its nodes, an inner link for each node and a link
+    /// between each two neighbouring nodes.</summary>
+    internal sealed unsafe class PowerLineState : GeometryState
+    {
+        internal List<IntPtr> Nodes = new List<IntPtr>(), InnerLinks = new List<IntPtr>(), Links = new List<IntPtr>();
+        internal IntPtr LinkLineStyle, InnerLinkLineStyle;
+
+        internal PowerLineState() : base(GSGeometry.GeometryType.PowerLine) { }
+
+        private static IntPtr Copy(void* p)
+        {
+            return (IntPtr)NativeObjects.Create<GSGeometry>(NativeObjects.Get<GeometryState>(p).Clone());
+        }
+
+        private static IntPtr NewLink()
+        {
+            return (IntPtr)NativeObjects.Create<GSGeometry>(new PowerLineLinkState());
+        }
+
+        private static void Destroy(IntPtr p)
+        {
+            ((GSGeometry*)p)->Destruct();
+            NativeObjects.Free((void*)p);
+        }
+
+        internal override void CopyFrom(GeometryState other)
+        {
+            base.CopyFrom(other);
+            PowerLineState line = other as PowerLineState;
+            if (line != null)
+            {
+                Nodes = line.Nodes.Select(p => Copy((void*)p)).ToList();
+                InnerLinks = line.InnerLinks.Select(p => Copy((void*)p)).ToList();
+                Links = line.Links.Select(p => Copy((void*)p)).ToList();
+                LinkLineStyle = line.LinkLineStyle;
+                InnerLinkLineStyle = line.InnerLinkLineStyle;
+            }
+        }
+
+        internal override void Free()
+        {
+            base.Free();
+            Nodes.Concat(InnerLinks).Concat(Links).ToList().ForEach(Destroy);
+            Nodes.Clear();
+            InnerLinks.Clear();
+            Links.Clear();
+        }
+
+        internal void InsertNode(int index, GSGeoPowerLineNode* node)
+        {
+            if (index < 0 || index > Nodes.Count)
+            {
+                return;
+            }
+            Nodes.Insert(index, Copy(node));
+            InnerLinks.Insert(index, NewLink());
+            if (Nodes.Count > 1)
+            {
+                Links.Insert(Math.Min(index, Links.Count), NewLink());
+            }
+        }
+
+        internal void RemoveNode(int index)
+        {
+            if (index < 0 || index >= Nodes.Count)
+            {
+                return;
+            }
+            Destroy(Nodes[index]);
+            Destroy(InnerLinks[index]);
+            Nodes.RemoveAt(index);
+            InnerLinks.RemoveAt(index);
+            if (Links.Count > 0)
+            {
+                int link = Math.Min(index, Links.Count - 1);
+                Destroy(Links[link]);
+                Links.RemoveAt(link);
+            }
+        }
+
+        /// <summary>Puts a copy of p in the list's place index, destroying what was there.</summary>
+        internal static void Set(List<IntPtr> list, int index, void* p)
+        {
+            if (p != null && index >= 0 && index < list.Count)
+            {
+                Destroy(list[index]);
+                list[index] = Copy(p);
+            }
+        }
+    }
+
+    /// <summary>A frame animation: its files, its frame range and the speed of each frame.</summary>
+    internal sealed class FrameAnimationState : EntityState
+    {
+        internal EngineText FilePath = new EngineText(), MD2TexturePath = new EngineText();
+        internal int StartFrag, EndFrag;
+        internal bool SlerpPlayed, Loaded, CoordInfoValid;
+        internal Dictionary<byte, byte> FragSpeeds = new Dictionary<byte, byte>();
+
+        internal FrameAnimationState() : base(GSGeometry.GeometryType.FrameAnimation) { }
+
+        internal override void CopyFrom(GeometryState other)
+        {
+            base.CopyFrom(other);
+            FrameAnimationState animation = other as FrameAnimationState;
+            if (animation != null)
+            {
+                FilePath = new EngineText { Text = animation.FilePath.Text };
+                MD2TexturePath = new EngineText { Text = animation.MD2TexturePath.Text };
+                StartFrag = animation.StartFrag;
+                EndFrag = animation.EndFrag;
+                SlerpPlayed = animation.SlerpPlayed;
+                Loaded = animation.Loaded;
+                CoordInfoValid = animation.CoordInfoValid;
+                FragSpeeds = new Dictionary<byte, byte>(animation.FragSpeeds);
+            }
+        }
+    }
+
+    /// <summary>A route's point: where to fly to, and the speeds on the way there.</summary>
+    internal struct RouteNode
+    {
+        internal double X, Y, Z, Speed, SpeedAcceleration, RotateSpeed;
+    }
+
+    internal sealed class RouteState : ICloneable
+    {
+        internal AltitudeMode Mode;
+        internal List<RouteNode> Points = new List<RouteNode>();
+        internal double Speed, SpeedAcceleration, RotateSpeed;
+        internal bool Circle;
+
+        public object Clone()
+        {
+            RouteState copy = (RouteState)MemberwiseClone();
+            copy.Points = new List<RouteNode>(Points);
+            return copy;
+        }
+    }
+
+    /// <summary>A dynamic route moves its actor along its route; it starts with a route of its own.</summary>
+    internal sealed unsafe class DynamicRouteState : GeometryState
+    {
+        internal IntPtr Actor, OwnRoute = (IntPtr)NativeObjects.Create<GSRoute>(new RouteState());
+        internal IntPtr Route;
+
+        internal DynamicRouteState() : base(GSGeometry.GeometryType.DynamicRoute)
+        {
+            Route = OwnRoute;
+        }
+
+        internal override void CopyFrom(GeometryState other)
+        {
+            base.CopyFrom(other);
+            DynamicRouteState route = other as DynamicRouteState;
+            if (route != null)
+            {
+                if (OwnRoute == route.OwnRoute)
+                {
+                    OwnRoute = (IntPtr)NativeObjects.Allocate((ulong)sizeof(GSRoute));
+                }
+                NativeObjects.CopyState((void*)OwnRoute, (void*)route.OwnRoute);
+                Route = route.Route == route.OwnRoute ? OwnRoute : route.Route;
+                Actor = route.Actor;
+            }
+        }
+
+        internal override void Free()
+        {
+            base.Free();
+            GSCNative.GSRoute_Destruct((GSRoute*)OwnRoute);
+            NativeObjects.Free((void*)OwnRoute);
+        }
+    }
+
+    /// <summary>A particle geometry keeps its emitters' pointers; they belong to their wrappers.</summary>
+    internal sealed class ParticleGeometryState : EntityState
+    {
+        internal List<IntPtr> Emitters = new List<IntPtr>();
+
+        internal ParticleGeometryState() : base(GSGeometry.GeometryType.Particle) { }
+
+        internal override void CopyFrom(GeometryState other)
+        {
+            base.CopyFrom(other);
+            ParticleGeometryState particle = other as ParticleGeometryState;
+            if (particle != null)
+            {
+                Emitters = new List<IntPtr>(particle.Emitters);
+            }
+        }
+    }
+
+    internal sealed class PowerLineTemplateState : ICloneable
+    {
+        public object Clone() { return MemberwiseClone(); }
+    }
+
+    // In-place constructors of the entities that a caller makes.
+    internal unsafe partial struct GSGeoGroupEntity { internal GSGeoGroupEntity* Construct() { fixed (GSGeoGroupEntity* p = &this) return GSGeometry.Construct(p, new EntityState(GSGeometry.GeometryType.GroupEntity)); } }
+    internal unsafe partial struct GSGeoBoxEntity { internal GSGeoBoxEntity* Construct() { fixed (GSGeoBoxEntity* p = &this) return GSGeometry.Construct(p, new EntityState<BoxValues>(GSGeometry.GeometryType.BoxEntity)); } }
+    internal unsafe partial struct GSGeoSphereEntity { internal GSGeoSphereEntity* Construct() { fixed (GSGeoSphereEntity* p = &this) return GSGeometry.Construct(p, new EntityState<SphereValues>(GSGeometry.GeometryType.SphereEntity)); } }
+    internal unsafe partial struct GSGeoEllipsoidEntity { internal GSGeoEllipsoidEntity* Construct() { fixed (GSGeoEllipsoidEntity* p = &this) return GSGeometry.Construct(p, new EntityState<EllipsoidValues>(GSGeometry.GeometryType.EllipsoidEntity)); } }
+    internal unsafe partial struct GSGeoRangeEllipsoidEntity { internal GSGeoRangeEllipsoidEntity* Construct() { fixed (GSGeoRangeEllipsoidEntity* p = &this) return GSGeometry.Construct(p, new EntityState<EllipsoidValues>(GSGeometry.GeometryType.RangeEllipsoidEntity)); } }
+    internal unsafe partial struct GSGeoCylinderEntity { internal GSGeoCylinderEntity* Construct() { fixed (GSGeoCylinderEntity* p = &this) return GSGeometry.Construct(p, new EntityState<CylinderValues>(GSGeometry.GeometryType.CylinderEntity)); } }
+    internal unsafe partial struct GSGeoEllipCylinderEntity { internal GSGeoEllipCylinderEntity* Construct() { fixed (GSGeoEllipCylinderEntity* p = &this) return GSGeometry.Construct(p, new EntityState<EllipCylinderValues>(GSGeometry.GeometryType.EllipCylinderEntity)); } }
+    internal unsafe partial struct GSGeoRangeEllipCylinderEntity { internal GSGeoRangeEllipCylinderEntity* Construct() { fixed (GSGeoRangeEllipCylinderEntity* p = &this) return GSGeometry.Construct(p, new EntityState<EllipCylinderValues>(GSGeometry.GeometryType.RangeEllipCylinderEntity)); } }
+    internal unsafe partial struct GSGeoEllipFrustumEntity { internal GSGeoEllipFrustumEntity* Construct() { fixed (GSGeoEllipFrustumEntity* p = &this) return GSGeometry.Construct(p, new EntityState<EllipFrustumValues>(GSGeometry.GeometryType.EllipFrustumEntity)); } }
+    internal unsafe partial struct GSGeoRangeEllipFrustumEntity { internal GSGeoRangeEllipFrustumEntity* Construct() { fixed (GSGeoRangeEllipFrustumEntity* p = &this) return GSGeometry.Construct(p, new EntityState<EllipFrustumValues>(GSGeometry.GeometryType.RangeEllipFrustumEntity)); } }
+    internal unsafe partial struct GSGeoFrustumEntity { internal GSGeoFrustumEntity* Construct() { fixed (GSGeoFrustumEntity* p = &this) return GSGeometry.Construct(p, new EntityState<FrustumValues>(GSGeometry.GeometryType.FrustumEntity)); } }
+    internal unsafe partial struct GSGeoFountain { internal GSGeoFountain* Construct() { fixed (GSGeoFountain* p = &this) return GSGeometry.Construct(p, new EntityState<FountainValues>(GSGeometry.GeometryType.Fountain)); } }
+    internal unsafe partial struct GSGeoFrameAnimation { internal GSGeoFrameAnimation* Construct() { fixed (GSGeoFrameAnimation* p = &this) return GSGeometry.Construct(p, new FrameAnimationState()); } }
+    internal unsafe partial struct GSGeoPowerLineNode { internal GSGeoPowerLineNode* Construct() { fixed (GSGeoPowerLineNode* p = &this) return GSGeometry.Construct(p, new PowerLineNodeState()); } }
+    internal unsafe partial struct GSGeoPowerLineLink { internal GSGeoPowerLineLink* Construct() { fixed (GSGeoPowerLineLink* p = &this) return GSGeometry.Construct(p, new PowerLineLinkState()); } }
+    internal unsafe partial struct GSGeoPowerLine { internal GSGeoPowerLine* Construct() { fixed (GSGeoPowerLine* p = &this) return GSGeometry.Construct(p, new PowerLineState()); } }
+    internal unsafe partial struct GSGeoDynamicRoute { internal GSGeoDynamicRoute* Construct() { fixed (GSGeoDynamicRoute* p = &this) return GSGeometry.Construct(p, new DynamicRouteState()); } }
+    internal unsafe partial struct GSGeoFXParticle { internal GSGeoFXParticle* Construct() { fixed (GSGeoFXParticle* p = &this) return GSGeometry.Construct(p, new ParticleGeometryState()); } }
+    internal unsafe partial struct GSGeoFXSpark { internal GSGeoFXSpark* Construct() { fixed (GSGeoFXSpark* p = &this) return GSGeometry.Construct(p, new EntityState(GSGeometry.GeometryType.Spark)); } }
+
+    internal unsafe partial struct GSPowerLineTemplate
+    {
+        internal GSPowerLineTemplate* Construct()
+        {
+            fixed (GSPowerLineTemplate* p = &this)
+            {
+                NativeObjects.Register(p, new PowerLineTemplateState());
+                return p;
+            }
+        }
+
+        internal GSPowerLineTemplate* Clone()
+        {
+            fixed (GSPowerLineTemplate* p = &this)
+            {
+                return NativeObjects.Create<GSPowerLineTemplate>(NativeObjects.Get<PowerLineTemplateState>(p).Clone());
+            }
+        }
+
+        internal void Destruct()
+        {
+            fixed (GSPowerLineTemplate* p = &this)
+            {
+                NativeObjects.Drop(p);
+            }
+        }
+    }
+
+    internal static unsafe partial class GSCNative
+    {
+        private static RouteState Route(GSRoute* p) { return NativeObjects.Get<RouteState>(p); }
+
+        internal static GSRoute* GSRoute_Clone(GSRoute* p) { return NativeObjects.Create<GSRoute>(Route(p).Clone()); }
+        internal static void GSRoute_Destruct(GSRoute* p) { NativeObjects.Drop(p); }
+        internal static AltitudeMode GSRoute_GetAltitudeMode(GSRoute* p) { return Route(p).Mode; }
+        internal static void GSRoute_SetAltitudeMode(GSRoute* p, AltitudeMode mode) { Route(p).Mode = mode; }
+        internal static int GSRoute_GetCount(GSRoute* p) { return Route(p).Points.Count; }
+        internal static void GSRoute_SetSpeed(GSRoute* p, double value) { Route(p).Speed = value; }
+        internal static void GSRoute_SetSpeedAcceleration(GSRoute* p, double value) { Route(p).SpeedAcceleration = value; }
+        internal static void GSRoute_SetRotateSpeed(GSRoute* p, double value) { Route(p).RotateSpeed = value; }
+        internal static byte GSRoute_GetCircleRoute(GSRoute* p) { return (byte)(Route(p).Circle ? 1 : 0); }
+        internal static void GSRoute_SetCircleRoute(GSRoute* p, byte value) { Route(p).Circle = value != 0; }
+
+        internal static void GSRoute_Add(GSRoute* p, double x, double y, double z, double speed, double acceleration, double rotateSpeed)
+        {
+            Route(p).Points.Add(new RouteNode { X = x, Y = y, Z = z, Speed = speed, SpeedAcceleration = acceleration, RotateSpeed = rotateSpeed });
+        }
+
+        /// <summary>Adds a point flown to at the route's current speeds.</summary>
+        internal static void GSRoute_Add(GSRoute* p, double x, double y, double z)
+        {
+            RouteState route = Route(p);
+            GSRoute_Add(p, x, y, z, route.Speed, route.SpeedAcceleration, route.RotateSpeed);
+        }
+
+        internal static void GSRoute_RemoveAt(GSRoute* p, int index)
+        {
+            List<RouteNode> points = Route(p).Points;
+            if (index >= 0 && index < points.Count)
+            {
+                points.RemoveAt(index);
+            }
+        }
+
+        internal static void GSRoute_RemoveAll(GSRoute* p) { Route(p).Points.Clear(); }
+    }
+
+    internal static unsafe partial class gscGeo
+    {
+        private static ref FountainValues Fountain(GSGeoFountain* p) { return ref EntityState<FountainValues>.Of(p); }
+
+        internal static int gscGetGSGeoFountainSteps(GSGeoFountain* p) { return Fountain(p).Steps; }
+        internal static void gscSetGSGeoFountainSteps(GSGeoFountain* p, int value) { Fountain(p).Steps = value; }
+        internal static int gscGetGSGeoFountainRaysPerStep(GSGeoFountain* p) { return Fountain(p).RaysPerStep; }
+        internal static void gscSetGSGeoFountainRaysPerStep(GSGeoFountain* p, int value) { Fountain(p).RaysPerStep = value; }
+        internal static int gscGetGSGeoFountainDropsPerRay(GSGeoFountain* p) { return Fountain(p).DropsPerRay; }
+        internal static void gscSetGSGeoFountainDropsPerRay(GSGeoFountain* p, int value) { Fountain(p).DropsPerRay = value; }
+        internal static float gscGetGSGeoFountainDropSize(GSGeoFountain* p) { return Fountain(p).DropSize; }
+        internal static void gscSetGSGeoFountainDropSize(GSGeoFountain* p, float value) { Fountain(p).DropSize = value; }
+        internal static float gscGetGSGeoFountainAngleOfDeepestStep(GSGeoFountain* p) { return Fountain(p).AngleOfDeepestStep; }
+        internal static void gscSetGSGeoFountainAngleOfDeepestStep(GSGeoFountain* p, float value) { Fountain(p).AngleOfDeepestStep = value; }
+        internal static float gscGetGSGeoFountainAccFactor(GSGeoFountain* p) { return Fountain(p).AccFactor; }
+        internal static void gscSetGSGeoFountainAccFactor(GSGeoFountain* p, float value) { Fountain(p).AccFactor = value; }
+
+        private static FrameAnimationState Animation(GSGeoFrameAnimation* p) { return NativeObjects.Get<FrameAnimationState>(p); }
+
+        internal static sbyte* gscGetGSGeoFrameAnimationFilePath(GSGeoFrameAnimation* p) { return Animation(p).FilePath.Buffer; }
+        internal static sbyte* gscGetGSGeoFrameAnimationMD2TexturePath(GSGeoFrameAnimation* p) { return Animation(p).MD2TexturePath.Buffer; }
+        internal static int gscGetGSGeoFrameAnimationStartAnimationFrag(GSGeoFrameAnimation* p) { return Animation(p).StartFrag; }
+        internal static void gscSetGSGeoFrameAnimationStartAnimationFrag(GSGeoFrameAnimation* p, int value) { Animation(p).StartFrag = value; }
+        internal static int gscGetGSGeoFrameAnimationEndAnimationFrag(GSGeoFrameAnimation* p) { return Animation(p).EndFrag; }
+        internal static void gscSetGSGeoFrameAnimationEndAnimationFrag(GSGeoFrameAnimation* p, int value) { Animation(p).EndFrag = value; }
+        internal static byte gscIsGSGeoFrameAnimationSlerpPlayed(GSGeoFrameAnimation* p) { return (byte)(Animation(p).SlerpPlayed ? 1 : 0); }
+        internal static void gscSetGSGeoFrameAnimationSlerpPlayed(GSGeoFrameAnimation* p, byte value) { Animation(p).SlerpPlayed = value != 0; }
+        internal static void gscSetGeoFrameAnimationFragSpeed(GSGeoFrameAnimation* p, byte frag, byte fps) { Animation(p).FragSpeeds[frag] = fps; }
+
+        internal static int gscGetGeoFrameAnimationFragSpeed(GSGeoFrameAnimation* p, byte frag)
+        {
+            byte fps;
+            return Animation(p).FragSpeeds.TryGetValue(frag, out fps) ? fps : 0;
+        }
+
+        internal static byte gscIsGSGeoFrameAnimationCoordInfoValid(GSGeoFrameAnimation* p) { return (byte)(Animation(p).CoordInfoValid ? 1 : 0); }
+        internal static byte gscIsGSGeoFrameAnimationLoaded(GSGeoFrameAnimation* p) { return (byte)(Animation(p).Loaded ? 1 : 0); }
+
+        /// <summary>Reading the CFA and MD2 files is loading that the stand-in does not do.</summary>
+        internal static void gscLoadGSGeoFrameAnimation(GSGeoFrameAnimation* p) { Animation(p); }
+        internal static void gscLoadGSGeoFrameAnimationCFABaseInfo(GSGeoFrameAnimation* p) { Animation(p); }
+        internal static void gscLoadGSGeoFrameAnimationCFACoordInfo(GSGeoFrameAnimation* p) { Animation(p); }
+
+        private static DynamicRouteState Dynamic(GSGeoDynamicRoute* p) { return NativeObjects.Get<DynamicRouteState>(p); }
+
+        internal static GSGeometry* gscGetGSGeoDynamicRouteActorGeometry(GSGeoDynamicRoute* p) { return (GSGeometry*)Dynamic(p).Actor; }
+        internal static void gscSetGSGeoDynamicRouteActorGeometry(GSGeoDynamicRoute* p, GSGeometry* actor) { Dynamic(p).Actor = (IntPtr)actor; }
+        internal static GSRoute* gscGetGSGeoDynamicRouteRoute(GSGeoDynamicRoute* p) { return (GSRoute*)Dynamic(p).Route; }
+        internal static void gscSetGSGeoDynamicRouteRoute(GSGeoDynamicRoute* p, GSRoute* route) { Dynamic(p).Route = (IntPtr)route; }
+    }
+}
+
+internal partial class Module1
+{
+    /// <summary>The list's item at index, or null for an index out of range.</summary>
+    private static unsafe void* ItemAt(List<IntPtr> list, int index)
+    {
+        return index >= 0 && index < list.Count ? (void*)list[index] : null;
+    }
+
+    /// <summary>The list's geometry with the id, or null.</summary>
+    private static unsafe void* ItemWithId(List<IntPtr> list, int id)
+    {
+        return (void*)list.FirstOrDefault(p => NativeObjects.Get<GeometryState>((void*)p).Id == id);
+    }
+
+    // Every entity: position, offset, scale and rotation.
+    private static unsafe EntityState Entity(GSGeoEntity* p) { return NativeObjects.Get<EntityState>(p); }
+
+    internal static unsafe double aafq(GSGeoEntity* p) { return Entity(p).Position.x; }
+    internal static unsafe double aafp(GSGeoEntity* p) { return Entity(p).Position.y; }
+    internal static unsafe double aafo(GSGeoEntity* p) { return Entity(p).Position.z; }
+    internal static unsafe double aafv(GSGeoEntity* p) { return Entity(p).Offset.x; }
+    internal static unsafe double aafu(GSGeoEntity* p) { return Entity(p).Offset.y; }
+    internal static unsafe double aaft(GSGeoEntity* p) { return Entity(p).Offset.z; }
+    internal static unsafe double aafn(GSGeoEntity* p) { return Entity(p).Scale.x; }
+    internal static unsafe double aafm(GSGeoEntity* p) { return Entity(p).Scale.y; }
+    internal static unsafe double aafl(GSGeoEntity* p) { return Entity(p).Scale.z; }
+    internal static unsafe double aafk(GSGeoEntity* p) { return Entity(p).Rotate.x; }
+    internal static unsafe double aafj(GSGeoEntity* p) { return Entity(p).Rotate.y; }
+    internal static unsafe double aafi(GSGeoEntity* p) { return Entity(p).Rotate.z; }
+
+    // Box.
+    internal static unsafe double aacm(GSGeoBoxEntity* p) { return EntityState<BoxValues>.Of(p).Length; }
+    internal static unsafe void aacl(GSGeoBoxEntity* p, double value) { EntityState<BoxValues>.Of(p).Length = value; }
+    internal static unsafe double aack(GSGeoBoxEntity* p) { return EntityState<BoxValues>.Of(p).Width; }
+    internal static unsafe void aacj(GSGeoBoxEntity* p, double value) { EntityState<BoxValues>.Of(p).Width = value; }
+    internal static unsafe double aaci(GSGeoBoxEntity* p) { return EntityState<BoxValues>.Of(p).Height; }
+    internal static unsafe void aach(GSGeoBoxEntity* p, double value) { EntityState<BoxValues>.Of(p).Height = value; }
+
+    // Sphere.
+    internal static unsafe double aaqw(GSGeoSphereEntity* p) { return EntityState<SphereValues>.Of(p).Radius; }
+    internal static unsafe void aaqv(GSGeoSphereEntity* p, double value) { EntityState<SphereValues>.Of(p).Radius = value; }
+    internal static unsafe int aaqu(GSGeoSphereEntity* p) { return EntityState<SphereValues>.Of(p).Stacks; }
+    internal static unsafe void aaqt(GSGeoSphereEntity* p, int value) { EntityState<SphereValues>.Of(p).Stacks = value; }
+    internal static unsafe int aaqs(GSGeoSphereEntity* p) { return EntityState<SphereValues>.Of(p).Slices; }
+    internal static unsafe void aaqr(GSGeoSphereEntity* p, int value) { EntityState<SphereValues>.Of(p).Slices = value; }
+
+    // Ellipsoid, and the range ellipsoid's longitudes and latitudes.
+    internal static unsafe double aaff(GSGeoEllipsoidEntity* p) { return EntityState<EllipsoidValues>.Of(p).XRadius; }
+    internal static unsafe void aafe(GSGeoEllipsoidEntity* p, double value) { EntityState<EllipsoidValues>.Of(p).XRadius = value; }
+    internal static unsafe double aafd(GSGeoEllipsoidEntity* p) { return EntityState<EllipsoidValues>.Of(p).YRadius; }
+    internal static unsafe void aafc(GSGeoEllipsoidEntity* p, double value) { EntityState<EllipsoidValues>.Of(p).YRadius = value; }
+    internal static unsafe double aafb(GSGeoEllipsoidEntity* p) { return EntityState<EllipsoidValues>.Of(p).ZRadius; }
+    internal static unsafe void aafa(GSGeoEllipsoidEntity* p, double value) { EntityState<EllipsoidValues>.Of(p).ZRadius = value; }
+    internal static unsafe int aaez(GSGeoEllipsoidEntity* p) { return EntityState<EllipsoidValues>.Of(p).Stacks; }
+    internal static unsafe void aaey(GSGeoEllipsoidEntity* p, int value) { EntityState<EllipsoidValues>.Of(p).Stacks = value; }
+    internal static unsafe int aaex(GSGeoEllipsoidEntity* p) { return EntityState<EllipsoidValues>.Of(p).Slices; }
+    internal static unsafe void aaew(GSGeoEllipsoidEntity* p, int value) { EntityState<EllipsoidValues>.Of(p).Slices = value; }
+    internal static unsafe double aapf(GSGeoRangeEllipsoidEntity* p) { return EntityState<EllipsoidValues>.Of(p).StartLon; }
+    internal static unsafe void aape(GSGeoRangeEllipsoidEntity* p, double value) { EntityState<EllipsoidValues>.Of(p).StartLon = value; }
+    internal static unsafe double aapb(GSGeoRangeEllipsoidEntity* p) { return EntityState<EllipsoidValues>.Of(p).EndLon; }
+    internal static unsafe void aapa(GSGeoRangeEllipsoidEntity* p, double value) { EntityState<EllipsoidValues>.Of(p).EndLon = value; }
+    internal static unsafe double aapd(GSGeoRangeEllipsoidEntity* p) { return EntityState<EllipsoidValues>.Of(p).StartLat; }
+    internal static unsafe void aapc(GSGeoRangeEllipsoidEntity* p, double value) { EntityState<EllipsoidValues>.Of(p).StartLat = value; }
+    internal static unsafe double aaoz(GSGeoRangeEllipsoidEntity* p) { return EntityState<EllipsoidValues>.Of(p).EndLat; }
+    internal static unsafe void aaoy(GSGeoRangeEllipsoidEntity* p, double value) { EntityState<EllipsoidValues>.Of(p).EndLat = value; }
+
+    // Cylinder.
+    internal static unsafe double aada(GSGeoCylinderEntity* p) { return EntityState<CylinderValues>.Of(p).Radius; }
+    internal static unsafe void aacz(GSGeoCylinderEntity* p, double value) { EntityState<CylinderValues>.Of(p).Radius = value; }
+    internal static unsafe double aacy(GSGeoCylinderEntity* p) { return EntityState<CylinderValues>.Of(p).Length; }
+    internal static unsafe void aacx(GSGeoCylinderEntity* p, double value) { EntityState<CylinderValues>.Of(p).Length = value; }
+    internal static unsafe int aacw(GSGeoCylinderEntity* p) { return EntityState<CylinderValues>.Of(p).Slices; }
+    internal static unsafe void aacv(GSGeoCylinderEntity* p, int value) { EntityState<CylinderValues>.Of(p).Slices = value; }
+
+    // Elliptic cylinder, and the range section's angles.
+    internal static unsafe double aadt(GSGeoEllipCylinderEntity* p) { return EntityState<EllipCylinderValues>.Of(p).XRadius; }
+    internal static unsafe void aads(GSGeoEllipCylinderEntity* p, double value) { EntityState<EllipCylinderValues>.Of(p).XRadius = value; }
+    internal static unsafe double aadr(GSGeoEllipCylinderEntity* p) { return EntityState<EllipCylinderValues>.Of(p).YRadius; }
+    internal static unsafe void aadq(GSGeoEllipCylinderEntity* p, double value) { EntityState<EllipCylinderValues>.Of(p).YRadius = value; }
+    internal static unsafe double aadp(GSGeoEllipCylinderEntity* p) { return EntityState<EllipCylinderValues>.Of(p).Length; }
+    internal static unsafe void aado(GSGeoEllipCylinderEntity* p, double value) { EntityState<EllipCylinderValues>.Of(p).Length = value; }
+    internal static unsafe int aadn(GSGeoEllipCylinderEntity* p) { return EntityState<EllipCylinderValues>.Of(p).Slices; }
+    internal static unsafe void aadm(GSGeoEllipCylinderEntity* p, int value) { EntityState<EllipCylinderValues>.Of(p).Slices = value; }
+    internal static unsafe double aaor(GSGeoRangeEllipCylinderEntity* p) { return EntityState<EllipCylinderValues>.Of(p).StartAngle; }
+    internal static unsafe void aaoq(GSGeoRangeEllipCylinderEntity* p, double value) { EntityState<EllipCylinderValues>.Of(p).StartAngle = value; }
+    internal static unsafe double aaop(GSGeoRangeEllipCylinderEntity* p) { return EntityState<EllipCylinderValues>.Of(p).EndAngle; }
+    internal static unsafe void aaoo(GSGeoRangeEllipCylinderEntity* p, double value) { EntityState<EllipCylinderValues>.Of(p).EndAngle = value; }
+
+    // Elliptic frustum, and the range section's angles.
+    internal static unsafe double aaei(GSGeoEllipFrustumEntity* p) { return EntityState<EllipFrustumValues>.Of(p).BottomXRadius; }
+    internal static unsafe void aaeh(GSGeoEllipFrustumEntity* p, double value) { EntityState<EllipFrustumValues>.Of(p).BottomXRadius = value; }
+    internal static unsafe double aaeg(GSGeoEllipFrustumEntity* p) { return EntityState<EllipFrustumValues>.Of(p).BottomYRadius; }
+    internal static unsafe void aaef(GSGeoEllipFrustumEntity* p, double value) { EntityState<EllipFrustumValues>.Of(p).BottomYRadius = value; }
+    internal static unsafe double aaee(GSGeoEllipFrustumEntity* p) { return EntityState<EllipFrustumValues>.Of(p).TopXRadius; }
+    internal static unsafe void aaed(GSGeoEllipFrustumEntity* p, double value) { EntityState<EllipFrustumValues>.Of(p).TopXRadius = value; }
+    internal static unsafe double aaec(GSGeoEllipFrustumEntity* p) { return EntityState<EllipFrustumValues>.Of(p).TopYRadius; }
+    internal static unsafe void aaeb(GSGeoEllipFrustumEntity* p, double value) { EntityState<EllipFrustumValues>.Of(p).TopYRadius = value; }
+    internal static unsafe double aaea(GSGeoEllipFrustumEntity* p) { return EntityState<EllipFrustumValues>.Of(p).Length; }
+    internal static unsafe void aadz(GSGeoEllipFrustumEntity* p, double value) { EntityState<EllipFrustumValues>.Of(p).Length = value; }
+    internal static unsafe int aady(GSGeoEllipFrustumEntity* p) { return EntityState<EllipFrustumValues>.Of(p).Slices; }
+    internal static unsafe void aadx(GSGeoEllipFrustumEntity* p, int value) { EntityState<EllipFrustumValues>.Of(p).Slices = value; }
+    internal static unsafe double aaow(GSGeoRangeEllipFrustumEntity* p) { return EntityState<EllipFrustumValues>.Of(p).StartAngle; }
+    internal static unsafe void aaov(GSGeoRangeEllipFrustumEntity* p, double value) { EntityState<EllipFrustumValues>.Of(p).StartAngle = value; }
+    internal static unsafe double aaou(GSGeoRangeEllipFrustumEntity* p) { return EntityState<EllipFrustumValues>.Of(p).EndAngle; }
+    internal static unsafe void aaot(GSGeoRangeEllipFrustumEntity* p, double value) { EntityState<EllipFrustumValues>.Of(p).EndAngle = value; }
+
+    // Frustum.
+    internal static unsafe double aahs(GSGeoFrustumEntity* p) { return EntityState<FrustumValues>.Of(p).BottomRadius; }
+    internal static unsafe void aahr(GSGeoFrustumEntity* p, double value) { EntityState<FrustumValues>.Of(p).BottomRadius = value; }
+    internal static unsafe double aahq(GSGeoFrustumEntity* p) { return EntityState<FrustumValues>.Of(p).TopRadius; }
+    internal static unsafe void aahp(GSGeoFrustumEntity* p, double value) { EntityState<FrustumValues>.Of(p).TopRadius = value; }
+    internal static unsafe double aaho(GSGeoFrustumEntity* p) { return EntityState<FrustumValues>.Of(p).Length; }
+    internal static unsafe void aahn(GSGeoFrustumEntity* p, double value) { EntityState<FrustumValues>.Of(p).Length = value; }
+    internal static unsafe int aahm(GSGeoFrustumEntity* p) { return EntityState<FrustumValues>.Of(p).Slices; }
+    internal static unsafe void aahl(GSGeoFrustumEntity* p, int value) { EntityState<FrustumValues>.Of(p).Slices = value; }
+
+    // Power line node: the entities its template gives it.
+    private static unsafe PowerLineNodeState Node(GSGeoPowerLineNode* p) { return NativeObjects.Get<PowerLineNodeState>(p); }
+
+    internal static unsafe int aaok(GSGeoPowerLineNode* p) { return Node(p).Entities.Count; }
+    internal static unsafe GSGeoEntity* aaoh(GSGeoPowerLineNode* p, int index) { return (GSGeoEntity*)ItemAt(Node(p).Entities, index); }
+    internal static unsafe void aaog(GSGeoPowerLineNode* p, GSPowerLineNodeTemplate* template) { Node(p).Template = (IntPtr)template; }
+
+    internal static unsafe GSGeoEntity* aaoj(GSGeoPowerLineNode* p, int id) { return (GSGeoEntity*)ItemWithId(Node(p).Entities, id); }
+
+    // Power line link: the lines its template gives it, and its line style.
+    private static unsafe PowerLineLinkState Link(GSGeoPowerLineLink* p) { return NativeObjects.Get<PowerLineLinkState>(p); }
+
+    internal static unsafe GSElecLineStyle3D* aaoc(GSGeoPowerLineLink* p) { return (GSElecLineStyle3D*)Link(p).LineStyle; }
+    internal static unsafe void aaob(GSGeoPowerLineLink* p, GSElecLineStyle3D* style) { Link(p).LineStyle = (IntPtr)style; }
+    internal static unsafe void aaoa(GSGeoPowerLineLink* p, GSElecLineStyle3D* style) { Link(p).LineStyle = (IntPtr)style; }
+    internal static unsafe int aanz(GSGeoPowerLineLink* p) { return Link(p).LinkLines.Count; }
+    internal static unsafe GSGeoLinkLine* aanw(GSGeoPowerLineLink* p, int index) { return (GSGeoLinkLine*)ItemAt(Link(p).LinkLines, index); }
+    internal static unsafe void aanv(GSGeoPowerLineLink* p, GSPowerLineLinkTemplate* template) { Link(p).Template = (IntPtr)template; }
+
+    internal static unsafe GSGeoLinkLine* aanx(GSGeoPowerLineLink* p, int id) { return (GSGeoLinkLine*)ItemWithId(Link(p).LinkLines, id); }
+
+    // Power line: nodes, links and their styles.
+    private static unsafe PowerLineState Line(GSGeoPowerLine* p) { return NativeObjects.Get<PowerLineState>(p); }
+
+    internal static unsafe int aant(GSGeoPowerLine* p) { return Line(p).Nodes.Count; }
+    internal static unsafe int aans(GSGeoPowerLine* p) { return Line(p).Links.Count; }
+    internal static unsafe GSElecLineStyle3D* aanr(GSGeoPowerLine* p) { return (GSElecLineStyle3D*)Line(p).LinkLineStyle; }
+    internal static unsafe void aanq(GSGeoPowerLine* p, GSElecLineStyle3D* style) { Line(p).LinkLineStyle = (IntPtr)style; }
+    internal static unsafe void aanp(GSGeoPowerLine* p, GSElecLineStyle3D* style) { Line(p).LinkLineStyle = (IntPtr)style; }
+    internal static unsafe GSElecLineStyle3D* aano(GSGeoPowerLine* p) { return (GSElecLineStyle3D*)Line(p).InnerLinkLineStyle; }
+    internal static unsafe void aann(GSGeoPowerLine* p, GSElecLineStyle3D* style) { Line(p).InnerLinkLineStyle = (IntPtr)style; }
+    internal static unsafe void aanm(GSGeoPowerLine* p, GSElecLineStyle3D* style) { Line(p).InnerLinkLineStyle = (IntPtr)style; }
+    internal static unsafe void aanl(GSGeoPowerLine* p, GSGeoPowerLineNode* node) { Line(p).InsertNode(Line(p).Nodes.Count, node); }
+    internal static unsafe void aank(GSGeoPowerLine* p, int index) { Line(p).RemoveNode(index); }
+    internal static unsafe void aanj(GSGeoPowerLine* p, int index, GSGeoPowerLineNode* node) { Line(p).InsertNode(index, node); }
+    internal static unsafe GSGeoPowerLineNode* aani(GSGeoPowerLine* p, int index) { return (GSGeoPowerLineNode*)ItemAt(Line(p).Nodes, index); }
+    internal static unsafe void aanh(GSGeoPowerLine* p, int index, GSGeoPowerLineNode* node) { PowerLineState.Set(Line(p).Nodes, index, node); }
+    internal static unsafe GSGeoPowerLineLink* aang(GSGeoPowerLine* p, int index) { return (GSGeoPowerLineLink*)ItemAt(Line(p).InnerLinks, index); }
+    internal static unsafe void aanf(GSGeoPowerLine* p, int index, GSGeoPowerLineLink* link) { PowerLineState.Set(Line(p).InnerLinks, index, link); }
+    internal static unsafe GSGeoPowerLineLink* aane(GSGeoPowerLine* p, int index) { return (GSGeoPowerLineLink*)ItemAt(Line(p).Links, index); }
+    internal static unsafe void aand(GSGeoPowerLine* p, int index, GSGeoPowerLineLink* link) { PowerLineState.Set(Line(p).Links, index, link); }
+
+    // Particle geometry: its emitters.
+    private static unsafe List<IntPtr> Emitters(GSGeoFXParticle* p) { return NativeObjects.Get<ParticleGeometryState>(p).Emitters; }
+
+    internal static unsafe void aako(GSGeoFXParticle* p, GSParticleEmitter* emitter)
+    {
+        if (emitter != null)
+        {
+            Emitters(p).Add((IntPtr)emitter);
+        }
+    }
+
+    internal static unsafe void aakn(GSGeoFXParticle* p, int index, GSParticleEmitter* emitter)
+    {
+        if (emitter != null && index >= 0 && index <= Emitters(p).Count)
+        {
+            Emitters(p).Insert(index, (IntPtr)emitter);
+        }
+    }
+
+    internal static unsafe void aakm(GSGeoFXParticle* p, int index)
+    {
+        if (index >= 0 && index < Emitters(p).Count)
+        {
+            Emitters(p).RemoveAt(index);
+        }
+    }
+
+    internal static unsafe void aakk(GSGeoFXParticle* p) { Emitters(p).Clear(); }
+    internal static unsafe GSParticleEmitter* aakj(GSGeoFXParticle* p, int index) { return (GSParticleEmitter*)ItemAt(Emitters(p), index); }
+    internal static unsafe int aakh(GSGeoFXParticle* p) { return Emitters(p).Count; }
+}
