@@ -144,5 +144,49 @@ namespace ZalveTia.Tests
             live.Copy(scale);
             Assert.Equal(5, live.EndTime);
         }
+
+        [Fact]
+        public void ParticleGeometryKeepsItsEmittersInOrder()
+        {
+            using (var particle = new GSOGeoParticle())
+            using (var point = new GSOPointParticleEmitter())
+            using (var ring = new GSORingParticleEmitter())
+            using (var sphere = new GSOSphereParticleEmitter())
+            {
+                particle.AddEmitter(point);
+                particle.AddEmitter(sphere);
+                particle.InsertEmitterAt(1, ring);
+                Assert.Equal(3, particle.GetEmitterCount());
+                Assert.IsType<GSORingParticleEmitter>(particle.GetEmitterAt(1));
+
+                var clone = (GSOGeoParticle)particle.Clone();
+                particle.RemoveEmitterAt(0);
+                Assert.IsType<GSOSphereParticleEmitter>(particle.GetEmitterAt(1));
+                Assert.Equal(3, clone.GetEmitterCount());
+                particle.RemoveAllEmitters();
+                Assert.Equal(0, particle.GetEmitterCount());
+                Assert.IsType<GSOGeoSpark>(new GSOGeoSpark().Clone());
+            }
+        }
+
+        [Fact]
+        public void ParticleGeometryChecksIndexesAndIgnoresCallsOnceDisposed()
+        {
+            var particle = new GSOGeoParticle();
+            var point = new GSOPointParticleEmitter();
+            particle.InsertEmitterAt(1, point);
+            particle.InsertEmitterAt(-1, point);
+            particle.AddEmitter(point);
+            particle.RemoveEmitterAt(1);
+            Assert.Equal(1, particle.GetEmitterCount());
+            Assert.Null(particle.GetEmitterAt(1));
+            Assert.Null(particle.GetEmitterAt(-1));
+
+            particle.Dispose();
+            particle.AddEmitter(point);
+            particle.RemoveAllEmitters();
+            Assert.Equal(0, particle.GetEmitterCount());
+            Assert.Null(particle.GetEmitterAt(0));
+        }
     }
 }
