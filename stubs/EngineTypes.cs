@@ -21,9 +21,25 @@ namespace GSC
     internal partial struct GSFontItem { }
     internal partial struct GSFontTextureItem { }
     internal partial struct GSGeoBBox { }
+    internal partial struct GSGeoCircle { }
+    internal partial struct GSGeoEllipse { }
+    internal partial struct GSGeoGroupEntity { }
+    internal partial struct GSGeoModel { }
+    internal partial struct GSGeoEllipsePie { }
+    internal partial struct GSGeoGroundOverlay { }
+    internal partial struct GSGeoMarker { }
+    internal partial struct GSGeoMultiGeometry { }
+    internal partial struct GSGeoPie { }
+    internal partial struct GSGeoPit { }
     internal partial struct GSGeoPoint3D { }
     internal partial struct GSGeoPolygon3D { }
     internal partial struct GSGeoPolyline3D { }
+    internal partial struct GSGeoRectangle { }
+    internal partial struct GSGeoRegularPolygon { }
+    internal partial struct GSGeoScreenImage { }
+    internal partial struct GSGeoScreenObj { }
+    internal partial struct GSGeoScreenText { }
+    internal partial struct GSGeoWater { }
     internal partial struct GSGGridTile { }
     internal partial struct GSGeoEntity { }
     internal partial struct GSGeoPowerLineLink { }

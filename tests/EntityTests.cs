@@ -56,7 +56,7 @@ namespace ZalveTia.Tests
         {
             GSOGeometry[] kinds =
             {
-                new GSOGeoGroupEntity(), new GSOGeoBoxEntity(), new GSOGeoSphereEntity(), new GSOGeoEllipsoidEntity(),
+                new GSOGeoBoxEntity(), new GSOGeoSphereEntity(), new GSOGeoEllipsoidEntity(),
                 new GSOGeoCylinderEntity(), new GSOGeoEllipCylinderEntity(), new GSOGeoEllipFrustumEntity(), new GSOGeoFrustumEntity(),
                 new GSOGeoRangeEllipCylinderEntity(), new GSOGeoRangeEllipFrustumEntity(), new GSOGeoRangeEllipsoidEntity(),
                 new GSOGeoPowerLineNode(), new GSOGeoPowerLineLink(), new GSOGeoPowerLine(), new GSOGeoFountain(),
@@ -129,7 +129,7 @@ namespace ZalveTia.Tests
                 node.SetNodeTemplate(template);
                 link.SetLinkTemplate(copy);
                 Assert.NotEqual((IntPtr)template.gscHandle, (IntPtr)copy.gscHandle);
-                Assert.Equal((IntPtr)template.gscHandle, NativeObjects.Get<PowerLineNodeState>(node.gscHandle).Template);
+                Assert.Equal((IntPtr)template.gscHandle, NativeObjects.Get<PowerLineNodeState>(node.gscHandle).Get<IntPtr>("NodeTemplate"));
 
                 var entity = new GSOGeoBoxEntity { CustomID = 6 };
                 NativeObjects.Get<PowerLineNodeState>(node.gscHandle).Entities.Add((IntPtr)entity.gscHandle);
@@ -290,7 +290,7 @@ namespace ZalveTia.Tests
             node.SetNodeTemplate(template);
             node.SetNodeTemplate(null);
             Assert.True(template.Clone().gscHandle == null);
-            Assert.Equal(IntPtr.Zero, NativeObjects.Get<PowerLineNodeState>(node.gscHandle).Template);
+            Assert.Equal(IntPtr.Zero, NativeObjects.Get<PowerLineNodeState>(node.gscHandle).Get<IntPtr>("NodeTemplate"));
         }
     }
 }

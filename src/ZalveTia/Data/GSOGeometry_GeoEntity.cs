@@ -224,6 +224,10 @@ namespace ZalveTia.Data
         }
 
 
+        /// <summary>
+        /// Each subclass overrides Clone with its own copy constructor so the clone keeps the
+        /// runtime type; without the override a clone would come back as the base type.
+        /// </summary>
         internal unsafe GSOGeoEntity(GSOGeoEntity geometry)
             : this((GSC.GSGeoEntity*)geometry.m_pGeometry, true)
         {
@@ -234,10 +238,6 @@ namespace ZalveTia.Data
         {
         }
 
-        /// <summary>
-        /// Each subclass overrides Clone with its own copy constructor so the clone keeps the
-        /// runtime type; without the override a clone would come back as the base type.
-        /// </summary>
         public override GSOGeometry Clone()
         {
             return new GSOGeoEntity(this);
@@ -246,12 +246,6 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoGroupEntity : GSOGeoEntity
     {
-        public unsafe GSOGeoGroupEntity()
-            : this(((GSC.GSGeoGroupEntity*)Module1.@new((ulong)sizeof(GSC.GSGeoGroupEntity)))->Construct(), false)
-        {
-            this.m_bDisposable = true;
-        }
-
         internal unsafe GSOGeoGroupEntity(GSOGeoGroupEntity geometry)
             : this((GSC.GSGeoGroupEntity*)geometry.m_pGeometry, true)
         {
