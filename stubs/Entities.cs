@@ -83,6 +83,10 @@ namespace GSC
             PowerLineState line = other as PowerLineState;
             if (line != null)
             {
+                if (Nodes != line.Nodes)
+                {
+                    DestroyParts();
+                }
                 Nodes = line.Nodes.Select(p => Copy((void*)p)).ToList();
                 InnerLinks = line.InnerLinks.Select(p => Copy((void*)p)).ToList();
                 Links = line.Links.Select(p => Copy((void*)p)).ToList();
@@ -92,6 +96,11 @@ namespace GSC
         internal override void Free()
         {
             base.Free();
+            DestroyParts();
+        }
+
+        private void DestroyParts()
+        {
             Nodes.Concat(InnerLinks).Concat(Links).ToList().ForEach(Destroy);
             Nodes.Clear();
             InnerLinks.Clear();

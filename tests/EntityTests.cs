@@ -100,8 +100,12 @@ namespace ZalveTia.Tests
                 Assert.NotEqual(9, line.GetNodeInnerLink(0).CustomID);
 
                 var clone = (GSOGeoPowerLine)line.Clone();
+                var copy = new GSOGeoPowerLine();
+                copy.AddNode(new GSOGeoPowerLineNode { CustomID = 7 });
+                copy.Copy(line);
                 line.RemoveNode(0);
                 Assert.Equal(new[] { 4, 3 }, NodeIds(clone));
+                Assert.Equal(new[] { 4, 3 }, NodeIds(copy));
             }
         }
 
