@@ -8,6 +8,22 @@ namespace ZalveTia.Globe
 
 		private protected bool m_bDisposable;
 
+		/// <summary>
+		/// Leaves the handle null; the globe hands out working ones.
+		/// </summary>
+		public GSOAtmosphere()
+		{
+		}
+
+		/// <summary>
+		/// Borrows an object that the globe owns, so Dispose leaves it in place.
+		/// </summary>
+		internal unsafe GSOAtmosphere(GSC.GSAtmosphere* p)
+		{
+			this.m_pAtmosphere = p;
+			this.m_bDisposable = false;
+		}
+
 		internal unsafe GSC.GSAtmosphere* gscHandle
 		{
 			get

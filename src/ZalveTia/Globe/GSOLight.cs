@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using GSC = GSC;
+using GSC;
 
 namespace ZalveTia.Globe
 {
@@ -27,6 +27,14 @@ namespace ZalveTia.Globe
 		{
 			m_pLight = pLight;
 			m_bDisposable = true;
+		}
+
+		/// <summary>
+		/// The globe owns its light: the wrapper lets go of the pointer and frees nothing.
+		/// </summary>
+		unsafe private void ReleaseInnerPointer()
+		{
+			m_pLight = null;
 		}
 
 		private void NativeDispose()

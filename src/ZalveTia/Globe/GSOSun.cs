@@ -25,6 +25,30 @@ namespace ZalveTia.Globe
         /// </summary>
         private protected bool m_bDisposable;
 
+        /// <summary>
+        /// Leaves the renderer null; the globe hands out working ones.
+        /// </summary>
+        public GSOSun()
+        {
+        }
+
+        /// <summary>
+        /// Borrows the renderer that the globe owns.
+        /// </summary>
+        unsafe internal GSOSun(GSC.GSSunRenderer *pSunRenderer)
+        {
+            m_pSunRenderer = pSunRenderer;
+            m_bDisposable = false;
+        }
+
+        /// <summary>
+        /// The globe owns the renderer: the wrapper lets go of the pointer and frees nothing.
+        /// </summary>
+        unsafe private void achv()
+        {
+            m_pSunRenderer = null;
+        }
+
         public unsafe bool IsRealTimePos
         {
             [return: MarshalAs(UnmanagedType.U1)]

@@ -12,6 +12,22 @@ namespace ZalveTia.Globe
 
 		private protected bool m_bDisposable;
 
+		/// <summary>
+		/// Leaves the handle null; the globe hands out working ones.
+		/// </summary>
+		public GSOUnderGroundFloor()
+		{
+		}
+
+		/// <summary>
+		/// Borrows an object that the globe owns, so Dispose leaves it in place.
+		/// </summary>
+		internal unsafe GSOUnderGroundFloor(GSC.GSUnderGroundFloor* p)
+		{
+			this.m_pUnderGroundFloor = p;
+			this.m_bDisposable = false;
+		}
+
 		internal unsafe GSC.GSUnderGroundFloor* gscHandle
 		{
 			get
