@@ -156,7 +156,7 @@ namespace GSC
             return copy;
         }
 
-        internal void Free()
+        internal virtual void Free()
         {
             foreach (MeshUVMove move in MeshUVMoves)
             {
@@ -431,6 +431,10 @@ namespace GSC
             Entity,
             GroupEntity,
             Model,
+            BoxEntity, SphereEntity, EllipsoidEntity, CylinderEntity, EllipCylinderEntity,
+            EllipFrustumEntity, FrustumEntity, RangeEllipCylinderEntity, RangeEllipFrustumEntity,
+            RangeEllipsoidEntity, PowerLineNode, PowerLineLink, PowerLine, Fountain, FrameAnimation,
+            DynamicRoute, Particle, Spark,
         }
 
         private GeometryState State
