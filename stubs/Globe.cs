@@ -26,7 +26,7 @@ namespace GSC
     internal partial struct GSPlane3DScene { }
     internal partial struct GSMarkup { internal struct PosArray { } }
 
-    internal sealed unsafe class GlobeState
+    internal sealed unsafe partial class GlobeState
     {
         internal long HWnd;
         internal GS3DWindow* Window;

@@ -1,6 +1,7 @@
 // Stand-in for the native engine: the sky box, the sun, the light, the atmosphere, the ocean, the
-// clouds, rain, snow and the underground floor. Setters store, getters return what was stored or
-// the starting value; the sun's time and the ocean's sea state are kept as given. Nothing is drawn.
+// clouds, rain, snow and the underground floor, which the globe scene owns and makes the first time
+// each is asked for. Setters store, getters return what was stored or the starting value; the
+// sun's time and the ocean's sea state are kept as given. Nothing is drawn.
 using GSC;
 
 namespace GSC
@@ -61,6 +62,52 @@ namespace GSC
         internal bool VisibleAboveGround;
         internal double OneGridLen;
         internal int GridRowNum, MeshGridRowNum;
+    }
+
+    /// <summary>The sky, weather and floor objects of a scene, each made the first time it is asked for.</summary>
+    internal sealed unsafe partial class GlobeState
+    {
+        internal GSSkyBox* SkyBox;
+        internal GSSunRenderer* Sun;
+        internal GSLight* Light;
+        internal GSAtmosphere* Atmosphere;
+        internal GSOceanRenderer* Ocean;
+        internal GSCloudsRenderer* Clouds;
+        internal GSRainRenderer* Rain;
+        internal GSSnowRenderer* Snow;
+        internal GSUnderGroundFloor* UnderGroundFloor;
+    }
+
+    internal unsafe partial struct GSGlobe
+    {
+        private GlobeState Scene { get { return NativeObjects.Of<GlobeState, GSGlobe>(ref this); } }
+
+        private static T* Own<T>(ref T* slot, object state) where T : unmanaged
+        {
+            if (slot == null)
+            {
+                slot = NativeObjects.Create<T>(state);
+            }
+            return slot;
+        }
+
+        internal GSSkyBox* GetSkyBox() { return Own(ref Scene.SkyBox, new SkyBoxState()); }
+
+        internal GSSunRenderer* GetSunRenderer() { return Own(ref Scene.Sun, new SunState()); }
+
+        internal GSLight* GetLight() { return Own(ref Scene.Light, new LightState()); }
+
+        internal GSAtmosphere* GetAtmosphere() { return Own(ref Scene.Atmosphere, new AtmosphereState()); }
+
+        internal GSOceanRenderer* GetOceanRenderer() { return Own(ref Scene.Ocean, new OceanState()); }
+
+        internal GSCloudsRenderer* GetCloudsRenderer() { return Own(ref Scene.Clouds, new CloudsState()); }
+
+        internal GSRainRenderer* GetRainRenderer() { return Own(ref Scene.Rain, new PrecipitationState()); }
+
+        internal GSSnowRenderer* GetSnowRenderer() { return Own(ref Scene.Snow, new PrecipitationState()); }
+
+        internal GSUnderGroundFloor* GetUnderGroundFloor() { return Own(ref Scene.UnderGroundFloor, new UnderGroundFloorState()); }
     }
 
     internal static unsafe partial class _GSSkyBox
