@@ -1,6 +1,6 @@
 // Stand-in for the native engine: the globe scene and its window, its layers and terrains, the
-// workspace, the HUD control's values, the plane-3D scene and window, PostMessageA, and the
-// runtime and container functions that Module1.2.cs calls. Layers and terrains are real lists;
+// workspace, the HUD control's values, PostMessageA, and the runtime and container functions that
+// Module1.2.cs calls. The plane-3D scene is in Plane3D.cs. Layers and terrains are real lists;
 // adding, moving and removing them calls back into Module1 with the window handle that the scene
 // was created for, as the engine does. Nothing is drawn.
 using System;
@@ -82,19 +82,6 @@ namespace GSC
         internal bool FadeOut, OffsetFixed, RectVisible;
         internal GSTextStyle* TextStyle, HighlightTextStyle;
         internal double OffsetX, OffsetY;
-    }
-
-    /// <summary>A plane window: the window's values and the scene it shows.</summary>
-    internal sealed class Plane3DWindowState : WindowState
-    {
-        internal IntPtr Scene;
-        internal bool SceneAxisVisible, SceneGridVisible;
-    }
-
-    internal sealed class Plane3DSceneState
-    {
-        internal bool AntiAlias, NeedRefresh;
-        internal readonly List<IntPtr> Features = new List<IntPtr>();
     }
 
     internal partial struct GS3DWindow
@@ -426,125 +413,7 @@ namespace GSC
         /// <summary>Releases the workspace's cached resources: the stand-in caches none.</summary>
         internal static void GSWorkSpace_ReleaseResource(GSWorkSpace* p) { GC.KeepAlive(NativeObjects.Get<WorkSpaceState>(p)); }
     }
-
-    // The plane-3D scene and window, as far as GSOPlane3DScene and GSOPlane3DControl call them.
-    internal static unsafe partial class GSCModule1
-    {
-        internal static void GS3DScene_NeedRefresh(GS3DScene* p) { NativeObjects.Get<Plane3DSceneState>(p).NeedRefresh = true; }
-    }
-
-    internal static unsafe partial class GSCModule5
-    {
-        internal static void GS3DWindow_SetRenderMode(GS3DWindow* p, int nMode) { NativeObjects.Get<WindowState>(p).RenderMode = nMode; }
-    }
-
-    internal static unsafe partial class GSModule1
-    {
-        private static GS3DWindowMgr* windowMgr;
-
-        /// <summary>The engine's one window manager.</summary>
-        internal static GS3DWindowMgr* Glb3DWindowMgr_GetInstance()
-        {
-            if (windowMgr == null)
-            {
-                windowMgr = NativeObjects.Create<GS3DWindowMgr>(new List<IntPtr>());
-            }
-            return windowMgr;
-        }
-    }
-
-    internal static unsafe partial class _GS3DWindowMgr
-    {
-        internal static void RemoveWindow(GS3DWindowMgr* p, GS3DWindow* pWindow) { NativeObjects.Get<List<IntPtr>>(p).Remove((IntPtr)pWindow); }
-    }
-
-    internal static unsafe partial class Globe_Module1
-    {
-        internal static GSPlane3DScene* Plane3DWindow_GetScene(GSPlane3DWindow* p) { return (GSPlane3DScene*)NativeObjects.Get<Plane3DWindowState>(p).Scene; }
-
-        internal static GS3DWindow* Plane3DWindow_GetWnd(GSPlane3DWindow* p) { GC.KeepAlive(NativeObjects.Get<Plane3DWindowState>(p)); return (GS3DWindow*)p; }
-    }
-
-    internal static unsafe partial class _GSPlane3DWindow
-    {
-        private static Plane3DWindowState Window(GS3DWindow* p) { return NativeObjects.Get<Plane3DWindowState>(p); }
-
-        internal static byte GetSceneAxisVisible(GS3DWindow* p) { return (byte)(Window(p).SceneAxisVisible ? 1 : 0); }
-        internal static void SetSceneAxisVisible(GS3DWindow* p, byte value) { Window(p).SceneAxisVisible = value != 0; }
-        internal static byte GetSceneGridVisible(GS3DWindow* p) { return (byte)(Window(p).SceneGridVisible ? 1 : 0); }
-        internal static void SetSceneGridVisible(GS3DWindow* p, byte value) { Window(p).SceneGridVisible = value != 0; }
-        internal static int GetAction(GS3DWindow* p) { return Window(p).Action; }
-    }
-
-    internal static unsafe partial class _GSPlane3DScene
-    {
-        private static Plane3DSceneState Scene(GSPlane3DScene* p) { return NativeObjects.Get<Plane3DSceneState>(p); }
-
-        internal static byte GetAntiAliasStatus(GSPlane3DScene* p) { return (byte)(Scene(p).AntiAlias ? 1 : 0); }
-        internal static void SetAntiAliasStatus(GSPlane3DScene* p, byte value) { Scene(p).AntiAlias = value != 0; }
-
-        internal static GSFeature* AddFeature(GSPlane3DScene* p, GSFeature* pFeature)
-        {
-            pFeature->AddRef();
-            Scene(p).Features.Add((IntPtr)pFeature);
-            return pFeature;
-        }
-
-        internal static GSFeature* GetFeatureByIndex(GSPlane3DScene* p, int nIndex)
-        {
-            List<IntPtr> features = Scene(p).Features;
-            return nIndex >= 0 && nIndex < features.Count ? (GSFeature*)features[nIndex] : null;
-        }
-
-        /// <summary>The stand-in's features carry no IDs, so no feature matches one.</summary>
-        internal static GSFeature* GetFeatureByID(GSPlane3DScene* p, int nID) { GC.KeepAlive(Scene(p)); return null; }
-
-        internal static GSFeature* GetFeatureByCustomID(GSPlane3DScene* p, int nID) { GC.KeepAlive(Scene(p)); return null; }
-
-        internal static void RemoveFeature(GSPlane3DScene* p, GSFeature* pFeature)
-        {
-            if (Scene(p).Features.Remove((IntPtr)pFeature))
-            {
-                pFeature->Release();
-            }
-        }
-
-        internal static void RemoveFeatureByIndex(GSPlane3DScene* p, int nIndex)
-        {
-            GSFeature* pFeature = GetFeatureByIndex(p, nIndex);
-            if (pFeature != null)
-            {
-                RemoveFeature(p, pFeature);
-            }
-        }
-
-        internal static void RemoveFeatureByID(GSPlane3DScene* p, int nID) { GC.KeepAlive(Scene(p)); }
-
-        internal static void RemoveFeatureByCustomID(GSPlane3DScene* p, int nID) { GC.KeepAlive(Scene(p)); }
-
-        internal static void RemoveAllFeature(GSPlane3DScene* p)
-        {
-            while (Scene(p).Features.Count > 0)
-            {
-                RemoveFeatureByIndex(p, 0);
-            }
-        }
-
-        internal static GS3DCamera* GetCamera(GSPlane3DScene* p) { GC.KeepAlive(Scene(p)); return (GS3DCamera*)p; }
-    }
-
-    /// <summary>Camera moves are navigation: they keep their parameters and move nothing.</summary>
-    internal static unsafe partial class _GS3DCamera
-    {
-        internal static void Zoom(GS3DCamera* p, double dZoomRadio) { }
-        internal static void Translate(GS3DCamera* p, double x, double y, double z) { }
-        internal static void Rotate(GS3DCamera* p, double dAngleX, double dAngleY, double dAngleZ) { }
-        internal static void SetPosition(GS3DCamera* p, double x, double y, double z) { }
-    }
 }
-
-/// <summary>A Win32 window handle as the plane scene keeps it.</summary>
-internal struct HWND__ { }
 
 internal partial class Module1
 {

@@ -42,8 +42,25 @@ namespace ZalveTia.Globe
                 // the dialog is ignored.
                 System.Environment.Exit(0);
             }
+            InitializePlane3D();
+        }
+
+        /// <summary>
+        /// Builds the control without the licence check; only the tests call it.
+        /// </summary>
+        internal GSOPlane3DControl(bool bWithoutLicenseCheck)
+        {
+            InitializePlane3D();
+        }
+
+        /// <summary>
+        /// What the constructor does once the licence is granted: the components, then the plane
+        /// scene for this control's window handle, which is created here.
+        /// </summary>
+        private void InitializePlane3D()
+        {
             InitializeComponent();
-            m_plane3DScene = null;
+            m_plane3DScene = new GSOPlane3DScene(this.Handle);
 
             // -1 marks that no earlier mouse position has been recorded yet.
             m_pntOldMousePos.X = -1;
@@ -55,8 +72,8 @@ namespace ZalveTia.Globe
         /// </summary>
         public unsafe void SetNeedRefresh()
         {
-            // Throws NullReferenceException while no scene has been assigned, because the field
-            // starts as null.
+            // The scene is made with the control; once its handle is destroyed the scene's
+            // pointers are null.
             GSC.GSCModule1.GS3DScene_NeedRefresh((GSC.GS3DScene*)m_plane3DScene.GetGSPlane3DScene());
         }
 

@@ -18,6 +18,19 @@ namespace ZalveTia.Globe
 
         internal unsafe HWND__* m_hWnd;
 
+        /// <summary>
+        /// Creates the plane window and its scene for a window handle, and registers the window
+        /// with the engine's window manager, from which DestoryScene removes it.
+        /// </summary>
+        internal unsafe GSOPlane3DScene(IntPtr hWnd)
+        {
+            m_hWnd = (HWND__*)hWnd.ToPointer();
+            m_pPlane3DWindow = GSC.Globe_Module1.Plane3DWindow_Create(m_hWnd);
+            m_pPlane3DScene = GSC.Globe_Module1.Plane3DWindow_GetScene(m_pPlane3DWindow);
+            m_MemoryLayer = new GSOMemoryLayer(GSC._GSPlane3DScene.GetMemoryLayer(m_pPlane3DScene), false);
+            GSC._GS3DWindowMgr.AddWindow(GSC.GSModule1.Glb3DWindowMgr_GetInstance(), (GSC.GS3DWindow*)m_pPlane3DWindow);
+        }
+
         public GSOMemoryLayer MemoryLayer
         {
             get { return this.m_MemoryLayer; }
