@@ -221,6 +221,340 @@ namespace GSC
     }
 }
 
+namespace GSC
+{
+    internal partial struct GSAniEffect { }
+    internal partial struct GSAniEffectVisibility { internal unsafe GSAniEffectVisibility* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.Visibility); } }
+    internal partial struct GSAniEffectMove { internal unsafe GSAniEffectMove* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.Move); } }
+    internal partial struct GSAniEffectRot { internal unsafe GSAniEffectRot* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.Rot); } }
+    internal partial struct GSAniEffectScale { internal unsafe GSAniEffectScale* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.Scale); } }
+    internal partial struct GSAniEffectTimeChange { internal unsafe GSAniEffectTimeChange* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.TimeChange); } }
+    internal partial struct GSAniEffectStyleChange { internal unsafe GSAniEffectStyleChange* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.StyleChange); } }
+    internal partial struct GSAniEffectExtrudeStyleChange { internal unsafe GSAniEffectExtrudeStyleChange* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.ExtrudeStyleChange); } }
+    internal partial struct GSAniEffectLabelChange { internal unsafe GSAniEffectLabelChange* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.LabelChange); } }
+    internal partial struct GSAniEffectRoute { internal unsafe GSAniEffectRoute* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.Route); } }
+    internal partial struct GSAniEffectValueChange { internal unsafe GSAniEffectValueChange* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.ValueChange); } }
+    internal partial struct GSAniEffectLineGrow { internal unsafe GSAniEffectLineGrow* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.LineGrow); } }
+    internal partial struct GSAniEffectClipGrow { internal unsafe GSAniEffectClipGrow* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.ClipGrow); } }
+    internal partial struct GSAniEffectOpaqueChange { internal unsafe GSAniEffectOpaqueChange* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.OpaqueChange); } }
+    internal partial struct GSAniEffectTerrainExtrude { internal unsafe GSAniEffectTerrainExtrude* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.TerrainExtrude); } }
+    internal partial struct GSAniEffectCameraStateChange { internal unsafe GSAniEffectCameraStateChange* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.CameraStateChange); } }
+    internal partial struct GSAniEffectPlay { internal unsafe GSAniEffectPlay* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.Play); } }
+    internal partial struct GSAniEffectAudioVolumeChange { internal unsafe GSAniEffectAudioVolumeChange* Construct() { return AniEffectState.Construct(ref this, GSEAniEffectType.AudioVolumeChange); } }
+
+    /// <summary>
+    /// An animation effect. Each kind adds its own values; Assign takes those of the kinds that
+    /// the source shares with it, as copying one effect into another does.
+    /// </summary>
+    internal class AniEffectState
+    {
+        internal readonly GSEAniEffectType Type;
+        internal readonly EngineText Name = new EngineText();
+        internal byte Smooth;
+        internal float RepeatCount;
+        internal int FrameCount;
+
+        internal AniEffectState(GSEAniEffectType type)
+        {
+            Type = type;
+        }
+
+        internal static unsafe T* Construct<T>(ref T self, GSEAniEffectType type) where T : unmanaged
+        {
+            fixed (T* p = &self)
+            {
+                NativeObjects.Register(p, New(type));
+                return p;
+            }
+        }
+
+        /// <summary>The state of a new effect of the given kind.</summary>
+        internal static AniEffectState New(GSEAniEffectType type)
+        {
+            switch (type)
+            {
+                case GSEAniEffectType.Visibility:
+                case GSEAniEffectType.TimeChange:
+                    return new AniEffectFlagState(type);
+                case GSEAniEffectType.StyleChange:
+                case GSEAniEffectType.ExtrudeStyleChange:
+                case GSEAniEffectType.LabelChange:
+                case GSEAniEffectType.Route:
+                    return new AniEffectTargetState(type);
+                case GSEAniEffectType.ValueChange:
+                case GSEAniEffectType.OpaqueChange:
+                case GSEAniEffectType.TerrainExtrude:
+                case GSEAniEffectType.Play:
+                case GSEAniEffectType.AudioVolumeChange:
+                    return new AniEffectValueState(type);
+                case GSEAniEffectType.LineGrow:
+                    return new AniEffectLineGrowState();
+                case GSEAniEffectType.ClipGrow:
+                    return new AniEffectClipGrowState();
+                case GSEAniEffectType.CameraStateChange:
+                    return new AniEffectCameraState();
+                default:
+                    return new AniEffectState(type);
+            }
+        }
+
+        internal virtual void Assign(AniEffectState from)
+        {
+            Smooth = from.Smooth;
+            RepeatCount = from.RepeatCount;
+            FrameCount = from.FrameCount;
+        }
+
+        /// <summary>Gives back what the effect holds.</summary>
+        internal virtual void Release()
+        {
+        }
+    }
+
+    /// <summary>The visibility and time-change effects: one flag.</summary>
+    internal sealed class AniEffectFlagState : AniEffectState
+    {
+        internal byte Flag;
+
+        internal AniEffectFlagState(GSEAniEffectType type) : base(type) { }
+
+        internal override void Assign(AniEffectState from)
+        {
+            base.Assign(from);
+            if (from.Type == Type)
+            {
+                Flag = ((AniEffectFlagState)from).Flag;
+            }
+        }
+    }
+
+    /// <summary>The style, extrude-style, label and route effects: the start (or only) and end objects, not their own.</summary>
+    internal sealed class AniEffectTargetState : AniEffectState
+    {
+        internal IntPtr Start, End;
+
+        internal AniEffectTargetState(GSEAniEffectType type) : base(type) { }
+
+        internal override void Assign(AniEffectState from)
+        {
+            base.Assign(from);
+            if (from.Type == Type)
+            {
+                Start = ((AniEffectTargetState)from).Start;
+                End = ((AniEffectTargetState)from).End;
+            }
+        }
+    }
+
+    /// <summary>The effects that change a value from a start to an end value.</summary>
+    internal class AniEffectValueState : AniEffectState
+    {
+        internal double StartValue, EndValue;
+
+        internal AniEffectValueState(GSEAniEffectType type) : base(type) { }
+
+        internal override void Assign(AniEffectState from)
+        {
+            base.Assign(from);
+            AniEffectValueState value = from as AniEffectValueState;
+            if (value != null)
+            {
+                StartValue = value.StartValue;
+                EndValue = value.EndValue;
+            }
+        }
+    }
+
+    /// <summary>A line grow holds a reference on the feature at the line's end.</summary>
+    internal sealed unsafe class AniEffectLineGrowState : AniEffectValueState
+    {
+        internal IntPtr Actor;
+        internal byte GrowByLen, ActorDirAlongLine;
+
+        internal AniEffectLineGrowState() : base(GSEAniEffectType.LineGrow) { }
+
+        internal override void Assign(AniEffectState from)
+        {
+            base.Assign(from);
+            AniEffectLineGrowState grow = from as AniEffectLineGrowState;
+            if (grow != null)
+            {
+                AniObjectState.HoldFeature(ref Actor, (GSFeature*)grow.Actor);
+                GrowByLen = grow.GrowByLen;
+                ActorDirAlongLine = grow.ActorDirAlongLine;
+            }
+        }
+
+        internal override void Release()
+        {
+            AniObjectState.HoldFeature(ref Actor, null);
+        }
+    }
+
+    internal sealed class AniEffectClipGrowState : AniEffectValueState
+    {
+        internal float ClipAngle;
+
+        internal AniEffectClipGrowState() : base(GSEAniEffectType.ClipGrow) { }
+
+        internal override void Assign(AniEffectState from)
+        {
+            base.Assign(from);
+            AniEffectClipGrowState clip = from as AniEffectClipGrowState;
+            if (clip != null)
+            {
+                ClipAngle = clip.ClipAngle;
+            }
+        }
+    }
+
+    /// <summary>A camera-state change owns its start and end camera states.</summary>
+    internal sealed unsafe class AniEffectCameraState : AniEffectState
+    {
+        internal readonly GSCameraState* Start = NewCameraState();
+        internal readonly GSCameraState* End = NewCameraState();
+        internal float ZoomOutTime;
+
+        internal AniEffectCameraState() : base(GSEAniEffectType.CameraStateChange) { }
+
+        private static GSCameraState* NewCameraState()
+        {
+            return ((GSCameraState*)NativeObjects.Allocate((ulong)sizeof(GSCameraState)))->Construct();
+        }
+
+        internal override void Assign(AniEffectState from)
+        {
+            base.Assign(from);
+            AniEffectCameraState camera = from as AniEffectCameraState;
+            if (camera != null)
+            {
+                GSCameraStateM.zkp(Start, camera.Start);
+                GSCameraStateM.zkp(End, camera.End);
+                ZoomOutTime = camera.ZoomOutTime;
+            }
+        }
+
+        internal override void Release()
+        {
+            _GSCameraState.Delete(Start);
+            _GSCameraState.Delete(End);
+        }
+    }
+
+    /// <summary>The functions common to every animation effect.</summary>
+    internal static unsafe class GSAniEffectM
+    {
+        internal static AniEffectState Of(void* p) { return NativeObjects.Get<AniEffectState>(p); }
+
+        internal static GSEAniEffectType GetEffectType(GSAniEffect* p) { return Of(p).Type; }
+
+        /// <summary>A new effect of the same kind with a copy of the values.</summary>
+        internal static GSAniEffect* CopyNew(GSAniEffect* p)
+        {
+            AniEffectState copy = AniEffectState.New(Of(p).Type);
+            copy.Assign(Of(p));
+            return NativeObjects.Create<GSAniEffect>(copy);
+        }
+
+        /// <summary>Destroys an effect in place, giving back what it holds.</summary>
+        internal static void Destruct(GSAniEffect* p)
+        {
+            Of(p).Release();
+            NativeObjects.Drop(p);
+        }
+
+        internal static sbyte* znh(GSAniEffect* p) { return Of(p).Name.Buffer; }
+        internal static byte znn(GSAniEffect* p) { return Of(p).Smooth; }
+        internal static void znm(GSAniEffect* p, byte value) { Of(p).Smooth = value; }
+        internal static float znl(GSAniEffect* p) { return Of(p).RepeatCount; }
+        internal static void znk(GSAniEffect* p, float value) { Of(p).RepeatCount = value; }
+        internal static int znj(GSAniEffect* p) { return Of(p).FrameCount; }
+        internal static void zni(GSAniEffect* p, int value) { Of(p).FrameCount = value; }
+
+        /// <summary>Copies the effect at from into the effect at to.</summary>
+        internal static void zno(GSAniEffect* from, GSAniEffect* to) { Of(to).Assign(Of(from)); }
+    }
+
+    internal static unsafe class GSAniEffectVisibilityM
+    {
+        internal static byte zne(GSAniEffectVisibility* p) { return ((AniEffectFlagState)GSAniEffectM.Of(p)).Flag; }
+        internal static void znd(GSAniEffectVisibility* p, byte value) { ((AniEffectFlagState)GSAniEffectM.Of(p)).Flag = value; }
+    }
+
+    internal static unsafe class GSAniEffectTimeChangeM
+    {
+        internal static byte zmm(GSAniEffectTimeChange* p) { return ((AniEffectFlagState)GSAniEffectM.Of(p)).Flag; }
+        internal static void zml(GSAniEffectTimeChange* p, byte value) { ((AniEffectFlagState)GSAniEffectM.Of(p)).Flag = value; }
+    }
+
+    internal static unsafe class GSAniEffectStyleChangeM
+    {
+        private static AniEffectTargetState Of(void* p) { return (AniEffectTargetState)GSAniEffectM.Of(p); }
+        internal static GSStyle* zly(GSAniEffectStyleChange* p) { return (GSStyle*)Of(p).Start; }
+        internal static void zlx(GSAniEffectStyleChange* p, GSStyle* value) { Of(p).Start = (IntPtr)value; }
+        internal static GSStyle* zlw(GSAniEffectStyleChange* p) { return (GSStyle*)Of(p).End; }
+        internal static void zlv(GSAniEffectStyleChange* p, GSStyle* value) { Of(p).End = (IntPtr)value; }
+    }
+
+    internal static unsafe class GSAniEffectExtrudeStyleChangeM
+    {
+        private static AniEffectTargetState Of(void* p) { return (AniEffectTargetState)GSAniEffectM.Of(p); }
+        internal static GSExtrudeStyle* zlt(GSAniEffectExtrudeStyleChange* p) { return (GSExtrudeStyle*)Of(p).Start; }
+        internal static void zls(GSAniEffectExtrudeStyleChange* p, GSExtrudeStyle* value) { Of(p).Start = (IntPtr)value; }
+        internal static GSExtrudeStyle* zlr(GSAniEffectExtrudeStyleChange* p) { return (GSExtrudeStyle*)Of(p).End; }
+        internal static void zlq(GSAniEffectExtrudeStyleChange* p, GSExtrudeStyle* value) { Of(p).End = (IntPtr)value; }
+    }
+
+    internal static unsafe class GSAniEffectLabelChangeM
+    {
+        internal static GSLabel* zlo(GSAniEffectLabelChange* p) { return (GSLabel*)((AniEffectTargetState)GSAniEffectM.Of(p)).Start; }
+        internal static void zln(GSAniEffectLabelChange* p, GSLabel* value) { ((AniEffectTargetState)GSAniEffectM.Of(p)).Start = (IntPtr)value; }
+    }
+
+    internal static unsafe class GSAniEffectRouteM
+    {
+        internal static GSRoute* zll(GSAniEffectRoute* p) { return (GSRoute*)((AniEffectTargetState)GSAniEffectM.Of(p)).Start; }
+        internal static void zlk(GSAniEffectRoute* p, GSRoute* value) { ((AniEffectTargetState)GSAniEffectM.Of(p)).Start = (IntPtr)value; }
+    }
+
+    internal static unsafe class GSAniEffectValueChangeM
+    {
+        private static AniEffectValueState Of(void* p) { return (AniEffectValueState)GSAniEffectM.Of(p); }
+        internal static double zli(GSAniEffectValueChange* p) { return Of(p).StartValue; }
+        internal static void zlh(GSAniEffectValueChange* p, double value) { Of(p).StartValue = value; }
+        internal static double zlg(GSAniEffectValueChange* p) { return Of(p).EndValue; }
+        internal static void zlf(GSAniEffectValueChange* p, double value) { Of(p).EndValue = value; }
+    }
+
+    internal static unsafe class GSAniEffectLineGrowM
+    {
+        private static AniEffectLineGrowState Of(void* p) { return (AniEffectLineGrowState)GSAniEffectM.Of(p); }
+        internal static GSFeature* zld(GSAniEffectLineGrow* p) { return (GSFeature*)Of(p).Actor; }
+        internal static void zlc(GSAniEffectLineGrow* p, GSFeature* value) { AniObjectState.HoldFeature(ref Of(p).Actor, value); }
+        internal static byte zkz(GSAniEffectLineGrow* p) { return Of(p).GrowByLen; }
+        internal static void zky(GSAniEffectLineGrow* p, byte value) { Of(p).GrowByLen = value; }
+        internal static byte zkx(GSAniEffectLineGrow* p) { return Of(p).ActorDirAlongLine; }
+        internal static void zkw(GSAniEffectLineGrow* p, byte value) { Of(p).ActorDirAlongLine = value; }
+    }
+
+    internal static unsafe class GSAniEffectClipGrowM
+    {
+        internal static float zku(GSAniEffectClipGrow* p) { return ((AniEffectClipGrowState)GSAniEffectM.Of(p)).ClipAngle; }
+        internal static void zkt(GSAniEffectClipGrow* p, float value) { ((AniEffectClipGrowState)GSAniEffectM.Of(p)).ClipAngle = value; }
+    }
+
+    internal static unsafe class GSAniEffectCameraStateChangeM
+    {
+        private static AniEffectCameraState Of(void* p) { return (AniEffectCameraState)GSAniEffectM.Of(p); }
+        internal static GSCameraState* zko(GSAniEffectCameraStateChange* p) { return Of(p).Start; }
+        internal static void zkn(GSAniEffectCameraStateChange* p, GSCameraState* value) { GSCameraStateM.zkp(Of(p).Start, value); }
+        internal static GSCameraState* zkm(GSAniEffectCameraStateChange* p) { return Of(p).End; }
+        internal static void zkl(GSAniEffectCameraStateChange* p, GSCameraState* value) { GSCameraStateM.zkp(Of(p).End, value); }
+        internal static float zkk(GSAniEffectCameraStateChange* p) { return Of(p).ZoomOutTime; }
+        internal static void zkj(GSAniEffectCameraStateChange* p, float value) { Of(p).ZoomOutTime = value; }
+    }
+}
+
 namespace ZalveTia
 {
     /// <summary>The engine's functions on animation objects, break points and time lines.</summary>

@@ -241,5 +241,163 @@ namespace ZalveTia.Tests
                 Assert.Equal(1, group.Length);
             }
         }
+
+        [Fact]
+        public void AnEffectKeepsItsSettingsAndCopiesAndClonesThem()
+        {
+            using (GSOAniEffectMove move = new GSOAniEffectMove())
+            using (GSOAniEffectRot rot = new GSOAniEffectRot())
+            using (GSOAniEffectVisibility visibility = new GSOAniEffectVisibility())
+            using (GSOAniEffectTimeChange time = new GSOAniEffectTimeChange())
+            using (GSOAniEffectTimeChange timeCopy = new GSOAniEffectTimeChange())
+            {
+                move.IsSmooth = true;
+                move.RepeatCount = 2;
+                move.FrameCount = 30;
+                rot.Copy(move);
+                GSOAniEffect clone = move.Clone();
+                visibility.Visible = true;
+                time.RealTimeUsed = true;
+                timeCopy.Copy(time);
+
+                Assert.Equal("", move.Name);
+                Assert.True(rot.IsSmooth);
+                Assert.Equal(2f, rot.RepeatCount);
+                Assert.IsType<GSOAniEffectMove>(clone);
+                Assert.Equal(30, clone.FrameCount);
+                Assert.IsType<GSOAniEffectScale>(new GSOAniEffectScale().Clone());
+                Assert.True(((GSOAniEffectVisibility)visibility.Clone()).Visible);
+                Assert.True(timeCopy.RealTimeUsed);
+                clone.Dispose();
+            }
+        }
+
+        [Fact]
+        public void StyleLabelAndRouteEffectsHoldWhatTheyChange()
+        {
+            using (GSOAniEffectStyleChange styleChange = new GSOAniEffectStyleChange())
+            using (GSOAniEffectExtrudeStyleChange extrudeChange = new GSOAniEffectExtrudeStyleChange())
+            using (GSOAniEffectLabelChange labelChange = new GSOAniEffectLabelChange())
+            using (GSOAniEffectRoute routeEffect = new GSOAniEffectRoute())
+            using (GSOLabel label = new GSOLabel())
+            {
+                GSOStyle start = GSOStyle.CreateManagedInstance(NativeObjects.Create<GSStyle>(new SimpleLineStyle3DState()));
+                GSOExtrudeStyle extrude = new GSOExtrudeStyle(NativeObjects.Create<GSExtrudeStyle>(new ExtrudeStyleState()), 0);
+                GSOGeoDynamicRoute dynamicRoute = new GSOGeoDynamicRoute();
+                styleChange.StartStyle = start;
+                extrudeChange.EndExtrudeStyle = extrude;
+                labelChange.Label = label;
+                routeEffect.Route = dynamicRoute.Route;
+
+                Assert.IsType<GSOSimpleLineStyle3D>(styleChange.StartStyle);
+                Assert.Null(styleChange.EndStyle);
+                Assert.True(extrudeChange.EndExtrudeStyle.gscHandle == extrude.gscHandle);
+                Assert.Null(extrudeChange.StartExtrudeStyle);
+                Assert.True(labelChange.Label.gscHandle == label.gscHandle);
+                Assert.True(routeEffect.Route.gscHandle == dynamicRoute.Route.gscHandle);
+
+                styleChange.StartStyle = null;
+                Assert.Null(styleChange.StartStyle);
+                GC.KeepAlive(dynamicRoute);
+            }
+        }
+
+        [Fact]
+        public void ValueEffectsChangeAValueFromItsStartToItsEnd()
+        {
+            using (GSOAniEffectLineGrow grow = new GSOAniEffectLineGrow())
+            using (GSOAniEffectClipGrow clip = new GSOAniEffectClipGrow())
+            using (GSOAniEffectOpaqueChange opaque = new GSOAniEffectOpaqueChange())
+            {
+                GSOFeature actor = NewFeature();
+                grow.ActorFeature = actor;
+                actor.Dispose();
+                grow.GrowByLen = false;
+                grow.ActorDirAlongLine = true;
+                grow.StartValue = 0.25;
+                grow.EndValue = 0.75;
+                clip.ClipAngle = 90;
+                opaque.Copy(grow);
+                GSOAniEffectLineGrow clone = (GSOAniEffectLineGrow)grow.Clone();
+
+                Assert.NotNull(clone.ActorFeature.GetFieldDefn(0));
+                Assert.False(clone.GrowByLen);
+                Assert.True(clone.ActorDirAlongLine);
+                Assert.Equal(0.75, clone.EndValue);
+                Assert.Equal(90, clip.ClipAngle);
+                Assert.Equal(0.25, opaque.StartValue);
+                foreach (GSOAniEffectValueChange effect in new GSOAniEffectValueChange[] { new GSOAniEffectValueChange(), new GSOAniEffectTerrainExtrude(), new GSOAniEffectPlay(), new GSOAniEffectAudioVolumeChange() })
+                {
+                    effect.EndValue = 3;
+                    Assert.Equal(3, ((GSOAniEffectValueChange)effect.Clone()).EndValue);
+                }
+                clone.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ACameraEffectMovesTheCameraFromOneStateToAnother()
+        {
+            using (GSOAniEffectCameraStateChange camera = new GSOAniEffectCameraStateChange())
+            using (GSOCameraState state = new GSOCameraState())
+            {
+                camera.StartState = state;
+                camera.EndState = state;
+                camera.ZoomOutTime = 1.5f;
+                GSOCameraState start = camera.StartState;
+
+                Assert.NotSame(state, start);
+                Assert.True(start.gscHandle != null && camera.EndState.gscHandle != null);
+                Assert.Equal(1.5f, ((GSOAniEffectCameraStateChange)camera.Clone()).ZoomOutTime);
+            }
+        }
+
+        [Fact]
+        public void EffectsWithoutAHandleGiveTheirDefaultsAndIgnoreWrites()
+        {
+            GSOAniEffectLineGrow grow = new GSOAniEffectLineGrow();
+            grow.Dispose();
+            grow.Dispose();
+            grow.IsSmooth = true;
+            grow.EndValue = 5;
+            grow.ActorFeature = null;
+            GSOAniEffectVisibility visibility = new GSOAniEffectVisibility();
+            visibility.Dispose();
+            GSOAniEffectStyleChange style = new GSOAniEffectStyleChange();
+            style.Dispose();
+
+            using (GSOAniEffectMove move = new GSOAniEffectMove())
+            {
+                move.Copy(grow);
+                grow.Copy(move);
+                move.Copy(null);
+                Assert.Equal("", grow.Name);
+                Assert.False(grow.IsSmooth);
+                Assert.Equal(1f, grow.RepeatCount);
+                Assert.Equal(1, grow.FrameCount);
+                Assert.Equal(0, grow.StartValue);
+                Assert.Equal(1, grow.EndValue);
+                Assert.True(grow.GrowByLen);
+                Assert.True(grow.ActorDirAlongLine);
+                Assert.Null(grow.ActorFeature);
+                Assert.False(visibility.Visible);
+                Assert.Null(style.StartStyle);
+                Assert.True(grow.Clone().gscHandle == null);
+            }
+        }
+
+        [Fact]
+        public void AnEffectWrappedFromTheEngineIsBorrowed()
+        {
+            using (GSOAniEffectClipGrow owner = new GSOAniEffectClipGrow())
+            {
+                owner.ClipAngle = 45;
+                GSOAniEffect borrowed = GSOAniEffect.CreateManagedInstance(owner.gscHandle);
+                borrowed.Dispose();
+
+                Assert.IsType<GSOAniEffectClipGrow>(borrowed);
+                Assert.Equal(45, owner.ClipAngle);
+            }
+        }
     }
 }

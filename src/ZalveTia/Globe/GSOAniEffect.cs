@@ -43,9 +43,72 @@ namespace ZalveTia.Globe
             m_bDisposable = false;
         }
 
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        private protected unsafe GSOAniEffect(GSC.GSAniEffect* pEffect, bool bDisposable)
+        {
+            m_pEffect = pEffect;
+            m_bDisposable = bDisposable;
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        private protected unsafe GSOAniEffect(GSOAniEffect effect)
+        {
+            if (effect.m_pEffect != null)
+            {
+                m_pEffect = GSC.GSAniEffectM.CopyNew(effect.m_pEffect);
+                m_bDisposable = true;
+            }
+        }
+
+        /// <summary>
+        /// Wraps a native effect in the wrapper of its kind; bCloned wraps an owned copy.
+        /// </summary>
+        internal unsafe static GSOAniEffect CreateInstance(GSC.GSAniEffect* pEffect, bool bCloned)
+        {
+            GSC.GSAniEffect* p = bCloned ? GSC.GSAniEffectM.CopyNew(pEffect) : pEffect;
+            switch (GSC.GSAniEffectM.GetEffectType(p))
+            {
+                case GSC.GSEAniEffectType.Visibility: return new GSOAniEffectVisibility(p, bCloned);
+                case GSC.GSEAniEffectType.Move: return new GSOAniEffectMove(p, bCloned);
+                case GSC.GSEAniEffectType.Rot: return new GSOAniEffectRot(p, bCloned);
+                case GSC.GSEAniEffectType.Scale: return new GSOAniEffectScale(p, bCloned);
+                case GSC.GSEAniEffectType.TimeChange: return new GSOAniEffectTimeChange(p, bCloned);
+                case GSC.GSEAniEffectType.StyleChange: return new GSOAniEffectStyleChange(p, bCloned);
+                case GSC.GSEAniEffectType.ExtrudeStyleChange: return new GSOAniEffectExtrudeStyleChange(p, bCloned);
+                case GSC.GSEAniEffectType.LabelChange: return new GSOAniEffectLabelChange(p, bCloned);
+                case GSC.GSEAniEffectType.Route: return new GSOAniEffectRoute(p, bCloned);
+                case GSC.GSEAniEffectType.ValueChange: return new GSOAniEffectValueChange(p, bCloned);
+                case GSC.GSEAniEffectType.LineGrow: return new GSOAniEffectLineGrow(p, bCloned);
+                case GSC.GSEAniEffectType.ClipGrow: return new GSOAniEffectClipGrow(p, bCloned);
+                case GSC.GSEAniEffectType.OpaqueChange: return new GSOAniEffectOpaqueChange(p, bCloned);
+                case GSC.GSEAniEffectType.TerrainExtrude: return new GSOAniEffectTerrainExtrude(p, bCloned);
+                case GSC.GSEAniEffectType.CameraStateChange: return new GSOAniEffectCameraStateChange(p, bCloned);
+                case GSC.GSEAniEffectType.Play: return new GSOAniEffectPlay(p, bCloned);
+                default: return new GSOAniEffectAudioVolumeChange(p, bCloned);
+            }
+        }
+
         private void _Clear()
         {
             this.ClearData();
+        }
+
+        /// <summary>
+        /// Destroys the native effect when this wrapper owns it, then forgets it, so later calls
+        /// get the defaults and a second call does nothing.
+        /// </summary>
+        private unsafe void ClearData()
+        {
+            if (m_bDisposable && m_pEffect != null)
+            {
+                GSC.GSAniEffectM.Destruct(m_pEffect);
+                Module1.delete(m_pEffect);
+            }
+            m_pEffect = null;
         }
 
         #endregion //Create&Initialize&Destory

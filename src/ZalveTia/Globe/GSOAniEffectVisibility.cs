@@ -5,6 +5,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectVisibility : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectVisibility() : base((GSC.GSAniEffect*)((GSC.GSAniEffectVisibility*)Module1.@new((ulong)sizeof(GSC.GSAniEffectVisibility)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectVisibility(GSOAniEffectVisibility effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectVisibility(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
 
         #region 构造函数
         /// <summary>
@@ -45,6 +68,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectMove : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectMove() : base((GSC.GSAniEffect*)((GSC.GSAniEffectMove*)Module1.@new((ulong)sizeof(GSC.GSAniEffectMove)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectMove(GSOAniEffectMove effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectMove(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆平移动画风格
@@ -61,6 +107,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectRot : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectRot() : base((GSC.GSAniEffect*)((GSC.GSAniEffectRot*)Module1.@new((ulong)sizeof(GSC.GSAniEffectRot)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectRot(GSOAniEffectRot effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectRot(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆旋转动画风格
@@ -76,6 +145,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectScale : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectScale() : base((GSC.GSAniEffect*)((GSC.GSAniEffectScale*)Module1.@new((ulong)sizeof(GSC.GSAniEffectScale)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectScale(GSOAniEffectScale effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectScale(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆缩放动画风格
@@ -91,6 +183,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectTimeChange : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectTimeChange() : base((GSC.GSAniEffect*)((GSC.GSAniEffectTimeChange*)Module1.@new((ulong)sizeof(GSC.GSAniEffectTimeChange)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectTimeChange(GSOAniEffectTimeChange effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectTimeChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆时间改变动画风格
@@ -124,6 +239,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectStyleChange : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectStyleChange() : base((GSC.GSAniEffect*)((GSC.GSAniEffectStyleChange*)Module1.@new((ulong)sizeof(GSC.GSAniEffectStyleChange)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectStyleChange(GSOAniEffectStyleChange effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectStyleChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆风格改变动画风格
@@ -200,6 +338,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectExtrudeStyleChange : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectExtrudeStyleChange() : base((GSC.GSAniEffect*)((GSC.GSAniEffectExtrudeStyleChange*)Module1.@new((ulong)sizeof(GSC.GSAniEffectExtrudeStyleChange)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectExtrudeStyleChange(GSOAniEffectExtrudeStyleChange effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectExtrudeStyleChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆拉伸体风格改变动画风格
@@ -222,7 +383,7 @@ namespace ZalveTia.Globe
                     GSC.GSExtrudeStyle* pStyle = GSC.GSAniEffectExtrudeStyleChangeM.zlt((GSC.GSAniEffectExtrudeStyleChange*)m_pEffect);
                     // The wrapper is built with false, so it is not marked as owning the native
                     // extrude style.
-                    if (pStyle != null) return new ZalveTia.Data.GSOExtrudeStyle(pStyle, false);
+                    if (pStyle != null) return new ZalveTia.Data.GSOExtrudeStyle(pStyle, 0);
                 }
                 return null;
             }
@@ -252,7 +413,7 @@ namespace ZalveTia.Globe
                     GSC.GSExtrudeStyle* pStyle = GSC.GSAniEffectExtrudeStyleChangeM.zlr((GSC.GSAniEffectExtrudeStyleChange*)m_pEffect);
                     // Returns a non-owning wrapper, or null when unbound or when there is no end
                     // style.
-                    if (pStyle != null) return new ZalveTia.Data.GSOExtrudeStyle(pStyle, false);
+                    if (pStyle != null) return new ZalveTia.Data.GSOExtrudeStyle(pStyle, 0);
                 }
                 return null;
             }
@@ -276,6 +437,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectLabelChange : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectLabelChange() : base((GSC.GSAniEffect*)((GSC.GSAniEffectLabelChange*)Module1.@new((ulong)sizeof(GSC.GSAniEffectLabelChange)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectLabelChange(GSOAniEffectLabelChange effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectLabelChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆标注改变动画风格
@@ -298,7 +482,7 @@ namespace ZalveTia.Globe
                     GSC.GSLabel* pLabel = GSC.GSAniEffectLabelChangeM.zlo((GSC.GSAniEffectLabelChange*)m_pEffect);
                     // A non-owning wrapper. Each read creates a new GSOLabel over the same native
                     // label.
-                    if (pLabel != null) return new ZalveTia.Data.GSOLabel(pLabel, false);
+                    if (pLabel != null) return new ZalveTia.Data.GSOLabel(pLabel, 0);
                 }
                 return null;
             }
@@ -323,6 +507,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectRoute : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectRoute() : base((GSC.GSAniEffect*)((GSC.GSAniEffectRoute*)Module1.@new((ulong)sizeof(GSC.GSAniEffectRoute)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectRoute(GSOAniEffectRoute effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectRoute(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆沿航路飞行动画风格
@@ -368,6 +575,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectValueChange : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectValueChange() : base((GSC.GSAniEffect*)((GSC.GSAniEffectValueChange*)Module1.@new((ulong)sizeof(GSC.GSAniEffectValueChange)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectValueChange(GSOAniEffectValueChange effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectValueChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆值改变动画风格
@@ -404,6 +634,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectLineGrow : GSOAniEffectValueChange
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectLineGrow() : base((GSC.GSAniEffect*)((GSC.GSAniEffectLineGrow*)Module1.@new((ulong)sizeof(GSC.GSAniEffectLineGrow)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectLineGrow(GSOAniEffectLineGrow effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectLineGrow(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆线生长动画风格
@@ -427,7 +680,7 @@ namespace ZalveTia.Globe
                     GSC.GSFeature* pFeature = GSC.GSAniEffectLineGrowM.zld((GSC.GSAniEffectLineGrow*)m_pEffect);
                     // A non-owning wrapper. Each read gives a new GSOFeature over the same native
                     // feature.
-                    if (pFeature != null) return new ZalveTia.Data.GSOFeature(pFeature, false);
+                    if (pFeature != null) return new ZalveTia.Data.GSOFeature(pFeature, 0);
                 }
                 return null;
             }
@@ -487,6 +740,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectClipGrow : GSOAniEffectValueChange
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectClipGrow() : base((GSC.GSAniEffect*)((GSC.GSAniEffectClipGrow*)Module1.@new((ulong)sizeof(GSC.GSAniEffectClipGrow)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectClipGrow(GSOAniEffectClipGrow effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectClipGrow(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆扇形增长(透明效果)动画风格
@@ -515,6 +791,29 @@ namespace ZalveTia.Globe
 
     public partial class GSOAniEffectOpaqueChange : GSOAniEffectValueChange
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectOpaqueChange() : base((GSC.GSAniEffect*)((GSC.GSAniEffectOpaqueChange*)Module1.@new((ulong)sizeof(GSC.GSAniEffectOpaqueChange)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectOpaqueChange(GSOAniEffectOpaqueChange effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectOpaqueChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆不透明度动画风格
@@ -530,6 +829,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectTerrainExtrude : GSOAniEffectValueChange
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectTerrainExtrude() : base((GSC.GSAniEffect*)((GSC.GSAniEffectTerrainExtrude*)Module1.@new((ulong)sizeof(GSC.GSAniEffectTerrainExtrude)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectTerrainExtrude(GSOAniEffectTerrainExtrude effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectTerrainExtrude(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆地形拉伸动画风格
@@ -545,6 +867,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectCameraStateChange : GSOAniEffect
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectCameraStateChange() : base((GSC.GSAniEffect*)((GSC.GSAniEffectCameraStateChange*)Module1.@new((ulong)sizeof(GSC.GSAniEffectCameraStateChange)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectCameraStateChange(GSOAniEffectCameraStateChange effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectCameraStateChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆相机状态改变动画风格
@@ -619,6 +964,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectPlay : GSOAniEffectValueChange
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectPlay() : base((GSC.GSAniEffect*)((GSC.GSAniEffectPlay*)Module1.@new((ulong)sizeof(GSC.GSAniEffectPlay)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectPlay(GSOAniEffectPlay effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectPlay(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆播放动画风格
@@ -635,6 +1003,29 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectAudioVolumeChange : GSOAniEffectValueChange
     {
+        #region Constructors
+        /// <summary>
+        /// Makes and owns a new native effect.
+        /// </summary>
+        public unsafe GSOAniEffectAudioVolumeChange() : base((GSC.GSAniEffect*)((GSC.GSAniEffectAudioVolumeChange*)Module1.@new((ulong)sizeof(GSC.GSAniEffectAudioVolumeChange)))->Construct(), true)
+        {
+        }
+
+        /// <summary>
+        /// Owns a new native copy of the effect, or nothing when it has no handle.
+        /// </summary>
+        public GSOAniEffectAudioVolumeChange(GSOAniEffectAudioVolumeChange effect) : base(effect)
+        {
+        }
+
+        /// <summary>
+        /// Wraps a native effect, which this wrapper owns when bDisposable is true.
+        /// </summary>
+        internal unsafe GSOAniEffectAudioVolumeChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
+        {
+        }
+        #endregion
+
         #region 构造函数
         /// <summary>
         /// 克隆声音音量改变动画风格

@@ -29,6 +29,15 @@ namespace ZalveTia.Globe
 			this.m_bDisposable = bClone != 0;
 		}
 
+		/// <summary>
+		/// Makes and owns a new native camera state.
+		/// </summary>
+		public unsafe GSOCameraState()
+		{
+			this.m_pGSCameraState = ((GSC.GSCameraState*)Module1.@new((ulong)sizeof(GSC.GSCameraState)))->Construct();
+			this.m_bDisposable = true;
+		}
+
 		protected virtual unsafe void Dispose(bool disposing)
 		{
 			if (disposing)
