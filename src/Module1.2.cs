@@ -54,6 +54,15 @@ internal partial class Module1
         }
     }
 
+    internal unsafe static void ForwardTrackRectEnd(long pWnd, GSC.GSGeoPolygon3D* pGeoPolygon, GSC.GSRect2d rect, GSC.GSPoint3d pntStart, GSC.GSPoint3d pntEnd)
+    {
+        GSOGlobeControl gSOGlobeControl = Control.FromHandle(new IntPtr(pWnd)) as GSOGlobeControl;
+        if (gSOGlobeControl != null)
+        {
+            gSOGlobeControl.OnTrackRectEnd(pGeoPolygon, rect, pntStart, pntEnd);
+        }
+    }
+
     internal unsafe static void ForwardHudMouseDown(long pWnd, GSC.GSHudControl* pHudControl)
     {
         long num = pWnd;

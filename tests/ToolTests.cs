@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using GSC;
 using ZalveTia.Data;
 using ZalveTia.Globe;
@@ -28,6 +29,136 @@ namespace ZalveTia.Tests
         private static List<GSPoint3d> Points(GSOGeoPolyline3D line)
         {
             return NativeObjects.Get<PartsState>(line.gscHandle).Parts.Single();
+        }
+
+        private static GSOGlobeControl NewControl() { return new GSOGlobeControl(true); }
+
+        /// <summary>Picks points on a ruler, as the engine's mouse handling does.</summary>
+        private static void Pick(void* ruler, params GSPoint3d[] points)
+        {
+            NativeObjects.Get<RulerState>(ruler).Points.AddRange(points);
+        }
+
+        private static double[] Round(params double[] values)
+        {
+            return values.Select(value => Math.Round(value, 1)).ToArray();
+        }
+
+        [Fact]
+        public void RulersMeasureWhatTheMousePicksOnTheGlobe()
+        {
+            using (GSOGlobeControl control = NewControl())
+            {
+                GSODistanceRuler distance = control.Globe.DistanceRuler;
+                Pick(distance.gscHandle, P(0, 0), P(0, 0, 100), P(1, 0, 300));
+                double r = 6378137.0, r1 = r + 100, r2 = r + 300;
+                double space = Math.Sqrt(r1 * r1 + r2 * r2 - 2 * r1 * r2 * Math.Cos(Math.PI / 180));
+                Assert.Equal(Round(space, 100 + space, Degree, Degree, Degree, Degree, Degree, 200),
+                    Round(distance.CurrentSpaceLength, distance.TotalSpaceLength, distance.CurrentSphereLength, distance.TotalSphereLength,
+                        distance.CurrentGroundLength, distance.TotalGroundLength, distance.HoriLength, distance.VertiLength));
+
+                GSOAreaRuler area = control.Globe.AreaRuler;
+                Pick(area.gscHandle, P(0, 0), P(90, 0), P(0, 90));
+                Assert.Equal(Round(Math.PI / 2 * r * r, Math.PI / 2 * r * r, Math.Sqrt(3) / 2 * r * r), Round(area.SphereArea, area.GroundArea, area.SpaceArea));
+
+                GSOHeightRuler height = control.Globe.HeightRuler;
+                Pick(height.gscHandle, P(10, 20, 5), P(10, 20, 105));
+                Assert.Equal(Round(100, 100, 105), Round(height.SpaceHeight, height.HeightAboveGround, height.HeightAboveSea));
+
+                distance.Clear();
+                area.Clear();
+                height.Clear();
+                Assert.Equal(new double[3], new[] { distance.TotalSpaceLength, area.SphereArea, height.HeightAboveSea });
+            }
+        }
+
+        [Fact]
+        public void RulersStayWithTheGlobeWhenTheirWrappersAreDisposed()
+        {
+            using (GSOGlobeControl control = NewControl())
+            {
+                GSODistanceRuler distance = control.Globe.DistanceRuler;
+                GSOAreaRuler area = control.Globe.AreaRuler;
+                GSOHeightRuler height = control.Globe.HeightRuler;
+                Pick(distance.gscHandle, P(0, 0), P(0, 0, 10));
+                Pick(area.gscHandle, P(0, 0), P(90, 0), P(0, 90));
+                Pick(height.gscHandle, P(0, 0), P(0, 0, 10));
+                distance.Dispose();
+                area.Dispose();
+                height.Dispose();
+                Assert.Equal(Round(10, 10), Round(distance.TotalSpaceLength, control.Globe.HeightRuler.HeightAboveSea));
+                Assert.Equal(area.SphereArea, control.Globe.AreaRuler.SphereArea);
+            }
+        }
+
+        [Fact]
+        public void TrackedRectangleReachesTheControlWithItsCorners()
+        {
+            using (GSOGlobeControl control = NewControl())
+            {
+                GSOTrackRectTool tool = control.Globe.TrackRectTool;
+                GSOPolygonStyle3D style = (GSOPolygonStyle3D)tool.PolygonStyle.Clone();
+                style.Fill = true;
+                tool.TrackingPolygonStyle = style;
+                Assert.True(control.Globe.TrackRectTool.TrackingPolygonStyle.Fill);
+                TrackRectEndEventArgs ended = null;
+                control.TrackRectEndEvent += (sender, e) => ended = e;
+
+                GSOGeoPolygon3D polygon = new GSOGeoPolygon3D();
+                GSRect2d rect = new GSRect2d { left = 1, top = 4, right = 3, bottom = 2 };
+                Module1.ForwardTrackRectEnd(control.Handle.ToInt64(), (GSGeoPolygon3D*)polygon.gscHandle, rect, P(1, 4), P(3, 2, 7));
+
+                Assert.Equal(polygon.ID, ended.Polygon.ID);
+                Assert.Equal(new GSORect2d(1, 4, 3, 2), ended.Rect);
+                Assert.Equal(new[] { 1, 4, 0, 3, 2, 7.0 }, new[] { ended.StartPos.X, ended.StartPos.Y, ended.StartPos.Z, ended.EndPos.X, ended.EndPos.Y, ended.EndPos.Z });
+            }
+        }
+
+        [Fact]
+        public void TrackToolsUnboundOrDisposedReadDefaultsAndIgnoreWrites()
+        {
+            using (GSOGlobeControl control = NewControl())
+            {
+                GSOTrackPolylineTool line = control.Globe.TrackPolylineTool;
+                GSOTrackRectTool rect = control.Globe.TrackRectTool;
+                line.VerticalLineVisible = true;
+                line.TrackMode = (EnumTrackMode)1;
+                GSOPolygonStyle3D style = rect.PolygonStyle;
+                rect.PolygonStyle = null;
+                Assert.True(rect.PolygonStyle.gscHandle == style.gscHandle);
+                line.Dispose();
+                rect.Dispose();
+                foreach (GSOTrackTool tool in new GSOTrackTool[] { line, rect, new GSOTrackPolylineTool(), new GSOTrackRectTool() })
+                {
+                    tool.TrackMode = (EnumTrackMode)2;
+                    Assert.Equal(EnumTrackMode.GroundTrack, tool.TrackMode);
+                }
+                line.VerticalLineVisible = false;
+                rect.TrackingPolygonStyle = style;
+                Assert.Equal(new object[] { false, null, null }, new object[] { line.VerticalLineVisible, rect.PolygonStyle, rect.TrackingPolygonStyle });
+                GSOTrackPolylineTool kept = control.Globe.TrackPolylineTool;
+                Assert.Equal(new object[] { true, (EnumTrackMode)1 }, new object[] { kept.VerticalLineVisible, kept.TrackMode });
+            }
+        }
+
+        [Fact]
+        public void ViewshedAnalysesKeepTheirParametersOnTheGlobe()
+        {
+            using (GSOGlobeControl control = NewControl())
+            {
+                control.Globe.ViewshedAnalysis.CenterHeight = 30;
+                control.Globe.ViewEnvelopeAnalysis.CenterHeight = 12;
+                GSOViewshed3DAnalysis viewshed = control.Globe.Viewshed3DAnalysis;
+                viewshed.Direction = 45;
+                viewshed.Pitch = -10;
+                viewshed.HorizontalFov = 60;
+                viewshed.VerticalFov = 40;
+                viewshed.Distance = 500;
+                GSOViewshed3DAnalysis again = control.Globe.Viewshed3DAnalysis;
+                Assert.Equal(new[] { 30, 12, 45, -10, 60, 40, 500.0 },
+                    new[] { control.Globe.ViewshedAnalysis.CenterHeight, control.Globe.ViewEnvelopeAnalysis.CenterHeight,
+                        again.Direction, again.Pitch, again.HorizontalFov, again.VerticalFov, again.Distance });
+            }
         }
 
         [Fact]

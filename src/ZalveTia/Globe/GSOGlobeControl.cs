@@ -819,6 +819,16 @@ namespace ZalveTia.Globe
             raise_TrackPolygonEndEvent(this, args);
         }
 
+        //
+        // Summary:
+        //     回调划矩形
+        internal unsafe void OnTrackRectEnd(GSC.GSGeoPolygon3D* pPolygon, GSC.GSRect2d rect, GSC.GSPoint3d pntStart, GSC.GSPoint3d pntEnd)
+        {
+            TrackRectEndEventArgs args = new TrackRectEndEventArgs(new ZalveTia.Data.GSOGeoPolygon3D(pPolygon, false), ZalveTia.Data.GSOConverter.ToRect2d(rect),
+                new GSOPoint3d(pntStart.x, pntStart.y, pntStart.z), new GSOPoint3d(pntEnd.x, pntEnd.y, pntEnd.z));
+            raise_TrackRectEndEvent(this, args);
+        }
+
         internal unsafe void OnHudControlMouseDown(GSC.GSHudControl* pHudControl)
         {
             // The HUD callbacks do not check for a null control. Whatever CreateManagedInstance
