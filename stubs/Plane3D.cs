@@ -84,7 +84,24 @@ namespace GSC
     {
         internal static void AddWindow(GS3DWindowMgr* p, GS3DWindow* pWindow) { NativeObjects.Get<List<IntPtr>>(p).Add((IntPtr)pWindow); }
 
-        internal static void RemoveWindow(GS3DWindowMgr* p, GS3DWindow* pWindow) { NativeObjects.Get<List<IntPtr>>(p).Remove((IntPtr)pWindow); }
+        /// <summary>
+        /// The manager owns its windows: a plane window leaves the list and is freed with its
+        /// scene, whose features get their references back.
+        /// </summary>
+        internal static void RemoveWindow(GS3DWindowMgr* p, GS3DWindow* pWindow)
+        {
+            if (!NativeObjects.Get<List<IntPtr>>(p).Remove((IntPtr)pWindow))
+            {
+                return;
+            }
+            GSPlane3DScene* pScene = (GSPlane3DScene*)NativeObjects.Get<Plane3DWindowState>(pWindow).Scene;
+            Plane3DSceneState scene = NativeObjects.Get<Plane3DSceneState>(pScene);
+            _GSPlane3DScene.RemoveAllFeature(pScene);
+            GSCNative.Free(scene.MemoryLayer);
+            GSCNative.Free(scene.Camera);
+            GSCNative.Free(pScene);
+            GSCNative.Free(pWindow);
+        }
     }
 
     internal static unsafe partial class _GSPlane3DWindow

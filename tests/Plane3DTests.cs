@@ -58,8 +58,13 @@ namespace ZalveTia.Tests
                 Assert.True(scene.GetFeatureByID(Scene(control).Features[0].ID).IsSameInnerObject(feature));
                 Assert.Equal(Hwnd(control), NativeObjects.Get<Plane3DWindowState>(scene.GetGSPlane3DWindow()).HWnd);
                 Assert.Contains((IntPtr)scene.GetGSPlane3DWindow(), Windows());
+                scene.MemoryLayer.Visible = true;
+                Assert.True(scene.MemoryLayer.Visible);
             }
+
+            // The scene goes with the control's handle; its memory layer then gives its defaults.
             Assert.True(scene.GetGSPlane3DWindow() == null && scene.GetGSPlane3DScene() == null);
+            Assert.False(scene.MemoryLayer.Visible);
         }
 
         [Fact]

@@ -168,14 +168,16 @@ namespace ZalveTia.Globe
             return this.m_pPlane3DScene;
         }
         /// <summary>
-        /// The window is removed from the global window manager first; both pointers are then
-        /// nulled so later calls reach native code with null.
+        /// The window is removed from the global window manager, which lets it go with its scene
+        /// and memory layer; the pointers are then nulled so later calls reach native code with
+        /// null, and the memory layer returns its defaults.
         /// </summary>
         internal unsafe void DestoryScene()
         {
             GSC._GS3DWindowMgr.RemoveWindow(GSC.GSModule1.Glb3DWindowMgr_GetInstance(), (GSC.GS3DWindow*)this.m_pPlane3DWindow);
             this.m_pPlane3DWindow = null;
             this.m_pPlane3DScene = null;
+            this.m_MemoryLayer.gscHandle = null;
         }
     }
 }
