@@ -1,7 +1,8 @@
-// Stand-in for the native engine: the rulers, the track tools and the analyses. A ruler keeps the
-// points that the engine's mouse handling picks (longitude and latitude in degrees, height in
-// metres) and computes what it reports from them; the track tools keep their mode and styles; the
-// analyses keep their parameters. Nothing is drawn.
+// Stand-in for the native engine: the rulers, the track tools and the analyses, which the globe
+// scene makes the first time they are asked for, and the 3D analysis. A ruler keeps the points that
+// the engine's mouse handling picks (longitude and latitude in degrees, height in metres) and
+// computes what it reports from them on a sphere without terrain, so the ground is the sphere; the
+// track tools keep their mode and styles; the analyses keep their parameters. Nothing is drawn.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -157,7 +158,7 @@ namespace GSC
 
         private static double Space(GSPoint3d a, GSPoint3d b) { return GlobeMeasure.SpaceDistance(a, b, GlobeMeasure.Radius, false); }
 
-        // The stand-in has no terrain: the ground is the sphere.
+        // Horizontal and vertical: the current segment's distance on the sphere and its height change.
         internal static GSRulerDistance.DistanceMeasureMode GetMeasureMode(GSRulerDistance* p) { return State(p).Mode; }
         internal static void SetMeasureMode(GSRulerDistance* p, GSRulerDistance.DistanceMeasureMode mode) { State(p).Mode = mode; }
         internal static double GetCurrentSpaceLength(GSRulerDistance* p) { return Current(p, Space); }
@@ -175,7 +176,7 @@ namespace GSC
     {
         private static RulerAreaState State(GSRulerArea* p) { return NativeObjects.Get<RulerAreaState>(p); }
 
-        // The stand-in has no terrain: the ground is the sphere.
+        // Space: the flat polygon through the points' places in space.
         internal static int GetMeasureMode(GSRulerArea* p) { return State(p).Mode; }
         internal static void SetMeasureMode(GSRulerArea* p, int mode) { State(p).Mode = mode; }
         internal static double GetSphereArea(GSRulerArea* p) { return GlobeMeasure.SphereArea(State(p).Points); }
@@ -183,7 +184,8 @@ namespace GSC
         internal static double GetSpaceArea(GSRulerArea* p) { return GlobeMeasure.SpaceArea(State(p).Points); }
     }
 
-    /// <summary>The height ruler: from the first picked point (the foot) to the last (the top).</summary>
+    /// <summary>The height ruler, from the first picked point (the foot) to the last (the top): the
+    /// straight distance between them, the top's height over the foot and its height.</summary>
     internal sealed unsafe class _GSRulerHeight : RulerFunctions
     {
         private static RulerHeightState State(GSRulerHeight* p) { return NativeObjects.Get<RulerHeightState>(p); }
