@@ -1,5 +1,5 @@
 // Stand-in for the native engine: the globe scene and its window, its layers and terrains, the
-// workspace, the HUD control's values, the plane-3D scene and window, PostMessageA, and the
+// workspace, the plane-3D scene and window, PostMessageA, and the
 // runtime and container functions that Module1.2.cs calls. Layers and terrains are real lists;
 // adding, moving and removing them calls back into Module1 with the window handle that the scene
 // was created for, as the engine does. Nothing is drawn.
@@ -26,7 +26,7 @@ namespace GSC
     internal partial struct GSPlane3DScene { }
     internal partial struct GSMarkup { internal struct PosArray { } }
 
-    internal sealed unsafe class GlobeState
+    internal sealed unsafe partial class GlobeState
     {
         internal long HWnd;
         internal GS3DWindow* Window;
@@ -74,15 +74,6 @@ namespace GSC
     }
 
     internal sealed class WorkSpaceState { }
-
-    internal sealed unsafe class HudControlState
-    {
-        internal GSEnumAlign Align, TextAlign;
-        internal float MaxOpaque, MinOpaque;
-        internal bool FadeOut, OffsetFixed, RectVisible;
-        internal GSTextStyle* TextStyle, HighlightTextStyle;
-        internal double OffsetX, OffsetY;
-    }
 
     /// <summary>A plane window: the window's values and the scene it shows.</summary>
     internal sealed class Plane3DWindowState : WindowState
@@ -189,6 +180,7 @@ namespace GSC
             }
             Free(state.Layers);
             Free(state.Window);
+            FreeGlobeHud(state);
             Free(p);
         }
 
@@ -564,36 +556,6 @@ internal partial class Module1
         Message message = Message.Create(new IntPtr(hWnd), (int)Msg, new IntPtr((long)wParam), new IntPtr(lParam));
         control.BeginInvoke((MethodInvoker)delegate { wndProc.Invoke(control, new object[] { message }); });
         return 1;
-    }
-
-    // The HUD control's values, as far as GSOHudControl calls them.
-    private static unsafe HudControlState Hud(GSHudControl* p) { return NativeObjects.Get<HudControlState>(p); }
-
-    internal static unsafe GSEnumAlign abds(GSHudControl* p) { return Hud(p).Align; }
-    internal static unsafe void aaxe(GSHudControl* p, GSEnumAlign value) { Hud(p).Align = value; }
-    internal static unsafe float abeb(GSHudControl* p) { return Hud(p).MaxOpaque; }
-    internal static unsafe void abea(GSHudControl* p, float value) { Hud(p).MaxOpaque = value; }
-    internal static unsafe float abdz(GSHudControl* p) { return Hud(p).MinOpaque; }
-    internal static unsafe void abdy(GSHudControl* p, float value) { Hud(p).MinOpaque = value; }
-    internal static unsafe byte abdv(GSHudControl* p) { return (byte)(Hud(p).FadeOut ? 1 : 0); }
-    internal static unsafe void abdu(GSHudControl* p, byte value) { Hud(p).FadeOut = value != 0; }
-    internal static unsafe byte abdx(GSHudControl* p) { return (byte)(Hud(p).OffsetFixed ? 1 : 0); }
-    internal static unsafe void abdw(GSHudControl* p, byte value) { Hud(p).OffsetFixed = value != 0; }
-    internal static unsafe GSEnumAlign abdp(GSHudControl* p) { return Hud(p).TextAlign; }
-    internal static unsafe void abdo(GSHudControl* p, GSEnumAlign value) { Hud(p).TextAlign = value; }
-    internal static unsafe GSTextStyle* abdl(GSHudControl* p) { return Hud(p).TextStyle; }
-    internal static unsafe void abdc(GSHudControl* p, GSTextStyle* value) { Hud(p).TextStyle = value; }
-    internal static unsafe GSTextStyle* abdb(GSHudControl* p) { return Hud(p).HighlightTextStyle; }
-    internal static unsafe void abda(GSHudControl* p, GSTextStyle* value) { Hud(p).HighlightTextStyle = value; }
-    internal static unsafe void abcz(GSHudControl* p, GSTextStyle* value) { Hud(p).HighlightTextStyle = value; }
-    internal static unsafe byte abde(GSHudControl* p) { return (byte)(Hud(p).RectVisible ? 1 : 0); }
-    internal static unsafe void abdd(GSHudControl* p, byte value) { Hud(p).RectVisible = value != 0; }
-
-    internal static unsafe void aaxi(GSHudControl* p, double dX, double dY)
-    {
-        HudControlState state = Hud(p);
-        state.OffsetX = dX;
-        state.OffsetY = dY;
     }
 }
 

@@ -24,6 +24,15 @@ namespace ZalveTia.Globe
 			}
 		}
 
+		/// <summary>
+		/// Makes and owns a new native look-at.
+		/// </summary>
+		public unsafe GSOCameraLookAt()
+		{
+			this.m_pGSCameraLookAt = ((GSC.GSCameraLookAt*)Module1.@new((ulong)sizeof(GSC.GSCameraLookAt)))->Construct();
+			this.m_bDisposable = 1;
+		}
+
 		public unsafe GSOPoint3d Position
 		{
 			set

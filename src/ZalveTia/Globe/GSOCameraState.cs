@@ -17,9 +17,14 @@ namespace ZalveTia.Globe
 		}
 
 		/// <summary>
-		/// Native state is freed only when the wrapper is marked disposable. After that the handle
-		/// is null, so a second Dispose does nothing.
+		/// Makes and owns a new native camera state.
 		/// </summary>
+		public unsafe GSOCameraState()
+		{
+			this.m_pGSCameraState = ((GSC.GSCameraState*)Module1.@new((ulong)sizeof(GSC.GSCameraState)))->Construct();
+			this.m_bDisposable = true;
+		}
+
 		/// <summary>
 		/// bClone nonzero copies the native state into one this wrapper owns; zero borrows it.
 		/// </summary>
@@ -29,6 +34,10 @@ namespace ZalveTia.Globe
 			this.m_bDisposable = bClone != 0;
 		}
 
+		/// <summary>
+		/// Native state is freed only when the wrapper is marked disposable. After that the handle
+		/// is null, so a second Dispose does nothing.
+		/// </summary>
 		protected virtual unsafe void Dispose(bool disposing)
 		{
 			if (disposing)

@@ -17,6 +17,15 @@ namespace ZalveTia.Globe
 		}
 
 		/// <summary>
+		/// Wraps the control panel that a globe owns, without owning it.
+		/// </summary>
+		internal unsafe GSOControlPanel(GSC.GSControlPanel* pControlPanel)
+		{
+			this.m_pControlPanel = pControlPanel;
+			this.m_bDisposable = false;
+		}
+
+		/// <summary>
 		/// The panel pointer is cast to a HUD control so the shared HUD fade and opacity calls can
 		/// act on it.
 		/// </summary>

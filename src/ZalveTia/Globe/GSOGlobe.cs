@@ -8,7 +8,7 @@ namespace ZalveTia.Globe
     /// its window handle; DestoryScene lets both go and clears the pointers, and the members that
     /// use them do not check for null.
     /// </summary>
-    public class GSOGlobe
+    public partial class GSOGlobe
     {
         internal unsafe GSC.GSGlobe* m_pGlobe;
 

@@ -35,7 +35,8 @@ namespace ZalveTia.Globe
 			m_pHudControl = pHudControl;
 		}
 		/// <summary>
-		/// Wraps a control that the engine hands on, without owning it; a null control gives null.
+		/// Wraps a control that the engine hands on, without owning it, in the class of its kind; a
+		/// kind with no class of its own gets a GSOHudControl, and a null control gives null.
 		/// </summary>
 		unsafe internal static GSOHudControl CreateManagedInstance(GSC.GSHudControl *pHudControl)
 		{
@@ -43,7 +44,27 @@ namespace ZalveTia.Globe
 			{
 				return null;
 			}
-			return new GSOHudControl(pHudControl);
+			GSOHudControl control;
+			switch (pHudControl->GetHudControlType())
+			{
+			case GSC.GSHudControl.HudControlType.Panel:
+				control = new GSOHudPanel();
+				break;
+			case GSC.GSHudControl.HudControlType.Button:
+				control = new GSOHudButton();
+				break;
+			case GSC.GSHudControl.HudControlType.SliderBar:
+				control = new GSOHudSliderBar();
+				break;
+			case GSC.GSHudControl.HudControlType.Overview:
+				control = new GSOOverviewControl();
+				break;
+			default:
+				control = new GSOHudControl();
+				break;
+			}
+			control.m_pHudControl = pHudControl;
+			return control;
 		}
 		/// <summary>
 		/// The control belongs to the engine's HUD, so releasing only forgets it.

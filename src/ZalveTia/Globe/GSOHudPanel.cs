@@ -143,11 +143,11 @@ namespace ZalveTia.Globe
             {
                 if (m_pHudControl != null && control!=null)
                 {
-                    if (control.m_pHudControl != null)
+                    if (control.gscHandle != null)
                     {
                         // Only the native pointer is passed, so the panel holds the native control
                         // and not the managed wrapper.
-                        GSC.GSHudPanelM.abee((GSC.GSHudPanel*)m_pHudControl, control.m_pHudControl);
+                        GSC.GSHudPanelM.abee((GSC.GSHudPanel*)m_pHudControl, control.gscHandle);
                     }
                 }
             }

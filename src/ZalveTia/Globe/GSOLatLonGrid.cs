@@ -20,6 +20,15 @@ namespace ZalveTia.Globe
 			}
 		}
 
+		/// <summary>
+		/// Wraps the grid that a globe owns, without owning it.
+		/// </summary>
+		internal unsafe GSOLatLonGrid(GSC.GSLatLonGrid* pLatLonGrid)
+		{
+			this.m_pLatLonGrid = pLatLonGrid;
+			this.m_bDisposable = false;
+		}
+
 		public unsafe bool TextVisible
 		{
 			get

@@ -19,6 +19,15 @@ namespace ZalveTia.Globe
 			}
 		}
 
+		/// <summary>
+		/// Wraps the status bar that a globe owns, without owning it.
+		/// </summary>
+		internal unsafe GSOStatusBar(GSC.GSStatusBar* pStatusBar)
+		{
+			this.m_pStatusBar = pStatusBar;
+			this.m_bDisposable = false;
+		}
+
 		public unsafe int LonLatShowMode
 		{
 			get

@@ -1,0 +1,41 @@
+namespace ZalveTia.Globe
+{
+    /// <summary>
+    /// The HUD objects that the globe scene owns. Each read wraps the scene's own object without
+    /// owning it, so disposing the wrapper leaves the object with the scene.
+    /// </summary>
+    public partial class GSOGlobe
+    {
+        /// <summary>
+        /// The status bar of the globe's window.
+        /// </summary>
+        public unsafe GSOStatusBar StatusBar
+        {
+            get { return new GSOStatusBar(GSC.GSCNative.GSGlobe_GetStatusBar(m_pGlobe)); }
+        }
+
+        /// <summary>
+        /// The control panel of the globe's window.
+        /// </summary>
+        public unsafe GSOControlPanel ControlPanel
+        {
+            get { return new GSOControlPanel(GSC.GSCNative.GSGlobe_GetControlPanel(m_pGlobe)); }
+        }
+
+        /// <summary>
+        /// The overview (eagle-eye) control of the globe's window.
+        /// </summary>
+        public unsafe GSOOverviewControl OverviewControl
+        {
+            get { return (GSOOverviewControl)GSOHudControl.CreateManagedInstance((GSC.GSHudControl*)GSC.GSCNative.GSGlobe_GetOverviewControl(m_pGlobe)); }
+        }
+
+        /// <summary>
+        /// The latitude/longitude grid of the globe.
+        /// </summary>
+        public unsafe GSOLatLonGrid LatLonGrid
+        {
+            get { return new GSOLatLonGrid(GSC.GSCNative.GSGlobe_GetLatLonGrid(m_pGlobe)); }
+        }
+    }
+}
