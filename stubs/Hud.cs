@@ -71,10 +71,13 @@ namespace GSC
         internal GSPoint3d Position, Direction, UpDir;
     }
 
-    /// <summary>The HUD objects of a globe scene, made with the first call that asks for them.</summary>
-    internal sealed partial class GlobeState
+    /// <summary>The HUD objects of a globe scene, each made the first time it is asked for.</summary>
+    internal sealed unsafe partial class GlobeState
     {
-        internal IntPtr StatusBar, ControlPanel, OverviewControl, LatLonGrid;
+        internal GSStatusBar* StatusBar;
+        internal GSControlPanel* ControlPanel;
+        internal GSOverviewControl* OverviewControl;
+        internal GSLatLonGrid* LatLonGrid;
     }
 
     internal partial struct GSHudControl
@@ -105,43 +108,23 @@ namespace GSC
         internal GSCameraLookAt* Construct() { fixed (GSCameraLookAt* p = &this) { NativeObjects.Register(p, new CameraLookAtState()); return p; } }
     }
 
+    internal unsafe partial struct GSGlobe
+    {
+        internal GSStatusBar* GetStatusBar() { return Own(ref Scene.StatusBar, new StatusBarState()); }
+
+        internal GSControlPanel* GetControlPanel() { return Own(ref Scene.ControlPanel, new HudControlState { Kind = GSHudControl.HudControlType.ControlPanel }); }
+
+        internal GSOverviewControl* GetOverviewControl() { return Own(ref Scene.OverviewControl, new OverviewControlState { Kind = GSHudControl.HudControlType.Overview }); }
+
+        internal GSLatLonGrid* GetLatLonGrid() { return Own(ref Scene.LatLonGrid, new LatLonGridState()); }
+    }
+
     internal static unsafe partial class GSCNative
     {
-        private static IntPtr GlobeHud(ref IntPtr item, Func<IntPtr> create)
-        {
-            if (item == IntPtr.Zero)
-            {
-                item = create();
-            }
-            return item;
-        }
-
-        internal static GSStatusBar* GSGlobe_GetStatusBar(GSGlobe* p)
-        {
-            return (GSStatusBar*)GlobeHud(ref NativeObjects.Get<GlobeState>(p).StatusBar, () => (IntPtr)NativeObjects.Create<GSStatusBar>(new StatusBarState()));
-        }
-
-        internal static GSControlPanel* GSGlobe_GetControlPanel(GSGlobe* p)
-        {
-            return (GSControlPanel*)GlobeHud(ref NativeObjects.Get<GlobeState>(p).ControlPanel,
-                () => (IntPtr)NativeObjects.Create<GSControlPanel>(new HudControlState { Kind = GSHudControl.HudControlType.ControlPanel }));
-        }
-
-        internal static GSOverviewControl* GSGlobe_GetOverviewControl(GSGlobe* p)
-        {
-            return (GSOverviewControl*)GlobeHud(ref NativeObjects.Get<GlobeState>(p).OverviewControl,
-                () => (IntPtr)NativeObjects.Create<GSOverviewControl>(new OverviewControlState { Kind = GSHudControl.HudControlType.Overview }));
-        }
-
-        internal static GSLatLonGrid* GSGlobe_GetLatLonGrid(GSGlobe* p)
-        {
-            return (GSLatLonGrid*)GlobeHud(ref NativeObjects.Get<GlobeState>(p).LatLonGrid, () => (IntPtr)NativeObjects.Create<GSLatLonGrid>(new LatLonGridState()));
-        }
-
         /// <summary>Frees the scene's HUD objects with the scene.</summary>
         internal static void FreeGlobeHud(GlobeState state)
         {
-            foreach (IntPtr item in new[] { state.StatusBar, state.ControlPanel, state.OverviewControl, state.LatLonGrid })
+            foreach (IntPtr item in new[] { (IntPtr)state.StatusBar, (IntPtr)state.ControlPanel, (IntPtr)state.OverviewControl, (IntPtr)state.LatLonGrid })
             {
                 if (item != IntPtr.Zero)
                 {

@@ -11,7 +11,7 @@ namespace ZalveTia.Globe
         /// </summary>
         public unsafe GSOStatusBar StatusBar
         {
-            get { return new GSOStatusBar(GSC.GSCNative.GSGlobe_GetStatusBar(m_pGlobe)); }
+            get { return new GSOStatusBar(m_pGlobe->GetStatusBar()); }
         }
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace ZalveTia.Globe
         /// </summary>
         public unsafe GSOControlPanel ControlPanel
         {
-            get { return new GSOControlPanel(GSC.GSCNative.GSGlobe_GetControlPanel(m_pGlobe)); }
+            get { return new GSOControlPanel(m_pGlobe->GetControlPanel()); }
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace ZalveTia.Globe
         /// </summary>
         public unsafe GSOOverviewControl OverviewControl
         {
-            get { return (GSOOverviewControl)GSOHudControl.CreateManagedInstance((GSC.GSHudControl*)GSC.GSCNative.GSGlobe_GetOverviewControl(m_pGlobe)); }
+            get { return (GSOOverviewControl)GSOHudControl.CreateManagedInstance((GSC.GSHudControl*)m_pGlobe->GetOverviewControl()); }
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace ZalveTia.Globe
         /// </summary>
         public unsafe GSOLatLonGrid LatLonGrid
         {
-            get { return new GSOLatLonGrid(GSC.GSCNative.GSGlobe_GetLatLonGrid(m_pGlobe)); }
+            get { return new GSOLatLonGrid(m_pGlobe->GetLatLonGrid()); }
         }
     }
 }
