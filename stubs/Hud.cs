@@ -1,6 +1,6 @@
 // Stand-in for the native engine: the HUD controls (panel, button, slider bar, overview, control
-// panel), the status bar, the latitude/longitude grid that a globe scene owns, and the camera state
-// and look-at objects. Setters store, getters return what was stored; a panel keeps its children
+// panel), the status bar, the latitude/longitude grid that a globe scene owns, and the camera
+// look-at. Setters store, getters return what was stored; a panel keeps its children
 // in a real list. Nothing is drawn.
 using System;
 using System.Collections.Generic;
@@ -64,8 +64,6 @@ namespace GSC
         internal bool TextVisible, LineVisible;
     }
 
-    internal sealed class CameraStateState { }
-
     internal sealed class CameraLookAtState
     {
         internal GSPoint3d Position, Direction, UpDir;
@@ -94,12 +92,6 @@ namespace GSC
         }
 
         internal HudControlType GetHudControlType() { return NativeObjects.Of<HudControlState, GSHudControl>(ref this).Kind; }
-    }
-
-    internal unsafe partial struct GSCameraState
-    {
-        /// <summary>The in-place constructor: registers a new camera state.</summary>
-        internal GSCameraState* Construct() { fixed (GSCameraState* p = &this) { NativeObjects.Register(p, new CameraStateState()); return p; } }
     }
 
     internal unsafe partial struct GSCameraLookAt
