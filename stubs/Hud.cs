@@ -52,10 +52,10 @@ namespace GSC
         internal float EagleEyeLeft, EagleEyeRight, EagleEyeTop, EagleEyeBottom;
     }
 
-    internal sealed unsafe class StatusBarState
+    /// <summary>The status bar: a HUD control with text items.</summary>
+    internal sealed class StatusBarState : HudControlState
     {
         internal int LonLatShowMode, PixelsBetweenTextItem, TextToStartPixels, TextToEndPixels;
-        internal GSTextStyle* TextStyle;
         internal readonly HashSet<int> VisibleTexts = new HashSet<int>();
     }
 
@@ -89,6 +89,7 @@ namespace GSC
             SliderBar,
             Overview,
             ControlPanel,
+            StatusBar,
         }
 
         internal HudControlType GetHudControlType() { return NativeObjects.Of<HudControlState, GSHudControl>(ref this).Kind; }
@@ -102,7 +103,7 @@ namespace GSC
 
     internal unsafe partial struct GSGlobe
     {
-        internal GSStatusBar* GetStatusBar() { return Own(ref Scene.StatusBar, new StatusBarState()); }
+        internal GSStatusBar* GetStatusBar() { return Own(ref Scene.StatusBar, new StatusBarState { Kind = GSHudControl.HudControlType.StatusBar }); }
 
         internal GSControlPanel* GetControlPanel() { return Own(ref Scene.ControlPanel, new HudControlState { Kind = GSHudControl.HudControlType.ControlPanel }); }
 
