@@ -14,6 +14,13 @@ namespace ZalveTia.Globe
 		private protected bool m_bDisposable;
 
 		/// <summary>
+		/// Leaves the handle null; the globe hands out working ones.
+		/// </summary>
+		public GSOAreaRuler()
+		{
+		}
+
+		/// <summary>
 		/// Wraps a ruler that the globe owns; Dispose leaves it to its owner.
 		/// </summary>
 		internal unsafe GSOAreaRuler(GSC.GSRulerArea* pRulerArea)

@@ -13,6 +13,13 @@ namespace ZalveTia.Globe
 		private protected bool m_bDisposable;
 
 		/// <summary>
+		/// Leaves the handle null; the globe hands out working ones.
+		/// </summary>
+		public GSOHeightRuler()
+		{
+		}
+
+		/// <summary>
 		/// Wraps a ruler that the globe owns; Dispose leaves it to its owner.
 		/// </summary>
 		internal unsafe GSOHeightRuler(GSC.GSRulerHeight* pRulerHeight)
