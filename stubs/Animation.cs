@@ -150,8 +150,7 @@ namespace GSC
             {
                 return 0;
             }
-            NativeObjects.Drop((void*)KeyFrames[index]);
-            NativeObjects.Free((void*)KeyFrames[index]);
+            NativeObjects.Destroy((void*)KeyFrames[index]);
             KeyFrames.RemoveAt(index);
             return 1;
         }

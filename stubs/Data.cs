@@ -156,13 +156,11 @@ namespace GSC
             }
             foreach (IntPtr def in state.FieldDefs)
             {
-                NativeObjects.Drop((void*)def);
-                NativeObjects.Free((void*)def);
+                NativeObjects.Destroy((void*)def);
             }
             fixed (GSFeature* p = &this)
             {
-                NativeObjects.Drop(p);
-                NativeObjects.Free(p);
+                NativeObjects.Destroy(p);
             }
         }
 
@@ -275,8 +273,7 @@ namespace GSC
             List<IntPtr> defs = NativeObjects.Get<FeatureState>(p).FieldDefs;
             if (nIndex >= 0 && nIndex < defs.Count)
             {
-                NativeObjects.Drop((void*)defs[nIndex]);
-                NativeObjects.Free((void*)defs[nIndex]);
+                NativeObjects.Destroy((void*)defs[nIndex]);
                 defs.RemoveAt(nIndex);
             }
         }

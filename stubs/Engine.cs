@@ -79,6 +79,13 @@ namespace GSC
             }
         }
 
+        /// <summary>Drops the state of the object at p and frees its memory.</summary>
+        internal static void Destroy(void* p)
+        {
+            Drop(p);
+            Free(p);
+        }
+
         internal static void Drop(void* p)
         {
             lock (states)

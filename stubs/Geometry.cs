@@ -768,8 +768,7 @@ namespace GSC
 
         internal static void Delete(GSCameraState* p)
         {
-            NativeObjects.Drop(p);
-            NativeObjects.Free(p);
+            NativeObjects.Destroy(p);
         }
     }
 }

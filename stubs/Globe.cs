@@ -159,16 +159,16 @@ namespace GSC
             GlobeState state = NativeObjects.Get<GlobeState>(p);
             foreach (IntPtr layer in NativeObjects.Get<LayersState>(state.Layers).Items)
             {
-                Free((void*)layer);
+                NativeObjects.Destroy((void*)layer);
             }
             foreach (IntPtr terrain in state.Terrains)
             {
-                Free((void*)terrain);
+                NativeObjects.Destroy((void*)terrain);
             }
-            Free(state.Layers);
-            Free(state.Window);
+            NativeObjects.Destroy(state.Layers);
+            NativeObjects.Destroy(state.Window);
             FreeGlobeHud(state);
-            Free(p);
+            NativeObjects.Destroy(p);
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace GSC
                 return 0;
             }
             global::Module1.NotifyTerrainRemoving(state.HWnd, nIndex);
-            Free((void*)state.Terrains[nIndex]);
+            NativeObjects.Destroy((void*)state.Terrains[nIndex]);
             state.Terrains.RemoveAt(nIndex);
             global::Module1.NotifyTerrainRemoved(state.HWnd);
             return 1;
@@ -276,12 +276,6 @@ namespace GSC
             items.Insert(nToIndex, item);
             return true;
         }
-
-        internal static void Free(void* p)
-        {
-            NativeObjects.Drop(p);
-            NativeObjects.Free(p);
-        }
     }
 
     /// <summary>The layer list's functions under the names the wrappers call.</summary>
@@ -323,7 +317,7 @@ namespace GSC
                 return 0;
             }
             global::Module1.NotifyLayerRemoving(state.HWnd, nIndex);
-            GSCNative.Free((void*)state.Items[nIndex]);
+            NativeObjects.Destroy((void*)state.Items[nIndex]);
             state.Items.RemoveAt(nIndex);
             global::Module1.NotifyLayerRemoved(state.HWnd);
             return 1;

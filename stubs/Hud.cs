@@ -121,7 +121,7 @@ namespace GSC
             {
                 if (item != IntPtr.Zero)
                 {
-                    Free((void*)item);
+                    NativeObjects.Destroy((void*)item);
                 }
             }
         }
@@ -250,7 +250,7 @@ namespace GSC
         internal static void SetTextVisible(GSLatLonGrid* p, byte value) { Grid(p).TextVisible = value != 0; }
         internal static byte GetLineVisible(GSLatLonGrid* p) { return (byte)(Grid(p).LineVisible ? 1 : 0); }
         internal static void SetLineVisible(GSLatLonGrid* p, byte value) { Grid(p).LineVisible = value != 0; }
-        internal static void Delete(GSLatLonGrid* p) { GC.KeepAlive(Grid(p)); GSCNative.Free(p); }
+        internal static void Delete(GSLatLonGrid* p) { GC.KeepAlive(Grid(p)); NativeObjects.Destroy(p); }
     }
 
     internal static unsafe partial class _GSCameraLookAt
@@ -260,7 +260,7 @@ namespace GSC
         internal static void SetPosition(GSCameraLookAt* p, double x, double y, double z) { LookAt(p).Position = Point(x, y, z); }
         internal static void SetDirection(GSCameraLookAt* p, double x, double y, double z) { LookAt(p).Direction = Point(x, y, z); }
         internal static void SetUpDir(GSCameraLookAt* p, double x, double y, double z) { LookAt(p).UpDir = Point(x, y, z); }
-        internal static void Delete(GSCameraLookAt* p) { GC.KeepAlive(LookAt(p)); GSCNative.Free(p); }
+        internal static void Delete(GSCameraLookAt* p) { GC.KeepAlive(LookAt(p)); NativeObjects.Destroy(p); }
 
         private static GSPoint3d Point(double x, double y, double z) { return new GSPoint3d(x, y, z); }
     }

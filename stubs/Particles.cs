@@ -98,8 +98,7 @@ namespace GSC
             if (TexturePathString != IntPtr.Zero)
             {
                 NativeObjects.Get<ParticleText>((void*)TexturePathString).Free();
-                NativeObjects.Drop((void*)TexturePathString);
-                NativeObjects.Free((void*)TexturePathString);
+                NativeObjects.Destroy((void*)TexturePathString);
                 TexturePathString = IntPtr.Zero;
             }
         }

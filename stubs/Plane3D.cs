@@ -97,10 +97,10 @@ namespace GSC
             GSPlane3DScene* pScene = (GSPlane3DScene*)NativeObjects.Get<Plane3DWindowState>(pWindow).Scene;
             Plane3DSceneState scene = NativeObjects.Get<Plane3DSceneState>(pScene);
             _GSPlane3DScene.RemoveAllFeature(pScene);
-            GSCNative.Free(scene.MemoryLayer);
-            GSCNative.Free(scene.Camera);
-            GSCNative.Free(pScene);
-            GSCNative.Free(pWindow);
+            NativeObjects.Destroy(scene.MemoryLayer);
+            NativeObjects.Destroy(scene.Camera);
+            NativeObjects.Destroy(pScene);
+            NativeObjects.Destroy(pWindow);
         }
     }
 

@@ -115,8 +115,7 @@ namespace GSC
         internal static void Delete(GSSkyBox* p)
         {
             NativeObjects.Get<SkyBoxState>(p);
-            NativeObjects.Drop(p);
-            NativeObjects.Free(p);
+            NativeObjects.Destroy(p);
         }
     }
 
@@ -150,8 +149,7 @@ namespace GSC
         internal static void Delete(GSUnderGroundFloor* p)
         {
             Floor(p);
-            NativeObjects.Drop(p);
-            NativeObjects.Free(p);
+            NativeObjects.Destroy(p);
         }
     }
 

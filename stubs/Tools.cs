@@ -135,8 +135,7 @@ namespace GSC
 
         internal static void Delete(void* p)
         {
-            NativeObjects.Drop(p);
-            NativeObjects.Free(p);
+            NativeObjects.Destroy(p);
         }
     }
 
