@@ -339,7 +339,7 @@ namespace ZalveTia.Data
                 {
                     if (m_pGeometry != null)
                     {
-                        Module1.aakw((GSGeoPit*)(m_pGeometry), (GSGeoPolygon3D*)(value.gscHandle));
+                        Module1.aakw((GSGeoPit*)(m_pGeometry), (GSGeoPolygon3D*)(value.m_pGeometry));
                     }
                 }
             }
