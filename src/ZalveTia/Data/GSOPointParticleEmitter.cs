@@ -58,7 +58,7 @@ namespace ZalveTia.Data
                 if (bCloned)
                 {
                     this.m_pParticleEmitter = GSPEmitter.GSPEmitterCreateCopy((GSC.GSParticleEmitter*) pEmitter);
-                this.m_bDisposable = true;
+                    this.m_bDisposable = true;
                     flag = true;
                 }
                 else
