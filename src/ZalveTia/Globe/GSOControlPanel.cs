@@ -17,6 +17,13 @@ namespace ZalveTia.Globe
 		}
 
 		/// <summary>
+		/// Leaves the handle null; the globe hands out working ones.
+		/// </summary>
+		public GSOControlPanel()
+		{
+		}
+
+		/// <summary>
 		/// Wraps the control panel that a globe owns, without owning it.
 		/// </summary>
 		internal unsafe GSOControlPanel(GSC.GSControlPanel* pControlPanel)

@@ -21,6 +21,13 @@ namespace ZalveTia.Globe
 		}
 
 		/// <summary>
+		/// Leaves the handle null; the globe hands out working ones.
+		/// </summary>
+		public GSOLatLonGrid()
+		{
+		}
+
+		/// <summary>
 		/// Wraps the grid that a globe owns, without owning it.
 		/// </summary>
 		internal unsafe GSOLatLonGrid(GSC.GSLatLonGrid* pLatLonGrid)

@@ -20,6 +20,13 @@ namespace ZalveTia.Globe
 		}
 
 		/// <summary>
+		/// Leaves the handle null; the globe hands out working ones.
+		/// </summary>
+		public GSOStatusBar()
+		{
+		}
+
+		/// <summary>
 		/// Wraps the status bar that a globe owns, without owning it.
 		/// </summary>
 		internal unsafe GSOStatusBar(GSC.GSStatusBar* pStatusBar)
