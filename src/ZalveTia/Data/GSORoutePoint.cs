@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using GSC = GSC;
+using GSC;
 using ZalveTia.Data;
 using ZalveTia.Globe;
 
