@@ -26,13 +26,16 @@ namespace GSC
     internal partial struct GSPlane3DScene { }
     internal partial struct GSMarkup { internal struct PosArray { } }
 
-    internal sealed unsafe partial class GlobeState
+    internal sealed unsafe class GlobeState
     {
         internal long HWnd;
         internal GS3DWindow* Window;
         internal GSLayers* Layers;
         internal readonly List<IntPtr> Terrains = new List<IntPtr>();
         internal bool NeedRefresh;
+
+        /// <summary>The scene's HUD, sky and tool objects, one of each engine type, freed with the scene.</summary>
+        internal readonly Dictionary<Type, IntPtr> Owned = new Dictionary<Type, IntPtr>();
     }
 
     internal class WindowState
@@ -112,9 +115,24 @@ namespace GSC
         internal void Render() { GC.KeepAlive(State); }
     }
 
-    internal partial struct GSGlobe
+    internal unsafe partial struct GSGlobe
     {
-        internal void SetNeedRefresh() { NativeObjects.Of<GlobeState, GSGlobe>(ref this).NeedRefresh = true; }
+        private GlobeState Scene { get { return NativeObjects.Of<GlobeState, GSGlobe>(ref this); } }
+
+        internal void SetNeedRefresh() { Scene.NeedRefresh = true; }
+
+        /// <summary>The scene's object of the engine type T, made with a new state the first time it is asked for.</summary>
+        private T* Own<T>(Func<object> newState) where T : unmanaged
+        {
+            Dictionary<Type, IntPtr> owned = Scene.Owned;
+            IntPtr p;
+            if (!owned.TryGetValue(typeof(T), out p))
+            {
+                p = (IntPtr)NativeObjects.Create<T>(newState());
+                owned.Add(typeof(T), p);
+            }
+            return (T*)p;
+        }
     }
 
     internal partial struct GSLayer
@@ -153,7 +171,7 @@ namespace GSC
 
         internal static GSLayers* GSGlobe_GetLayers(GSGlobe* p) { return NativeObjects.Get<GlobeState>(p).Layers; }
 
-        /// <summary>Frees the scene with its window, layers and terrains; no callback is made.</summary>
+        /// <summary>Frees the scene with its window, layers, terrains and the objects it owns; no callback is made.</summary>
         internal static void GSGlobe_DestroyScene(GSGlobe* p)
         {
             GlobeState state = NativeObjects.Get<GlobeState>(p);
@@ -167,7 +185,10 @@ namespace GSC
             }
             NativeObjects.Destroy(state.Layers);
             NativeObjects.Destroy(state.Window);
-            FreeGlobeHud(state);
+            foreach (IntPtr owned in state.Owned.Values)
+            {
+                NativeObjects.Destroy((void*)owned);
+            }
             NativeObjects.Destroy(p);
         }
 

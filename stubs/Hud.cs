@@ -69,15 +69,6 @@ namespace GSC
         internal GSPoint3d Position, Direction, UpDir;
     }
 
-    /// <summary>The HUD objects of a globe scene, each made the first time it is asked for.</summary>
-    internal sealed unsafe partial class GlobeState
-    {
-        internal GSStatusBar* StatusBar;
-        internal GSControlPanel* ControlPanel;
-        internal GSOverviewControl* OverviewControl;
-        internal GSLatLonGrid* LatLonGrid;
-    }
-
     internal partial struct GSHudControl
     {
         /// <summary>The kinds of HUD control that the engine tells apart.</summary>
@@ -101,30 +92,16 @@ namespace GSC
         internal GSCameraLookAt* Construct() { fixed (GSCameraLookAt* p = &this) { NativeObjects.Register(p, new CameraLookAtState()); return p; } }
     }
 
+    /// <summary>The HUD objects of a scene, each made the first time it is asked for.</summary>
     internal unsafe partial struct GSGlobe
     {
-        internal GSStatusBar* GetStatusBar() { return Own(ref Scene.StatusBar, new StatusBarState { Kind = GSHudControl.HudControlType.StatusBar }); }
+        internal GSStatusBar* GetStatusBar() { return Own<GSStatusBar>(() => new StatusBarState { Kind = GSHudControl.HudControlType.StatusBar }); }
 
-        internal GSControlPanel* GetControlPanel() { return Own(ref Scene.ControlPanel, new HudControlState { Kind = GSHudControl.HudControlType.ControlPanel }); }
+        internal GSControlPanel* GetControlPanel() { return Own<GSControlPanel>(() => new HudControlState { Kind = GSHudControl.HudControlType.ControlPanel }); }
 
-        internal GSOverviewControl* GetOverviewControl() { return Own(ref Scene.OverviewControl, new OverviewControlState { Kind = GSHudControl.HudControlType.Overview }); }
+        internal GSOverviewControl* GetOverviewControl() { return Own<GSOverviewControl>(() => new OverviewControlState { Kind = GSHudControl.HudControlType.Overview }); }
 
-        internal GSLatLonGrid* GetLatLonGrid() { return Own(ref Scene.LatLonGrid, new LatLonGridState()); }
-    }
-
-    internal static unsafe partial class GSCNative
-    {
-        /// <summary>Frees the scene's HUD objects with the scene.</summary>
-        internal static void FreeGlobeHud(GlobeState state)
-        {
-            foreach (IntPtr item in new[] { (IntPtr)state.StatusBar, (IntPtr)state.ControlPanel, (IntPtr)state.OverviewControl, (IntPtr)state.LatLonGrid })
-            {
-                if (item != IntPtr.Zero)
-                {
-                    NativeObjects.Destroy((void*)item);
-                }
-            }
-        }
+        internal GSLatLonGrid* GetLatLonGrid() { return Own<GSLatLonGrid>(() => new LatLonGridState()); }
     }
 
     /// <summary>The values that every HUD control has, under the names the control panel calls.</summary>

@@ -65,49 +65,25 @@ namespace GSC
     }
 
     /// <summary>The sky, weather and floor objects of a scene, each made the first time it is asked for.</summary>
-    internal sealed unsafe partial class GlobeState
-    {
-        internal GSSkyBox* SkyBox;
-        internal GSSunRenderer* Sun;
-        internal GSLight* Light;
-        internal GSAtmosphere* Atmosphere;
-        internal GSOceanRenderer* Ocean;
-        internal GSCloudsRenderer* Clouds;
-        internal GSRainRenderer* Rain;
-        internal GSSnowRenderer* Snow;
-        internal GSUnderGroundFloor* UnderGroundFloor;
-    }
-
     internal unsafe partial struct GSGlobe
     {
-        private GlobeState Scene { get { return NativeObjects.Of<GlobeState, GSGlobe>(ref this); } }
+        internal GSSkyBox* GetSkyBox() { return Own<GSSkyBox>(() => new SkyBoxState()); }
 
-        private static T* Own<T>(ref T* slot, object state) where T : unmanaged
-        {
-            if (slot == null)
-            {
-                slot = NativeObjects.Create<T>(state);
-            }
-            return slot;
-        }
+        internal GSSunRenderer* GetSunRenderer() { return Own<GSSunRenderer>(() => new SunState()); }
 
-        internal GSSkyBox* GetSkyBox() { return Own(ref Scene.SkyBox, new SkyBoxState()); }
+        internal GSLight* GetLight() { return Own<GSLight>(() => new LightState()); }
 
-        internal GSSunRenderer* GetSunRenderer() { return Own(ref Scene.Sun, new SunState()); }
+        internal GSAtmosphere* GetAtmosphere() { return Own<GSAtmosphere>(() => new AtmosphereState()); }
 
-        internal GSLight* GetLight() { return Own(ref Scene.Light, new LightState()); }
+        internal GSOceanRenderer* GetOceanRenderer() { return Own<GSOceanRenderer>(() => new OceanState()); }
 
-        internal GSAtmosphere* GetAtmosphere() { return Own(ref Scene.Atmosphere, new AtmosphereState()); }
+        internal GSCloudsRenderer* GetCloudsRenderer() { return Own<GSCloudsRenderer>(() => new CloudsState()); }
 
-        internal GSOceanRenderer* GetOceanRenderer() { return Own(ref Scene.Ocean, new OceanState()); }
+        internal GSRainRenderer* GetRainRenderer() { return Own<GSRainRenderer>(() => new PrecipitationState()); }
 
-        internal GSCloudsRenderer* GetCloudsRenderer() { return Own(ref Scene.Clouds, new CloudsState()); }
+        internal GSSnowRenderer* GetSnowRenderer() { return Own<GSSnowRenderer>(() => new PrecipitationState()); }
 
-        internal GSRainRenderer* GetRainRenderer() { return Own(ref Scene.Rain, new PrecipitationState()); }
-
-        internal GSSnowRenderer* GetSnowRenderer() { return Own(ref Scene.Snow, new PrecipitationState()); }
-
-        internal GSUnderGroundFloor* GetUnderGroundFloor() { return Own(ref Scene.UnderGroundFloor, new UnderGroundFloorState()); }
+        internal GSUnderGroundFloor* GetUnderGroundFloor() { return Own<GSUnderGroundFloor>(() => new UnderGroundFloorState()); }
     }
 
     internal static unsafe partial class _GSSkyBox

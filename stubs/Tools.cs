@@ -257,35 +257,23 @@ namespace GSC
     internal sealed class Analysis3DState { }
 
     /// <summary>The rulers, track tools and analyses of a scene, each made the first time it is asked for.</summary>
-    internal sealed unsafe partial class GlobeState
-    {
-        internal GSRulerDistance* RulerDistance;
-        internal GSRulerArea* RulerArea;
-        internal GSRulerHeight* RulerHeight;
-        internal GSTrackPolylineTool* TrackPolylineTool;
-        internal GSTrackRectTool* TrackRectTool;
-        internal GSViewshedAnalysis* ViewshedAnalysis;
-        internal GSViewshed3DAnalysis* Viewshed3DAnalysis;
-        internal GSViewEnvelopeAnalysis* ViewEnvelopeAnalysis;
-    }
-
     internal unsafe partial struct GSGlobe
     {
-        internal GSRulerDistance* GetRulerDistance() { return Own(ref Scene.RulerDistance, new RulerDistanceState()); }
+        internal GSRulerDistance* GetRulerDistance() { return Own<GSRulerDistance>(() => new RulerDistanceState()); }
 
-        internal GSRulerArea* GetRulerArea() { return Own(ref Scene.RulerArea, new RulerAreaState()); }
+        internal GSRulerArea* GetRulerArea() { return Own<GSRulerArea>(() => new RulerAreaState()); }
 
-        internal GSRulerHeight* GetRulerHeight() { return Own(ref Scene.RulerHeight, new RulerHeightState()); }
+        internal GSRulerHeight* GetRulerHeight() { return Own<GSRulerHeight>(() => new RulerHeightState()); }
 
-        internal GSTrackPolylineTool* GetTrackPolylineTool() { return Own(ref Scene.TrackPolylineTool, new TrackPolylineToolState()); }
+        internal GSTrackPolylineTool* GetTrackPolylineTool() { return Own<GSTrackPolylineTool>(() => new TrackPolylineToolState()); }
 
-        internal GSTrackRectTool* GetTrackRectTool() { return Own(ref Scene.TrackRectTool, new TrackRectToolState()); }
+        internal GSTrackRectTool* GetTrackRectTool() { return Own<GSTrackRectTool>(() => new TrackRectToolState()); }
 
-        internal GSViewshedAnalysis* GetViewshedAnalysis() { return Own(ref Scene.ViewshedAnalysis, new ViewshedAnalysisState()); }
+        internal GSViewshedAnalysis* GetViewshedAnalysis() { return Own<GSViewshedAnalysis>(() => new ViewshedAnalysisState()); }
 
-        internal GSViewshed3DAnalysis* GetViewshed3DAnalysis() { return Own(ref Scene.Viewshed3DAnalysis, new Viewshed3DAnalysisState()); }
+        internal GSViewshed3DAnalysis* GetViewshed3DAnalysis() { return Own<GSViewshed3DAnalysis>(() => new Viewshed3DAnalysisState()); }
 
-        internal GSViewEnvelopeAnalysis* GetViewEnvelopeAnalysis() { return Own(ref Scene.ViewEnvelopeAnalysis, new ViewEnvelopeAnalysisState()); }
+        internal GSViewEnvelopeAnalysis* GetViewEnvelopeAnalysis() { return Own<GSViewEnvelopeAnalysis>(() => new ViewEnvelopeAnalysisState()); }
     }
 }
 
