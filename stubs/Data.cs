@@ -16,7 +16,10 @@ namespace GSC
     internal partial struct GSFeatureArray { }
     internal partial struct GSProjectManager { }
 
-    /// <summary>A NUL-terminated UTF-8 copy of a string in unmanaged memory, as the engine hands it out.</summary>
+    /// <summary>
+    /// An engine string's text, with the NUL-terminated UTF-8 copy in unmanaged memory that the
+    /// engine hands out; the copy lives until the text changes or is freed.
+    /// </summary>
     internal sealed unsafe class EngineText
     {
         private IntPtr buffer;
@@ -28,9 +31,15 @@ namespace GSC
             set
             {
                 text = value ?? "";
-                Marshal.FreeHGlobal(buffer);
-                buffer = IntPtr.Zero;
+                Free();
             }
+        }
+
+        /// <summary>Frees the copy that Buffer handed out.</summary>
+        internal void Free()
+        {
+            Marshal.FreeHGlobal(buffer);
+            buffer = IntPtr.Zero;
         }
 
         internal sbyte* Buffer

@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using GSC;
 using NativeLayouts;
 
@@ -61,7 +60,7 @@ namespace GSC
     internal unsafe class ValueBag : ICloneable
     {
         internal Dictionary<string, object> Values = new Dictionary<string, object>();
-        private IntPtr textSlot;
+        private EngineText text = new EngineText();
 
         internal static ValueBag Of(void* p)
         {
@@ -81,14 +80,15 @@ namespace GSC
 
         internal sbyte* Text(string key)
         {
-            return GeometryState.Text(ref textSlot, Get<string>(key));
+            text.Text = Get<string>(key);
+            return text.Buffer;
         }
 
         public virtual object Clone()
         {
             ValueBag copy = (ValueBag)MemberwiseClone();
             copy.Values = new Dictionary<string, object>(Values);
-            copy.textSlot = IntPtr.Zero;
+            copy.text = new EngineText();
             return copy;
         }
     }
@@ -101,8 +101,7 @@ namespace GSC
         internal readonly GSGeometry.GeometryType Type;
         internal int Id = NextId();
         internal int CustomId;
-        internal string Name = "";
-        internal IntPtr NameText;
+        internal EngineText Name = new EngineText();
         internal IntPtr ExtrudeStyle;
         internal IntPtr CameraState;
         internal IntPtr Label;
@@ -134,8 +133,7 @@ namespace GSC
         {
             Values = new Dictionary<string, object>(other.Values);
             CustomId = other.CustomId;
-            Name = other.Name;
-            NameText = IntPtr.Zero;
+            Name = new EngineText { Text = other.Name.Text };
             ExtrudeStyle = other.ExtrudeStyle;
             CameraState = other.CameraState;
             Label = other.Label;
@@ -163,22 +161,7 @@ namespace GSC
                 NativeObjects.Free(move.Param);
             }
             MeshUVMoves.Clear();
-            NativeObjects.Free((void*)NameText);
-            NameText = IntPtr.Zero;
-        }
-
-        /// <summary>Hands out text as a 0-terminated UTF-8 copy that lives in slot until replaced.</summary>
-        internal static sbyte* Text(ref IntPtr slot, string text)
-        {
-            NativeObjects.Free((void*)slot);
-            byte[] bytes = Encoding.UTF8.GetBytes(text ?? "");
-            byte* p = (byte*)NativeObjects.Allocate((ulong)bytes.Length + 1);
-            for (int i = 0; i < bytes.Length; i++)
-            {
-                p[i] = bytes[i];
-            }
-            slot = (IntPtr)p;
-            return (sbyte*)p;
+            Name.Free();
         }
     }
 
@@ -474,7 +457,7 @@ namespace GSC
         internal uint GetID() { return (uint)State.Id; }
         internal int GetCustomID() { return State.CustomId; }
         internal void SetCustomID(int id) { State.CustomId = id; }
-        internal sbyte* GetName() { GeometryState s = State; return GeometryState.Text(ref s.NameText, s.Name); }
+        internal sbyte* GetName() { return State.Name.Buffer; }
         internal GSExtrudeStyle* GetExtrudeStyle() { return (GSExtrudeStyle*)State.ExtrudeStyle; }
         internal void SetExtrudeStyle(GSExtrudeStyle* style) { State.ExtrudeStyle = (IntPtr)style; }
         internal GSCameraState* GetCameraState() { return (GSCameraState*)State.CameraState; }

@@ -3,8 +3,6 @@
 // and does not destroy; nothing is emitted or drawn.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
-using System.Text;
 using GSC;
 
 namespace GSC
@@ -34,44 +32,12 @@ namespace GSC
 
     internal enum GSEParticleEffectorType { Centrip, Color, DeflectorPlane, IncreseSize, Move, Path, Rot, Scale }
 
-    /// <summary>An engine string's text, with the UTF-8 buffer that its getter hands out.</summary>
-    internal sealed class ParticleText
-    {
-        internal readonly string Value;
-        private IntPtr buffer;
-
-        internal ParticleText(string value)
-        {
-            Value = value;
-        }
-
-        internal unsafe sbyte* Buffer()
-        {
-            if (buffer == IntPtr.Zero)
-            {
-                byte[] bytes = Encoding.UTF8.GetBytes(Value + "\0");
-                buffer = Marshal.AllocHGlobal(bytes.Length);
-                Marshal.Copy(bytes, 0, buffer, bytes.Length);
-            }
-            return (sbyte*)buffer;
-        }
-
-        internal void Free()
-        {
-            if (buffer != IntPtr.Zero)
-            {
-                Marshal.FreeHGlobal(buffer);
-                buffer = IntPtr.Zero;
-            }
-        }
-    }
-
     internal abstract class ParticleEmitterState : ICloneable
     {
         internal abstract GSEParticleEmitterType Type { get; }
         internal List<IntPtr> Effectors = new List<IntPtr>();
         internal List<GSVec4f> ColorValRnd = new List<GSVec4f>();
-        internal ParticleText Name = new ParticleText("");
+        internal EngineText Name = new EngineText();
         internal string TexturePath = "";
         internal IntPtr TexturePathString;
         internal float AccFix, AccRnd, AngleXYFix, AngleXYRnd, AngleXZFix, AngleXZRnd, EmitPerSec, StartEmitTime, EndEmitTime;
@@ -86,7 +52,7 @@ namespace GSC
             ParticleEmitterState copy = (ParticleEmitterState)MemberwiseClone();
             copy.Effectors = new List<IntPtr>(Effectors);
             copy.ColorValRnd = new List<GSVec4f>(ColorValRnd);
-            copy.Name = new ParticleText(Name.Value);
+            copy.Name = new EngineText { Text = Name.Text };
             copy.TexturePathString = IntPtr.Zero;
             return copy;
         }
@@ -97,7 +63,7 @@ namespace GSC
             Name.Free();
             if (TexturePathString != IntPtr.Zero)
             {
-                NativeObjects.Get<ParticleText>((void*)TexturePathString).Free();
+                NativeObjects.Get<EngineText>((void*)TexturePathString).Free();
                 NativeObjects.Destroy((void*)TexturePathString);
                 TexturePathString = IntPtr.Zero;
             }
@@ -136,7 +102,7 @@ namespace GSC
     internal abstract class ParticleEffectorState : ICloneable
     {
         internal readonly GSEParticleEffectorType Type;
-        internal ParticleText Name = new ParticleText("");
+        internal EngineText Name = new EngineText();
         internal float StartTime, EndTime;
         internal GSParticleEffector.TimeType StartTimeType, EndTimeType;
 
@@ -148,7 +114,7 @@ namespace GSC
         public object Clone()
         {
             ParticleEffectorState copy = (ParticleEffectorState)MemberwiseClone();
-            copy.Name = new ParticleText(Name.Value);
+            copy.Name = new EngineText { Text = Name.Text };
             return copy;
         }
     }
@@ -281,7 +247,7 @@ namespace GSC
             }
         }
 
-        internal static sbyte* GSPEmitterGetName(GSParticleEmitter* p) => S(p).Name.Buffer();
+        internal static sbyte* GSPEmitterGetName(GSParticleEmitter* p) => S(p).Name.Buffer;
 
         /// <summary>The emitter's own path string, made on first use and destroyed with the emitter.</summary>
         internal static GSString* GSPEmitterGetTexturePath(GSParticleEmitter* p)
@@ -289,12 +255,12 @@ namespace GSC
             ParticleEmitterState state = S(p);
             if (state.TexturePathString == IntPtr.Zero)
             {
-                state.TexturePathString = (IntPtr)NativeObjects.Create<GSString>(new ParticleText(state.TexturePath));
+                state.TexturePathString = (IntPtr)GSString.Create(state.TexturePath);
             }
             return (GSString*)state.TexturePathString;
         }
 
-        internal static sbyte* GSPStringGetBuffer(GSString* s) => NativeObjects.Get<ParticleText>(s).Buffer();
+        internal static sbyte* GSPStringGetBuffer(GSString* s) => s->c_str();
 
         internal static float GSPEmitterGetAccFix(GSParticleEmitter* p) => S(p).AccFix;
         internal static void GSPEmitterSetAccFix(GSParticleEmitter* p, float v) => S(p).AccFix = v;
@@ -428,7 +394,7 @@ internal partial class Module1
         NativeObjects.Register(to, copy);
     }
 
-    internal static unsafe sbyte* GSParticleEffector_GetName(GSParticleEffector* p) => EffectorOf(p).Name.Buffer();
+    internal static unsafe sbyte* GSParticleEffector_GetName(GSParticleEffector* p) => EffectorOf(p).Name.Buffer;
     internal static unsafe float GSParticleEffector_GetStartTime(GSParticleEffector* p) => EffectorOf(p).StartTime;
     internal static unsafe void GSParticleEffector_SetStartTime(GSParticleEffector* p, float v) => EffectorOf(p).StartTime = v;
     internal static unsafe float GSParticleEffector_GetEndTime(GSParticleEffector* p) => EffectorOf(p).EndTime;
