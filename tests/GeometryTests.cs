@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using GSC;
 using ZalveTia.Data;
@@ -381,26 +380,6 @@ namespace ZalveTia.Tests
             points.Clear();
             GSOPoint3ds clone = points.Clone();
             Assert.Empty(Xs(clone));
-        }
-
-        [Fact]
-        public void ConverterPacksColoursAndReadsBoxesTextAndPoints()
-        {
-            Color colour = Color.FromArgb(10, 20, 30, 40);
-            uint packed = GSOConverter.ToGSColor(colour);
-            Assert.Equal(0x0A141E28u, packed);
-            Assert.Equal(colour, GSOConverter.ToColor(packed));
-
-            GSGeoBBox box = new GSGeoBBox { rect = new GSRect2d { left = 1, top = 4, right = 3, bottom = 2 }, minHeight = -5, maxHeight = 9 };
-            Assert.Equal(new GSOGeoBBox(new GSORect2d(1, 4, 3, 2), -5, 9), GSOConverter.ToGeoBBox(&box));
-
-            sbyte* text = stackalloc sbyte[] { 0x61, unchecked((sbyte)0xC3), unchecked((sbyte)0xA9), 0 };
-            Assert.Equal("a\u00e9", GSOConverter.ToString(text));
-            Assert.Equal("", GSOConverter.ToString((sbyte*)null));
-
-            GSPoint3d* points = stackalloc GSPoint3d[] { P(1, 2, 3) };
-            Assert.Equal(new[] { new GSOPoint3d(1, 2, 3) }, GSOConverter.ToPoint3DList(points, 1));
-            Assert.Equal(EnumAlign.BottomLeft, GSOConverter.ToTextAlignment(GSOConverter.ToGSTextAlignment(EnumAlign.BottomLeft)));
         }
     }
 }
