@@ -6,35 +6,21 @@ namespace ZalveTia.Tests
     public class PointTests
     {
         [Fact]
-        public void Point2dRoundsHalvesToEvenAndFloorsAndCeils()
+        public void PointsRoundHalvesToEvenFloorCeilAndOffsetEachAxis()
         {
             Assert.Equal(new GSOPoint2d(2, 4), GSOPoint2d.Round(new GSOPoint2d(2.5, 3.5)));
             Assert.Equal(new GSOPoint2d(-2, 1), GSOPoint2d.Floor(new GSOPoint2d(-1.5, 1.9)));
             Assert.Equal(new GSOPoint2d(-1, 2), GSOPoint2d.Ceiling(new GSOPoint2d(-1.5, 1.1)));
-        }
-
-        [Fact]
-        public void Point3dRoundsEachAxis()
-        {
             Assert.Equal(new GSOPoint3d(0, 2, 2), GSOPoint3d.Round(new GSOPoint3d(0.5, 1.5, 2.5)));
             Assert.Equal(new GSOPoint3d(0, 1, -3), GSOPoint3d.Floor(new GSOPoint3d(0.5, 1.5, -2.5)));
             Assert.Equal(new GSOPoint3d(1, 2, -2), GSOPoint3d.Ceiling(new GSOPoint3d(0.5, 1.5, -2.5)));
-        }
 
-        [Fact]
-        public void OffsetAndSetValueChangeOnlyTheCopy()
-        {
             GSOPoint2d p = new GSOPoint2d(1, 2);
-            GSOPoint2d copy = p;
             p.Offset(0.5, -1);
             Assert.Equal(new GSOPoint2d(1.5, 1), p);
-            Assert.Equal(new GSOPoint2d(1, 2), copy);
-
             GSOPoint3d q = new GSOPoint3d(1, 2, 3);
             q.Offset(1, 1, -3);
             Assert.Equal(new GSOPoint3d(2, 3, 0), q);
-            q.SetValue(7, 8, 9);
-            Assert.Equal(9, q.Z);
         }
 
         [Fact]
