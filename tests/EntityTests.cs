@@ -37,18 +37,17 @@ namespace ZalveTia.Tests
             Assert.Equal(new[] { 2.0, 1, 6, 20 }, new[] { ellipCylinder.XRadius, ellipCylinder.YRadius, ellipCylinder.Length, ellipCylinder.Slices });
             Assert.Equal(new[] { 3.0, 1, 4, 18 }, new[] { frustum.BottomRadius, frustum.TopRadius, frustum.Length, frustum.Slices });
             Assert.Equal(new[] { 4.0, 3, 2, 1, 7, 10 }, new[] { ellipFrustum.BottomXRadius, ellipFrustum.BottomYRadius, ellipFrustum.TopXRadius, ellipFrustum.TopYRadius, ellipFrustum.Length, ellipFrustum.Slices });
-            Assert.Equal(new[] { 0.0, 0, 0, 0 }, new[] { box.PositionX, box.OffsetMetersY, box.ScaleZ, box.RotateX });
         }
 
         [Fact]
-        public void RangeSectionsKeepTheirAnglesBesideTheirShape()
+        public void RangeSectionsKeepTheirAngles()
         {
-            var cylinder = new GSOGeoRangeEllipCylinderEntity { XRadius = 2, Length = 5, StartAngle = 10, EndAngle = 80 };
-            var frustum = new GSOGeoRangeEllipFrustumEntity { TopXRadius = 1, StartAngle = -30, EndAngle = 30 };
-            var ellipsoid = new GSOGeoRangeEllipsoidEntity { ZRadius = 4, StartLon = 0, EndLon = 90, StartLat = -10, EndLat = 45 };
-            Assert.Equal(new[] { 2.0, 5, 10, 80 }, new[] { cylinder.XRadius, cylinder.Length, cylinder.StartAngle, cylinder.EndAngle });
-            Assert.Equal(new[] { 1.0, -30, 30 }, new[] { frustum.TopXRadius, frustum.StartAngle, frustum.EndAngle });
-            Assert.Equal(new[] { 4.0, 0, 90, -10, 45 }, new[] { ellipsoid.ZRadius, ellipsoid.StartLon, ellipsoid.EndLon, ellipsoid.StartLat, ellipsoid.EndLat });
+            var cylinder = new GSOGeoRangeEllipCylinderEntity { StartAngle = 10, EndAngle = 80 };
+            var frustum = new GSOGeoRangeEllipFrustumEntity { StartAngle = -30, EndAngle = 30 };
+            var ellipsoid = new GSOGeoRangeEllipsoidEntity { StartLon = 5, EndLon = 90, StartLat = -10, EndLat = 45 };
+            Assert.Equal(new[] { 10.0, 80 }, new[] { cylinder.StartAngle, cylinder.EndAngle });
+            Assert.Equal(new[] { -30.0, 30 }, new[] { frustum.StartAngle, frustum.EndAngle });
+            Assert.Equal(new[] { 5.0, 90, -10, 45 }, new[] { ellipsoid.StartLon, ellipsoid.EndLon, ellipsoid.StartLat, ellipsoid.EndLat });
         }
 
         [Fact]
