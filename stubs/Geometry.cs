@@ -271,7 +271,8 @@ namespace GSC
             return Math.Sqrt(dx * dx + dy * dy + dz * dz);
         }
 
-        private static GSPoint3d Lerp(GSPoint3d a, GSPoint3d b, double t)
+        /// <summary>The point a fraction t of the way from a to b.</summary>
+        internal static GSPoint3d Lerp(GSPoint3d a, GSPoint3d b, double t)
         {
             return new GSPoint3d(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
         }

@@ -42,6 +42,12 @@ namespace GSC
             return new[] { r * Math.Cos(lat) * Math.Cos(lon), r * Math.Cos(lat) * Math.Sin(lon), r * Math.Sin(lat) };
         }
 
+        /// <summary>The segments between a list's neighbouring points, in order.</summary>
+        internal static IEnumerable<Tuple<GSPoint3d, GSPoint3d>> Segments(List<GSPoint3d> points)
+        {
+            return points.Zip(points.Skip(1), Tuple.Create);
+        }
+
         /// <summary>The straight distance through space.</summary>
         internal static double SpaceDistance(GSPoint3d a, GSPoint3d b, double radius, bool ignoreZ)
         {
@@ -105,7 +111,7 @@ namespace GSC
         /// <summary>The segments between the picked points, the last one being the current.</summary>
         internal IEnumerable<Tuple<GSPoint3d, GSPoint3d>> Segments
         {
-            get { return Points.Zip(Points.Skip(1), Tuple.Create); }
+            get { return GlobeMeasure.Segments(Points); }
         }
 
         internal Tuple<GSPoint3d, GSPoint3d> Current
@@ -315,11 +321,6 @@ internal partial class Module1
         return NativeObjects.Get<PartsState>(line).Parts;
     }
 
-    private static IEnumerable<Tuple<GSPoint3d, GSPoint3d>> Segments(List<GSPoint3d> part)
-    {
-        return part.Zip(part.Skip(1), Tuple.Create);
-    }
-
     /// <summary>Whether a segment of one line crosses or touches a segment of the other in x and y.</summary>
     internal static unsafe byte zjv(GS3DAnalysis* p, GSGeoPolyline3D* line1, GSGeoPolyline3D* line2)
     {
@@ -334,8 +335,8 @@ internal partial class Module1
                 || (d1 == 0 && within(t.Item1, t.Item2, s.Item1)) || (d2 == 0 && within(t.Item1, t.Item2, s.Item2))
                 || (d3 == 0 && within(s.Item1, s.Item2, t.Item1)) || (d4 == 0 && within(s.Item1, s.Item2, t.Item2));
         };
-        IEnumerable<Tuple<GSPoint3d, GSPoint3d>> first = LineParts(line1).SelectMany(Segments);
-        IEnumerable<Tuple<GSPoint3d, GSPoint3d>> second = LineParts(line2).SelectMany(Segments).ToList();
+        IEnumerable<Tuple<GSPoint3d, GSPoint3d>> first = LineParts(line1).SelectMany(GlobeMeasure.Segments);
+        IEnumerable<Tuple<GSPoint3d, GSPoint3d>> second = LineParts(line2).SelectMany(GlobeMeasure.Segments).ToList();
         return (byte)(first.Any(s => second.Any(t => cross(s, t))) ? 1 : 0);
     }
 
@@ -344,7 +345,7 @@ internal partial class Module1
     internal static unsafe double zjs(GS3DAnalysis* p, GSGeoPolyline3D* line, byte useSampleGap, double sampleGap)
     {
         NativeObjects.Get<Analysis3DState>(p);
-        return LineParts(line).SelectMany(Segments).Sum(s => GlobeMeasure.SphereDistance(s.Item1, s.Item2));
+        return LineParts(line).SelectMany(GlobeMeasure.Segments).Sum(s => GlobeMeasure.SphereDistance(s.Item1, s.Item2));
     }
 
     /// <summary>The piece of one part of the line from one distance along it to another (the
@@ -361,13 +362,13 @@ internal partial class Module1
         }
         List<GSPoint3d> piece = new List<GSPoint3d>();
         double walked = 0;
-        foreach (Tuple<GSPoint3d, GSPoint3d> s in Segments(parts[subIndex]))
+        foreach (Tuple<GSPoint3d, GSPoint3d> s in GlobeMeasure.Segments(parts[subIndex]))
         {
             double length = GlobeMeasure.SpaceDistance(s.Item1, s.Item2, radius, ignoreZ != 0);
             Func<double, GSPoint3d> at = d =>
             {
                 double t = length > 0 ? Math.Max(0, Math.Min(1, (d - walked) / length)) : 0;
-                return new GSPoint3d(s.Item1.x + (s.Item2.x - s.Item1.x) * t, s.Item1.y + (s.Item2.y - s.Item1.y) * t, s.Item1.z + (s.Item2.z - s.Item1.z) * t);
+                return PartsState.Lerp(s.Item1, s.Item2, t);
             };
             if (walked + length >= start && walked <= end)
             {
