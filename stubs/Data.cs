@@ -526,7 +526,7 @@ internal partial class Module1
         double dx = b.x - a.x, dy = b.y - a.y, dz = bIgnoreZ ? 0 : b.z - a.z;
         if (bLatLon)
         {
-            const double metresPerDegree = 6378137.0 * Math.PI / 180;
+            const double metresPerDegree = GlobeMeasure.Radius * Math.PI / 180;
             dx *= metresPerDegree * Math.Cos((a.y + b.y) / 2 * Math.PI / 180);
             dy *= metresPerDegree;
         }
