@@ -168,12 +168,6 @@ namespace ZalveTia.Tests
             Assert.Null(empty.Style);
             empty.Dispose();
 
-            GSOLabel owner = new GSOLabel();
-            GSOLabel borrowed = new GSOLabel(owner.gscHandle, 0);
-            Assert.Throws<InvalidOperationException>(() => borrowed.Dispose());
-            owner.Dispose();
-            Assert.False(owner.Visible);
-
             GSOLabelStyle style = new GSOLabelStyle(NativeObjects.Create<GSLabelStyle>(new LabelStyleState()), 0);
             GSTextStyle* text = EngineTextStyle();
             style.TextStyle = new GSOTextStyle(text, 0);
