@@ -102,14 +102,13 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
-        public void AHudControlTakesItsTextStylesOpacityAndFrame()
+        public void AHudControlTakesItsHighlightStyleOpacityAndFrame()
         {
             using (GSOGlobeControl control = NewControl())
             {
                 GSOHudControl hud = Pressed(control, Hud(GSHudControl.HudControlType.Button, new HudSizedState()));
-                GSOTextStyle normal = TextStyle(), highlight = TextStyle();
+                GSOTextStyle highlight = TextStyle();
 
-                hud.TextStyle = normal;
                 hud.HighlightTextStyle = highlight;
                 hud.TextAlign = EnumAlign.BottomLeft;
                 hud.MinOpaque = 0.2f;
@@ -117,7 +116,6 @@ namespace ZalveTia.Tests
                 hud.FadeOut = true;
                 hud.IsRectVisible = true;
 
-                Assert.True(hud.TextStyle.gscHandle == normal.gscHandle);
                 Assert.True(hud.HighlightTextStyle.gscHandle == highlight.gscHandle);
                 Assert.Equal(EnumAlign.BottomLeft, hud.TextAlign);
                 Assert.Equal(new object[] { 0.2f, 0.9f, true, true }, new object[] { hud.MinOpaque, hud.MaxOpaque, hud.FadeOut, hud.IsRectVisible });
@@ -130,19 +128,16 @@ namespace ZalveTia.Tests
             using (GSOGlobeControl control = NewControl())
             {
                 GSOStatusBar bar = control.Globe.StatusBar;
-                GSOTextStyle style = TextStyle();
                 bar.LonLatShowMode = 2;
                 bar.PixelsBetweenTextItem = 8;
                 bar.TextToStartPixels = 4;
                 bar.TextToEndPixels = 6;
-                bar.TextStyle = style;
                 bar.SetTextVisible((EnumStatusBarText)1, true);
                 bar.SetTextVisible((EnumStatusBarText)2, true);
                 bar.SetTextVisible((EnumStatusBarText)2, false);
 
                 GSOStatusBar again = control.Globe.StatusBar;
                 Assert.Equal(new[] { 2, 8, 4, 6 }, new[] { again.LonLatShowMode, again.PixelsBetweenTextItem, again.TextToStartPixels, again.TextToEndPixels });
-                Assert.True(again.TextStyle.gscHandle == style.gscHandle);
                 Assert.True(again.GetTextVisible((EnumStatusBarText)1));
                 Assert.False(again.GetTextVisible((EnumStatusBarText)2));
             }
@@ -168,7 +163,7 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
-        public void TheControlPanelFadesBetweenOpacitiesGivenInPercent()
+        public void TheControlPanelFadesBetweenOpacitiesGivenInPercentClampedAndTruncated()
         {
             using (GSOGlobeControl control = NewControl())
             {
@@ -182,6 +177,12 @@ namespace ZalveTia.Tests
                 Assert.Equal((30, 80), (again.MinOpaque, again.MaxOpaque));
                 HudControlState state = NativeObjects.Get<HudControlState>(again.gscHandle);
                 Assert.Equal((0.3f, 0.8f), (state.MinOpaque, state.MaxOpaque));
+
+                panel.MaxOpaque = 150;
+                panel.MinOpaque = -5;
+                Assert.Equal((100, 0), (panel.MaxOpaque, panel.MinOpaque));
+                _GSHudControl.SetMaxOpaque((GSHudControl*)panel.gscHandle, 0.505f);
+                Assert.Equal(50, panel.MaxOpaque);
             }
         }
 
@@ -271,20 +272,6 @@ namespace ZalveTia.Tests
                 bar.TextStyle = unbound;
                 Assert.True(bar.TextStyle.gscHandle == style.gscHandle);
                 Assert.Throws<NullReferenceException>(() => bar.TextStyle = null);
-            }
-        }
-
-        [Fact]
-        public void TheControlPanelClampsPercentagesAndTruncatesReadings()
-        {
-            using (GSOGlobeControl control = NewControl())
-            {
-                GSOControlPanel panel = control.Globe.ControlPanel;
-                panel.MaxOpaque = 150;
-                panel.MinOpaque = -5;
-                Assert.Equal((100, 0), (panel.MaxOpaque, panel.MinOpaque));
-                _GSHudControl.SetMaxOpaque((GSHudControl*)panel.gscHandle, 0.505f);
-                Assert.Equal(50, panel.MaxOpaque);
             }
         }
 
