@@ -102,6 +102,8 @@ namespace ZalveTia.Tests
             using (GSODataManager manager = new GSODataManager())
             {
                 cnn.Type = EnumDataSourceType.Oracle;
+                // The store of created sources lasts the process: a database name of its own keeps this source apart.
+                NativeObjects.Get<DataSourceCnnState>(cnn.gscHandle).Database = NewName();
                 Assert.Null(manager.OpenDataSource(cnn));
                 GSODataSource source = manager.CreateDataSource(cnn);
                 using (GSODataSourceCnn copy = new GSODataSourceCnn(cnn))
