@@ -4,6 +4,7 @@
 // created with (its type, type name, server, port and database). No database server is started.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using GSC;
@@ -176,16 +177,9 @@ namespace GSC
         /// <summary>A new feature with copies of the field definitions, in no dataset.</summary>
         internal unsafe GSFeature* Clone()
         {
-            FeatureState state = NativeObjects.Of<FeatureState, GSFeature>(ref this);
-            FeatureState copy = new FeatureState();
-            foreach (IntPtr def in state.FieldDefs)
-            {
-                FieldDefState from = NativeObjects.Get<FieldDefState>((void*)def);
-                FieldDefState to = new FieldDefState { Type = from.Type, Width = from.Width };
-                to.Name.Text = from.Name.Text;
-                copy.FieldDefs.Add((IntPtr)NativeObjects.Create<GSFieldAttr.GSFieldDef>(to));
-            }
-            return NativeObjects.Create<GSFeature>(copy);
+            return FeatureState.New(NativeObjects.Of<FeatureState, GSFeature>(ref this).FieldDefs
+                .Select(def => NativeObjects.Get<FieldDefState>((void*)def))
+                .Select(def => (def.Name.Text, def.Type, def.Width)).ToArray());
         }
     }
 
