@@ -123,7 +123,7 @@ namespace GSC
 
         internal GSAniObject* At(int index)
         {
-            return index < 0 || index >= Objects.Count ? null : (GSAniObject*)Objects[index];
+            return (GSAniObject*)global::Module1.ItemAt(Objects, index);
         }
     }
 
@@ -644,8 +644,7 @@ namespace ZalveTia
 
         internal static GSAniKeyFrame* gsAniObjTimeLineGetKeyFrameAt(GSAniObjTimeLine* p, int index)
         {
-            List<IntPtr> frames = Line(p).KeyFrames;
-            return index < 0 || index >= frames.Count ? null : (GSAniKeyFrame*)frames[index];
+            return (GSAniKeyFrame*)global::Module1.ItemAt(Line(p).KeyFrames, index);
         }
 
         internal static GSAniKeyFrame* gsAniObjTimeLineGetTailKeyFrame(GSAniObjTimeLine* p) { return gsAniObjTimeLineGetKeyFrameAt(p, Line(p).KeyFrames.Count - 1); }

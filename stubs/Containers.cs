@@ -1,11 +1,20 @@
 // Stand-in for the native engine: the container helpers that the Module1 layout functions call.
 // A node is bought as zeroed memory with its two links in its first 16 bytes; an iterator reset
-// clears its node slot; a copy constructor copies the value or the registered state.
+// clears its node slot; a copy constructor copies the value or the registered state. ItemAt is
+// the look-up by index that the areas' lists of objects share.
+using System;
+using System.Collections.Generic;
 using GSC;
 using NativeLayouts;
 
 internal partial class Module1
 {
+    /// <summary>The list's item at index, or null for an index out of range.</summary>
+    internal static unsafe void* ItemAt(List<IntPtr> list, int index)
+    {
+        return index >= 0 && index < list.Count ? (void*)list[index] : null;
+    }
+
     private static unsafe T* BuyNode<T>(ulong next, ulong prev) where T : unmanaged
     {
         T* node = (T*)@new((ulong)sizeof(T));

@@ -266,8 +266,7 @@ namespace GSC
         /// <summary>The definition of the field at the index, or null outside [0, count-1].</summary>
         internal static GSFieldAttr.GSFieldDef* GSFeature_GetFieldDef(GSFeature* p, int nIndex)
         {
-            List<IntPtr> defs = NativeObjects.Get<FeatureState>(p).FieldDefs;
-            return nIndex >= 0 && nIndex < defs.Count ? (GSFieldAttr.GSFieldDef*)defs[nIndex] : null;
+            return (GSFieldAttr.GSFieldDef*)global::Module1.ItemAt(NativeObjects.Get<FeatureState>(p).FieldDefs, nIndex);
         }
 
         /// <summary>Deletes the field at the index; an index outside [0, count-1] deletes nothing.</summary>
@@ -385,11 +384,7 @@ internal partial class Module1
     private static unsafe DataSourceState Source(GSDataSource* p) { return NativeObjects.Get<DataSourceState>(p); }
 
     /// <summary>The dataset at the index, or null outside [0, count-1].</summary>
-    internal static unsafe GSDataset* zwy(GSDataSource* p, int nIndex)
-    {
-        List<IntPtr> datasets = Source(p).Datasets;
-        return nIndex >= 0 && nIndex < datasets.Count ? (GSDataset*)datasets[nIndex] : null;
-    }
+    internal static unsafe GSDataset* zwy(GSDataSource* p, int nIndex) { return (GSDataset*)ItemAt(Source(p).Datasets, nIndex); }
 
     internal static unsafe int zwx(GSDataSource* p) { return Source(p).Datasets.Count; }
 

@@ -359,12 +359,6 @@ namespace GSC
 
 internal partial class Module1
 {
-    /// <summary>The list's item at index, or null for an index out of range.</summary>
-    private static unsafe void* ItemAt(List<IntPtr> list, int index)
-    {
-        return index >= 0 && index < list.Count ? (void*)list[index] : null;
-    }
-
     /// <summary>The list's geometry with the id, or null.</summary>
     private static unsafe void* ItemWithId(List<IntPtr> list, int id)
     {

@@ -304,11 +304,7 @@ namespace GSC
     {
         private static LayersState Layers(GSLayers* p) { return NativeObjects.Get<LayersState>(p); }
 
-        internal static GSLayer* abnt(GSLayers* p, int nIndex)
-        {
-            List<IntPtr> items = Layers(p).Items;
-            return nIndex >= 0 && nIndex < items.Count ? (GSLayer*)items[nIndex] : null;
-        }
+        internal static GSLayer* abnt(GSLayers* p, int nIndex) { return (GSLayer*)ItemAt(Layers(p).Items, nIndex); }
 
         internal static GSLayer* abnq(GSLayers* p, int nID) { return abnt(p, abnp(p, nID)); }
 

@@ -217,11 +217,7 @@ namespace GSC
             }
         }
 
-        internal static GSParticleEffector* GSPEmitterGetEffectorAt(GSParticleEmitter* p, int nIndex)
-        {
-            List<IntPtr> effectors = S(p).Effectors;
-            return nIndex >= 0 && nIndex < effectors.Count ? (GSParticleEffector*)effectors[nIndex] : null;
-        }
+        internal static GSParticleEffector* GSPEmitterGetEffectorAt(GSParticleEmitter* p, int nIndex) => (GSParticleEffector*)global::Module1.ItemAt(S(p).Effectors, nIndex);
 
         internal static int GSPEmitterGetEffectorCount(GSParticleEmitter* p) => S(p).Effectors.Count;
 
