@@ -12,7 +12,6 @@ using NativeLayouts;
 
 namespace GSC
 {
-    internal partial struct GSGlobe { }
     internal partial struct GSLayers { }
     internal partial struct GSMemoryLayer { }
     internal partial struct GSImageLayer { }
