@@ -47,8 +47,7 @@ namespace GSC
         {
             fixed (T* p = &self)
             {
-                NativeObjects.Register(p, new AniObjectState(type));
-                return p;
+                return NativeObjects.Construct(p, new AniObjectState(type));
             }
         }
 
@@ -162,8 +161,7 @@ namespace GSC
         {
             fixed (GSAniBreakPoint* p = &this)
             {
-                NativeObjects.Register(p, new AniBreakPointState());
-                return p;
+                return NativeObjects.Construct(p, new AniBreakPointState());
             }
         }
 
@@ -176,8 +174,7 @@ namespace GSC
         {
             fixed (GSAniObjTimeLine* p = &this)
             {
-                NativeObjects.Register(p, new AniObjTimeLineState());
-                return p;
+                return NativeObjects.Construct(p, new AniObjTimeLineState());
             }
         }
 
@@ -207,8 +204,7 @@ namespace GSC
         {
             fixed (GSCameraState* p = &this)
             {
-                NativeObjects.Register(p, new CameraStateValues());
-                return p;
+                return NativeObjects.Construct(p, new CameraStateValues());
             }
         }
     }
@@ -262,8 +258,7 @@ namespace GSC
         {
             fixed (T* p = &self)
             {
-                NativeObjects.Register(p, New(type));
-                return p;
+                return NativeObjects.Construct(p, New(type));
             }
         }
 

@@ -232,8 +232,7 @@ namespace GSC
 
         internal static GSDataManager* GSDataManager_Construct(GSDataManager* p)
         {
-            NativeObjects.Register(p, new DataManagerState());
-            return p;
+            return NativeObjects.Construct(p, new DataManagerState());
         }
 
         internal static void GSDataManager_Destruct(GSDataManager* p)
@@ -308,8 +307,7 @@ namespace GSC
 
         internal static GSFieldAttr* GSFieldAttr_Construct(GSFieldAttr* p)
         {
-            NativeObjects.Register(p, new FieldAttrState());
-            return p;
+            return NativeObjects.Construct(p, new FieldAttrState());
         }
 
         internal static void GSFieldAttr_Destruct(GSFieldAttr* p)
@@ -333,8 +331,7 @@ internal partial class Module1
     // GSDataSourceCnn: in-place constructor, copy, destructor.
     internal static unsafe GSDataSourceCnn* zxf(GSDataSourceCnn* p)
     {
-        NativeObjects.Register(p, new DataSourceCnnState());
-        return p;
+        return NativeObjects.Construct(p, new DataSourceCnnState());
     }
 
     internal static unsafe void zxe(GSDataSourceCnn* to, GSDataSourceCnn* from)

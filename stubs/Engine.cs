@@ -48,6 +48,13 @@ namespace GSC
             return p;
         }
 
+        /// <summary>An in-place constructor's work: registers the state of the new object at p and returns p.</summary>
+        internal static T* Construct<T>(T* p, object state) where T : unmanaged
+        {
+            Register((void*)p, state);
+            return p;
+        }
+
         /// <summary>The state of the object at p; a pointer that is not registered throws.</summary>
         internal static T Get<T>(void* p) where T : class
         {

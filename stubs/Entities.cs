@@ -229,24 +229,24 @@ namespace GSC
     }
 
     // In-place constructors of the entities that a caller makes.
-    internal unsafe partial struct GSGeoBoxEntity { internal GSGeoBoxEntity* Construct() { fixed (GSGeoBoxEntity* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.BoxEntity)); } }
-    internal unsafe partial struct GSGeoSphereEntity { internal GSGeoSphereEntity* Construct() { fixed (GSGeoSphereEntity* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.SphereEntity)); } }
-    internal unsafe partial struct GSGeoEllipsoidEntity { internal GSGeoEllipsoidEntity* Construct() { fixed (GSGeoEllipsoidEntity* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipsoidEntity)); } }
-    internal unsafe partial struct GSGeoRangeEllipsoidEntity { internal GSGeoRangeEllipsoidEntity* Construct() { fixed (GSGeoRangeEllipsoidEntity* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.RangeEllipsoidEntity)); } }
-    internal unsafe partial struct GSGeoCylinderEntity { internal GSGeoCylinderEntity* Construct() { fixed (GSGeoCylinderEntity* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.CylinderEntity)); } }
-    internal unsafe partial struct GSGeoEllipCylinderEntity { internal GSGeoEllipCylinderEntity* Construct() { fixed (GSGeoEllipCylinderEntity* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipCylinderEntity)); } }
-    internal unsafe partial struct GSGeoRangeEllipCylinderEntity { internal GSGeoRangeEllipCylinderEntity* Construct() { fixed (GSGeoRangeEllipCylinderEntity* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.RangeEllipCylinderEntity)); } }
-    internal unsafe partial struct GSGeoEllipFrustumEntity { internal GSGeoEllipFrustumEntity* Construct() { fixed (GSGeoEllipFrustumEntity* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipFrustumEntity)); } }
-    internal unsafe partial struct GSGeoRangeEllipFrustumEntity { internal GSGeoRangeEllipFrustumEntity* Construct() { fixed (GSGeoRangeEllipFrustumEntity* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.RangeEllipFrustumEntity)); } }
-    internal unsafe partial struct GSGeoFrustumEntity { internal GSGeoFrustumEntity* Construct() { fixed (GSGeoFrustumEntity* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.FrustumEntity)); } }
-    internal unsafe partial struct GSGeoFountain { internal GSGeoFountain* Construct() { fixed (GSGeoFountain* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Fountain)); } }
-    internal unsafe partial struct GSGeoFrameAnimation { internal GSGeoFrameAnimation* Construct() { fixed (GSGeoFrameAnimation* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.FrameAnimation)); } }
-    internal unsafe partial struct GSGeoPowerLineNode { internal GSGeoPowerLineNode* Construct() { fixed (GSGeoPowerLineNode* p = &this) return GSGeometry.Construct(p, new PowerLineNodeState()); } }
-    internal unsafe partial struct GSGeoPowerLineLink { internal GSGeoPowerLineLink* Construct() { fixed (GSGeoPowerLineLink* p = &this) return GSGeometry.Construct(p, new PowerLineLinkState()); } }
-    internal unsafe partial struct GSGeoPowerLine { internal GSGeoPowerLine* Construct() { fixed (GSGeoPowerLine* p = &this) return GSGeometry.Construct(p, new PowerLineState()); } }
-    internal unsafe partial struct GSGeoDynamicRoute { internal GSGeoDynamicRoute* Construct() { fixed (GSGeoDynamicRoute* p = &this) return GSGeometry.Construct(p, new DynamicRouteState()); } }
-    internal unsafe partial struct GSGeoFXParticle { internal GSGeoFXParticle* Construct() { fixed (GSGeoFXParticle* p = &this) return GSGeometry.Construct(p, new ParticleGeometryState()); } }
-    internal unsafe partial struct GSGeoFXSpark { internal GSGeoFXSpark* Construct() { fixed (GSGeoFXSpark* p = &this) return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Spark)); } }
+    internal unsafe partial struct GSGeoBoxEntity { internal GSGeoBoxEntity* Construct() { fixed (GSGeoBoxEntity* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.BoxEntity)); } }
+    internal unsafe partial struct GSGeoSphereEntity { internal GSGeoSphereEntity* Construct() { fixed (GSGeoSphereEntity* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.SphereEntity)); } }
+    internal unsafe partial struct GSGeoEllipsoidEntity { internal GSGeoEllipsoidEntity* Construct() { fixed (GSGeoEllipsoidEntity* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipsoidEntity)); } }
+    internal unsafe partial struct GSGeoRangeEllipsoidEntity { internal GSGeoRangeEllipsoidEntity* Construct() { fixed (GSGeoRangeEllipsoidEntity* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.RangeEllipsoidEntity)); } }
+    internal unsafe partial struct GSGeoCylinderEntity { internal GSGeoCylinderEntity* Construct() { fixed (GSGeoCylinderEntity* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.CylinderEntity)); } }
+    internal unsafe partial struct GSGeoEllipCylinderEntity { internal GSGeoEllipCylinderEntity* Construct() { fixed (GSGeoEllipCylinderEntity* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipCylinderEntity)); } }
+    internal unsafe partial struct GSGeoRangeEllipCylinderEntity { internal GSGeoRangeEllipCylinderEntity* Construct() { fixed (GSGeoRangeEllipCylinderEntity* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.RangeEllipCylinderEntity)); } }
+    internal unsafe partial struct GSGeoEllipFrustumEntity { internal GSGeoEllipFrustumEntity* Construct() { fixed (GSGeoEllipFrustumEntity* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipFrustumEntity)); } }
+    internal unsafe partial struct GSGeoRangeEllipFrustumEntity { internal GSGeoRangeEllipFrustumEntity* Construct() { fixed (GSGeoRangeEllipFrustumEntity* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.RangeEllipFrustumEntity)); } }
+    internal unsafe partial struct GSGeoFrustumEntity { internal GSGeoFrustumEntity* Construct() { fixed (GSGeoFrustumEntity* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.FrustumEntity)); } }
+    internal unsafe partial struct GSGeoFountain { internal GSGeoFountain* Construct() { fixed (GSGeoFountain* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.Fountain)); } }
+    internal unsafe partial struct GSGeoFrameAnimation { internal GSGeoFrameAnimation* Construct() { fixed (GSGeoFrameAnimation* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.FrameAnimation)); } }
+    internal unsafe partial struct GSGeoPowerLineNode { internal GSGeoPowerLineNode* Construct() { fixed (GSGeoPowerLineNode* p = &this) return NativeObjects.Construct(p, new PowerLineNodeState()); } }
+    internal unsafe partial struct GSGeoPowerLineLink { internal GSGeoPowerLineLink* Construct() { fixed (GSGeoPowerLineLink* p = &this) return NativeObjects.Construct(p, new PowerLineLinkState()); } }
+    internal unsafe partial struct GSGeoPowerLine { internal GSGeoPowerLine* Construct() { fixed (GSGeoPowerLine* p = &this) return NativeObjects.Construct(p, new PowerLineState()); } }
+    internal unsafe partial struct GSGeoDynamicRoute { internal GSGeoDynamicRoute* Construct() { fixed (GSGeoDynamicRoute* p = &this) return NativeObjects.Construct(p, new DynamicRouteState()); } }
+    internal unsafe partial struct GSGeoFXParticle { internal GSGeoFXParticle* Construct() { fixed (GSGeoFXParticle* p = &this) return NativeObjects.Construct(p, new ParticleGeometryState()); } }
+    internal unsafe partial struct GSGeoFXSpark { internal GSGeoFXSpark* Construct() { fixed (GSGeoFXSpark* p = &this) return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.Spark)); } }
 
     internal unsafe partial struct GSPowerLineTemplate
     {
@@ -254,8 +254,7 @@ namespace GSC
         {
             fixed (GSPowerLineTemplate* p = &this)
             {
-                NativeObjects.Register(p, new PowerLineTemplateState());
-                return p;
+                return NativeObjects.Construct(p, new PowerLineTemplateState());
             }
         }
 

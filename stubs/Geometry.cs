@@ -548,13 +548,6 @@ namespace GSC
                 move.Playing = playing;
             }
         }
-
-        /// <summary>Registers a new geometry's state at p: the in-place constructors' common part.</summary>
-        internal static T* Construct<T>(T* p, GeometryState state) where T : unmanaged
-        {
-            NativeObjects.Register(p, state);
-            return p;
-        }
     }
 
     internal unsafe partial struct GSGeoPoint3D
@@ -568,7 +561,7 @@ namespace GSC
         {
             fixed (GSGeoPoint3D* p = &this)
             {
-                return GSGeometry.Construct(p, new PointState(GSGeometry.GeometryType.Point3D));
+                return NativeObjects.Construct(p, new PointState(GSGeometry.GeometryType.Point3D));
             }
         }
 
@@ -591,7 +584,7 @@ namespace GSC
         {
             fixed (GSGeoPolyline3D* p = &this)
             {
-                return GSGeometry.Construct(p, new PartsState(GSGeometry.GeometryType.Polyline3D));
+                return NativeObjects.Construct(p, new PartsState(GSGeometry.GeometryType.Polyline3D));
             }
         }
 
@@ -617,7 +610,7 @@ namespace GSC
         {
             fixed (GSGeoPolygon3D* p = &this)
             {
-                return GSGeometry.Construct(p, new PartsState(GSGeometry.GeometryType.Polygon3D));
+                return NativeObjects.Construct(p, new PartsState(GSGeometry.GeometryType.Polygon3D));
             }
         }
 
@@ -638,7 +631,7 @@ namespace GSC
     /// <summary>The in-place constructors of the other kinds: each registers its kind's state.</summary>
     internal unsafe partial struct GSGeoMarker
     {
-        internal GSGeoMarker* Construct() { fixed (GSGeoMarker* p = &this) { return GSGeometry.Construct(p, new PointState(GSGeometry.GeometryType.Marker)); } }
+        internal GSGeoMarker* Construct() { fixed (GSGeoMarker* p = &this) { return NativeObjects.Construct(p, new PointState(GSGeometry.GeometryType.Marker)); } }
         internal sbyte* GetText() { return ValueBag.Of(Self()).Text("Text"); }
 
         private GSGeoMarker* Self() { fixed (GSGeoMarker* p = &this) { return p; } }
@@ -647,52 +640,52 @@ namespace GSC
 
     internal unsafe partial struct GSGeoMultiGeometry
     {
-        internal GSGeoMultiGeometry* Construct() { fixed (GSGeoMultiGeometry* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.MultiGeometry)); } }
+        internal GSGeoMultiGeometry* Construct() { fixed (GSGeoMultiGeometry* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.MultiGeometry)); } }
     }
 
     internal unsafe partial struct GSGeoRectangle
     {
-        internal GSGeoRectangle* Construct() { fixed (GSGeoRectangle* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Rectangle)); } }
+        internal GSGeoRectangle* Construct() { fixed (GSGeoRectangle* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.Rectangle)); } }
     }
 
     internal unsafe partial struct GSGeoPie
     {
-        internal GSGeoPie* Construct() { fixed (GSGeoPie* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Pie)); } }
+        internal GSGeoPie* Construct() { fixed (GSGeoPie* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.Pie)); } }
     }
 
     internal unsafe partial struct GSGeoEllipsePie
     {
-        internal GSGeoEllipsePie* Construct() { fixed (GSGeoEllipsePie* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipsePie)); } }
+        internal GSGeoEllipsePie* Construct() { fixed (GSGeoEllipsePie* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipsePie)); } }
     }
 
     internal unsafe partial struct GSGeoGroundOverlay
     {
-        internal GSGeoGroundOverlay* Construct() { fixed (GSGeoGroundOverlay* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.GroundOverlay)); } }
+        internal GSGeoGroundOverlay* Construct() { fixed (GSGeoGroundOverlay* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.GroundOverlay)); } }
     }
 
     internal unsafe partial struct GSGeoScreenText
     {
-        internal GSGeoScreenText* Construct() { fixed (GSGeoScreenText* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.ScreenText)); } }
+        internal GSGeoScreenText* Construct() { fixed (GSGeoScreenText* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.ScreenText)); } }
     }
 
     internal unsafe partial struct GSGeoScreenImage
     {
-        internal GSGeoScreenImage* Construct() { fixed (GSGeoScreenImage* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.ScreenImage)); } }
+        internal GSGeoScreenImage* Construct() { fixed (GSGeoScreenImage* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.ScreenImage)); } }
     }
 
     internal unsafe partial struct GSGeoWater
     {
-        internal GSGeoWater* Construct() { fixed (GSGeoWater* p = &this) { return GSGeometry.Construct(p, new PartsState(GSGeometry.GeometryType.Water)); } }
+        internal GSGeoWater* Construct() { fixed (GSGeoWater* p = &this) { return NativeObjects.Construct(p, new PartsState(GSGeometry.GeometryType.Water)); } }
     }
 
     internal unsafe partial struct GSGeoPit
     {
-        internal GSGeoPit* Construct() { fixed (GSGeoPit* p = &this) { return GSGeometry.Construct(p, new PitState(GSGeometry.GeometryType.Pit)); } }
+        internal GSGeoPit* Construct() { fixed (GSGeoPit* p = &this) { return NativeObjects.Construct(p, new PitState(GSGeometry.GeometryType.Pit)); } }
     }
 
     internal unsafe partial struct GSGeoModel
     {
-        internal GSGeoModel* Construct() { fixed (GSGeoModel* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Model)); } }
+        internal GSGeoModel* Construct() { fixed (GSGeoModel* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.Model)); } }
     }
 
     /// <summary>A pit holds its own polygon: a copy of the one it is given, copied again with the pit.</summary>

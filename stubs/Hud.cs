@@ -89,7 +89,7 @@ namespace GSC
     internal unsafe partial struct GSCameraLookAt
     {
         /// <summary>The in-place constructor: registers a new look-at.</summary>
-        internal GSCameraLookAt* Construct() { fixed (GSCameraLookAt* p = &this) { NativeObjects.Register(p, new CameraLookAtState()); return p; } }
+        internal GSCameraLookAt* Construct() { fixed (GSCameraLookAt* p = &this) { return NativeObjects.Construct(p, new CameraLookAtState()); } }
     }
 
     /// <summary>The HUD objects of a scene, each made the first time it is asked for.</summary>

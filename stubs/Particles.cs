@@ -174,11 +174,11 @@ namespace GSC
     {
         private static ParticleEmitterState S(void* p) => NativeObjects.Get<ParticleEmitterState>(p);
 
-        internal static GSPointParticleEmitter* GSPEmitterPointEmitterConstruct(GSPointParticleEmitter* p) { NativeObjects.Register(p, new PointParticleEmitterState()); return p; }
-        internal static GSRectParticleEmitter* GSPEmitterRectEmitterConstruct(GSRectParticleEmitter* p) { NativeObjects.Register(p, new RectParticleEmitterState()); return p; }
-        internal static GSBoxParticleEmitter* GSPEmitterBoxEmitterConstruct(GSBoxParticleEmitter* p) { NativeObjects.Register(p, new BoxParticleEmitterState()); return p; }
-        internal static GSRingParticleEmitter* GSPEmitterRingEmitterConstruct(GSRingParticleEmitter* p) { NativeObjects.Register(p, new RingParticleEmitterState()); return p; }
-        internal static GSSphereParticleEmitter* GSPEmitterSphereEmitterConstruct(GSSphereParticleEmitter* p) { NativeObjects.Register(p, new SphereParticleEmitterState()); return p; }
+        internal static GSPointParticleEmitter* GSPEmitterPointEmitterConstruct(GSPointParticleEmitter* p) { return NativeObjects.Construct(p, new PointParticleEmitterState()); }
+        internal static GSRectParticleEmitter* GSPEmitterRectEmitterConstruct(GSRectParticleEmitter* p) { return NativeObjects.Construct(p, new RectParticleEmitterState()); }
+        internal static GSBoxParticleEmitter* GSPEmitterBoxEmitterConstruct(GSBoxParticleEmitter* p) { return NativeObjects.Construct(p, new BoxParticleEmitterState()); }
+        internal static GSRingParticleEmitter* GSPEmitterRingEmitterConstruct(GSRingParticleEmitter* p) { return NativeObjects.Construct(p, new RingParticleEmitterState()); }
+        internal static GSSphereParticleEmitter* GSPEmitterSphereEmitterConstruct(GSSphereParticleEmitter* p) { return NativeObjects.Construct(p, new SphereParticleEmitterState()); }
 
         internal static GSEParticleEmitterType GSPEmitterGetType(GSParticleEmitter* p) => S(p).Type;
 
@@ -356,20 +356,14 @@ internal partial class Module1
 {
     private static unsafe ParticleEffectorState EffectorOf(void* p) => NativeObjects.Get<ParticleEffectorState>(p);
 
-    private static unsafe T* ConstructEffector<T>(T* p, ParticleEffectorState state) where T : unmanaged
-    {
-        NativeObjects.Register(p, state);
-        return p;
-    }
-
-    internal static unsafe GSCentripParticleEffector* abqy(GSCentripParticleEffector* p) => ConstructEffector(p, new CentripParticleEffectorState());
-    internal static unsafe GSColorParticleEffector* abrt(GSColorParticleEffector* p) => ConstructEffector(p, new ColorParticleEffectorState());
-    internal static unsafe GSDeflectorPlaneParticleEffector* abqw(GSDeflectorPlaneParticleEffector* p) => ConstructEffector(p, new DeflectorPlaneParticleEffectorState());
-    internal static unsafe GSIncreseSizeParticleEffector* abrm(GSIncreseSizeParticleEffector* p) => ConstructEffector(p, new IncreseSizeParticleEffectorState());
-    internal static unsafe GSMoveParticleEffector* abrg(GSMoveParticleEffector* p) => ConstructEffector(p, new MoveParticleEffectorState());
-    internal static unsafe GSPathParticleEffector* abqx(GSPathParticleEffector* p) => ConstructEffector(p, new PathParticleEffectorState());
-    internal static unsafe GSRotParticleEffector* abrj(GSRotParticleEffector* p) => ConstructEffector(p, new RotParticleEffectorState());
-    internal static unsafe GSScaleParticleEffector* abrp(GSScaleParticleEffector* p) => ConstructEffector(p, new ScaleParticleEffectorState());
+    internal static unsafe GSCentripParticleEffector* abqy(GSCentripParticleEffector* p) => NativeObjects.Construct(p, new CentripParticleEffectorState());
+    internal static unsafe GSColorParticleEffector* abrt(GSColorParticleEffector* p) => NativeObjects.Construct(p, new ColorParticleEffectorState());
+    internal static unsafe GSDeflectorPlaneParticleEffector* abqw(GSDeflectorPlaneParticleEffector* p) => NativeObjects.Construct(p, new DeflectorPlaneParticleEffectorState());
+    internal static unsafe GSIncreseSizeParticleEffector* abrm(GSIncreseSizeParticleEffector* p) => NativeObjects.Construct(p, new IncreseSizeParticleEffectorState());
+    internal static unsafe GSMoveParticleEffector* abrg(GSMoveParticleEffector* p) => NativeObjects.Construct(p, new MoveParticleEffectorState());
+    internal static unsafe GSPathParticleEffector* abqx(GSPathParticleEffector* p) => NativeObjects.Construct(p, new PathParticleEffectorState());
+    internal static unsafe GSRotParticleEffector* abrj(GSRotParticleEffector* p) => NativeObjects.Construct(p, new RotParticleEffectorState());
+    internal static unsafe GSScaleParticleEffector* abrp(GSScaleParticleEffector* p) => NativeObjects.Construct(p, new ScaleParticleEffectorState());
 
     /// <summary>A new effector with a copy of the state of the one at p.</summary>
     internal static unsafe GSParticleEffector* abru(GSParticleEffector* p) => NativeObjects.Create<GSParticleEffector>(EffectorOf(p).Clone());

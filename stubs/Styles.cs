@@ -373,8 +373,7 @@ namespace GSC
         {
             fixed (GSLabel* p = &this)
             {
-                NativeObjects.Register(p, new LabelState());
-                return p;
+                return NativeObjects.Construct(p, new LabelState());
             }
         }
 
@@ -451,7 +450,7 @@ internal unsafe partial class Module1
     internal static void acdq(GSTextureParam* to, GSTextureParam* from) { NativeObjects.CopyState(to, from); }
 
     /// <summary>The material's in-place constructors: a new material, or a copy of another.</summary>
-    internal static GSMaterial* abpe(GSMaterial* p) { NativeObjects.Register(p, new MaterialState()); return p; }
+    internal static GSMaterial* abpe(GSMaterial* p) { return NativeObjects.Construct(p, new MaterialState()); }
     internal static GSMaterial* abpe(GSMaterial* p, GSMaterial* from) { NativeObjects.CopyState(p, from); return p; }
     internal static void abpf(GSMaterial* p) { NativeObjects.Drop(p); }
     internal static GSString* abpb(GSMaterial* p) { return NativeObjects.Get<MaterialState>(p).TexturePath; }
@@ -555,7 +554,7 @@ namespace GSC
         internal enum Shape { }
 
         /// <summary>The in-place constructor: registers a new arrow style's state.</summary>
-        internal GSArrowStyle* Construct() { fixed (GSArrowStyle* p = &this) { NativeObjects.Register(p, new ArrowStyleState()); return p; } }
+        internal GSArrowStyle* Construct() { fixed (GSArrowStyle* p = &this) { return NativeObjects.Construct(p, new ArrowStyleState()); } }
 
         internal void Destruct() { fixed (GSArrowStyle* p = &this) { NativeObjects.Drop(p); } }
     }
@@ -570,7 +569,7 @@ namespace GSC
     internal unsafe partial struct GSPipeJointParam
     {
         /// <summary>The in-place constructor: registers new joint parameters' state.</summary>
-        internal GSPipeJointParam* Construct() { fixed (GSPipeJointParam* p = &this) { NativeObjects.Register(p, new PipeJointParamState()); return p; } }
+        internal GSPipeJointParam* Construct() { fixed (GSPipeJointParam* p = &this) { return NativeObjects.Construct(p, new PipeJointParamState()); } }
 
         internal void Destruct() { fixed (GSPipeJointParam* p = &this) { NativeObjects.Drop(p); } }
     }

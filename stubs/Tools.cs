@@ -307,8 +307,7 @@ internal partial class Module1
     /// <summary>The 3D analysis' in-place constructor and destructor.</summary>
     internal static unsafe GS3DAnalysis* zkb(GS3DAnalysis* p)
     {
-        NativeObjects.Register(p, new Analysis3DState());
-        return p;
+        return NativeObjects.Construct(p, new Analysis3DState());
     }
 
     internal static unsafe void zka(GS3DAnalysis* p)
