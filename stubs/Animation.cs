@@ -47,8 +47,7 @@ namespace GSC
         {
             fixed (T* p = &self)
             {
-                NativeObjects.Register(p, new AniObjectState(type));
-                return p;
+                return NativeObjects.Construct(p, new AniObjectState(type));
             }
         }
 
@@ -123,7 +122,7 @@ namespace GSC
 
         internal GSAniObject* At(int index)
         {
-            return index < 0 || index >= Objects.Count ? null : (GSAniObject*)Objects[index];
+            return (GSAniObject*)global::Module1.ItemAt(Objects, index);
         }
     }
 
@@ -162,8 +161,7 @@ namespace GSC
         {
             fixed (GSAniBreakPoint* p = &this)
             {
-                NativeObjects.Register(p, new AniBreakPointState());
-                return p;
+                return NativeObjects.Construct(p, new AniBreakPointState());
             }
         }
 
@@ -176,8 +174,7 @@ namespace GSC
         {
             fixed (GSAniObjTimeLine* p = &this)
             {
-                NativeObjects.Register(p, new AniObjTimeLineState());
-                return p;
+                return NativeObjects.Construct(p, new AniObjTimeLineState());
             }
         }
 
@@ -207,8 +204,7 @@ namespace GSC
         {
             fixed (GSCameraState* p = &this)
             {
-                NativeObjects.Register(p, new CameraStateValues());
-                return p;
+                return NativeObjects.Construct(p, new CameraStateValues());
             }
         }
     }
@@ -262,8 +258,7 @@ namespace GSC
         {
             fixed (T* p = &self)
             {
-                NativeObjects.Register(p, New(type));
-                return p;
+                return NativeObjects.Construct(p, New(type));
             }
         }
 
@@ -644,8 +639,7 @@ namespace ZalveTia
 
         internal static GSAniKeyFrame* gsAniObjTimeLineGetKeyFrameAt(GSAniObjTimeLine* p, int index)
         {
-            List<IntPtr> frames = Line(p).KeyFrames;
-            return index < 0 || index >= frames.Count ? null : (GSAniKeyFrame*)frames[index];
+            return (GSAniKeyFrame*)global::Module1.ItemAt(Line(p).KeyFrames, index);
         }
 
         internal static GSAniKeyFrame* gsAniObjTimeLineGetTailKeyFrame(GSAniObjTimeLine* p) { return gsAniObjTimeLineGetKeyFrameAt(p, Line(p).KeyFrames.Count - 1); }

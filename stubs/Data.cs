@@ -4,6 +4,7 @@
 // created with (its type, type name, server, port and database). No database server is started.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using GSC;
@@ -16,7 +17,10 @@ namespace GSC
     internal partial struct GSFeatureArray { }
     internal partial struct GSProjectManager { }
 
-    /// <summary>A NUL-terminated UTF-8 copy of a string in unmanaged memory, as the engine hands it out.</summary>
+    /// <summary>
+    /// An engine string's text, with the NUL-terminated UTF-8 copy in unmanaged memory that the
+    /// engine hands out; the copy lives until the text changes or is freed.
+    /// </summary>
     internal sealed unsafe class EngineText
     {
         private IntPtr buffer;
@@ -28,9 +32,15 @@ namespace GSC
             set
             {
                 text = value ?? "";
-                Marshal.FreeHGlobal(buffer);
-                buffer = IntPtr.Zero;
+                Free();
             }
+        }
+
+        /// <summary>Frees the copy that Buffer handed out.</summary>
+        internal void Free()
+        {
+            Marshal.FreeHGlobal(buffer);
+            buffer = IntPtr.Zero;
         }
 
         internal sbyte* Buffer
@@ -167,16 +177,9 @@ namespace GSC
         /// <summary>A new feature with copies of the field definitions, in no dataset.</summary>
         internal unsafe GSFeature* Clone()
         {
-            FeatureState state = NativeObjects.Of<FeatureState, GSFeature>(ref this);
-            FeatureState copy = new FeatureState();
-            foreach (IntPtr def in state.FieldDefs)
-            {
-                FieldDefState from = NativeObjects.Get<FieldDefState>((void*)def);
-                FieldDefState to = new FieldDefState { Type = from.Type, Width = from.Width };
-                to.Name.Text = from.Name.Text;
-                copy.FieldDefs.Add((IntPtr)NativeObjects.Create<GSFieldAttr.GSFieldDef>(to));
-            }
-            return NativeObjects.Create<GSFeature>(copy);
+            return FeatureState.New(NativeObjects.Of<FeatureState, GSFeature>(ref this).FieldDefs
+                .Select(def => NativeObjects.Get<FieldDefState>((void*)def))
+                .Select(def => (def.Name.Text, def.Type, def.Width)).ToArray());
         }
     }
 
@@ -229,8 +232,7 @@ namespace GSC
 
         internal static GSDataManager* GSDataManager_Construct(GSDataManager* p)
         {
-            NativeObjects.Register(p, new DataManagerState());
-            return p;
+            return NativeObjects.Construct(p, new DataManagerState());
         }
 
         internal static void GSDataManager_Destruct(GSDataManager* p)
@@ -263,8 +265,7 @@ namespace GSC
         /// <summary>The definition of the field at the index, or null outside [0, count-1].</summary>
         internal static GSFieldAttr.GSFieldDef* GSFeature_GetFieldDef(GSFeature* p, int nIndex)
         {
-            List<IntPtr> defs = NativeObjects.Get<FeatureState>(p).FieldDefs;
-            return nIndex >= 0 && nIndex < defs.Count ? (GSFieldAttr.GSFieldDef*)defs[nIndex] : null;
+            return (GSFieldAttr.GSFieldDef*)global::Module1.ItemAt(NativeObjects.Get<FeatureState>(p).FieldDefs, nIndex);
         }
 
         /// <summary>Deletes the field at the index; an index outside [0, count-1] deletes nothing.</summary>
@@ -306,8 +307,7 @@ namespace GSC
 
         internal static GSFieldAttr* GSFieldAttr_Construct(GSFieldAttr* p)
         {
-            NativeObjects.Register(p, new FieldAttrState());
-            return p;
+            return NativeObjects.Construct(p, new FieldAttrState());
         }
 
         internal static void GSFieldAttr_Destruct(GSFieldAttr* p)
@@ -331,8 +331,7 @@ internal partial class Module1
     // GSDataSourceCnn: in-place constructor, copy, destructor.
     internal static unsafe GSDataSourceCnn* zxf(GSDataSourceCnn* p)
     {
-        NativeObjects.Register(p, new DataSourceCnnState());
-        return p;
+        return NativeObjects.Construct(p, new DataSourceCnnState());
     }
 
     internal static unsafe void zxe(GSDataSourceCnn* to, GSDataSourceCnn* from)
@@ -382,11 +381,7 @@ internal partial class Module1
     private static unsafe DataSourceState Source(GSDataSource* p) { return NativeObjects.Get<DataSourceState>(p); }
 
     /// <summary>The dataset at the index, or null outside [0, count-1].</summary>
-    internal static unsafe GSDataset* zwy(GSDataSource* p, int nIndex)
-    {
-        List<IntPtr> datasets = Source(p).Datasets;
-        return nIndex >= 0 && nIndex < datasets.Count ? (GSDataset*)datasets[nIndex] : null;
-    }
+    internal static unsafe GSDataset* zwy(GSDataSource* p, int nIndex) { return (GSDataset*)ItemAt(Source(p).Datasets, nIndex); }
 
     internal static unsafe int zwx(GSDataSource* p) { return Source(p).Datasets.Count; }
 
@@ -517,7 +512,7 @@ internal partial class Module1
         double dx = b.x - a.x, dy = b.y - a.y, dz = bIgnoreZ ? 0 : b.z - a.z;
         if (bLatLon)
         {
-            const double metresPerDegree = 6378137.0 * Math.PI / 180;
+            const double metresPerDegree = GlobeMeasure.Radius * Math.PI / 180;
             dx *= metresPerDegree * Math.Cos((a.y + b.y) / 2 * Math.PI / 180);
             dy *= metresPerDegree;
         }

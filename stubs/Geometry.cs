@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using GSC;
 using NativeLayouts;
 
@@ -61,7 +60,7 @@ namespace GSC
     internal unsafe class ValueBag : ICloneable
     {
         internal Dictionary<string, object> Values = new Dictionary<string, object>();
-        private IntPtr textSlot;
+        private EngineText text = new EngineText();
 
         internal static ValueBag Of(void* p)
         {
@@ -81,14 +80,15 @@ namespace GSC
 
         internal sbyte* Text(string key)
         {
-            return GeometryState.Text(ref textSlot, Get<string>(key));
+            text.Text = Get<string>(key);
+            return text.Buffer;
         }
 
         public virtual object Clone()
         {
             ValueBag copy = (ValueBag)MemberwiseClone();
             copy.Values = new Dictionary<string, object>(Values);
-            copy.textSlot = IntPtr.Zero;
+            copy.text = new EngineText();
             return copy;
         }
     }
@@ -101,8 +101,7 @@ namespace GSC
         internal readonly GSGeometry.GeometryType Type;
         internal int Id = NextId();
         internal int CustomId;
-        internal string Name = "";
-        internal IntPtr NameText;
+        internal EngineText Name = new EngineText();
         internal IntPtr ExtrudeStyle;
         internal IntPtr CameraState;
         internal IntPtr Label;
@@ -134,8 +133,7 @@ namespace GSC
         {
             Values = new Dictionary<string, object>(other.Values);
             CustomId = other.CustomId;
-            Name = other.Name;
-            NameText = IntPtr.Zero;
+            Name = new EngineText { Text = other.Name.Text };
             ExtrudeStyle = other.ExtrudeStyle;
             CameraState = other.CameraState;
             Label = other.Label;
@@ -163,22 +161,7 @@ namespace GSC
                 NativeObjects.Free(move.Param);
             }
             MeshUVMoves.Clear();
-            NativeObjects.Free((void*)NameText);
-            NameText = IntPtr.Zero;
-        }
-
-        /// <summary>Hands out text as a 0-terminated UTF-8 copy that lives in slot until replaced.</summary>
-        internal static sbyte* Text(ref IntPtr slot, string text)
-        {
-            NativeObjects.Free((void*)slot);
-            byte[] bytes = Encoding.UTF8.GetBytes(text ?? "");
-            byte* p = (byte*)NativeObjects.Allocate((ulong)bytes.Length + 1);
-            for (int i = 0; i < bytes.Length; i++)
-            {
-                p[i] = bytes[i];
-            }
-            slot = (IntPtr)p;
-            return (sbyte*)p;
+            Name.Free();
         }
     }
 
@@ -288,7 +271,8 @@ namespace GSC
             return Math.Sqrt(dx * dx + dy * dy + dz * dz);
         }
 
-        private static GSPoint3d Lerp(GSPoint3d a, GSPoint3d b, double t)
+        /// <summary>The point a fraction t of the way from a to b.</summary>
+        internal static GSPoint3d Lerp(GSPoint3d a, GSPoint3d b, double t)
         {
             return new GSPoint3d(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
         }
@@ -474,7 +458,7 @@ namespace GSC
         internal uint GetID() { return (uint)State.Id; }
         internal int GetCustomID() { return State.CustomId; }
         internal void SetCustomID(int id) { State.CustomId = id; }
-        internal sbyte* GetName() { GeometryState s = State; return GeometryState.Text(ref s.NameText, s.Name); }
+        internal sbyte* GetName() { return State.Name.Buffer; }
         internal GSExtrudeStyle* GetExtrudeStyle() { return (GSExtrudeStyle*)State.ExtrudeStyle; }
         internal void SetExtrudeStyle(GSExtrudeStyle* style) { State.ExtrudeStyle = (IntPtr)style; }
         internal GSCameraState* GetCameraState() { return (GSCameraState*)State.CameraState; }
@@ -564,13 +548,6 @@ namespace GSC
                 move.Playing = playing;
             }
         }
-
-        /// <summary>Registers a new geometry's state at p: the in-place constructors' common part.</summary>
-        internal static T* Construct<T>(T* p, GeometryState state) where T : unmanaged
-        {
-            NativeObjects.Register(p, state);
-            return p;
-        }
     }
 
     internal unsafe partial struct GSGeoPoint3D
@@ -584,7 +561,7 @@ namespace GSC
         {
             fixed (GSGeoPoint3D* p = &this)
             {
-                return GSGeometry.Construct(p, new PointState(GSGeometry.GeometryType.Point3D));
+                return NativeObjects.Construct(p, new PointState(GSGeometry.GeometryType.Point3D));
             }
         }
 
@@ -607,7 +584,7 @@ namespace GSC
         {
             fixed (GSGeoPolyline3D* p = &this)
             {
-                return GSGeometry.Construct(p, new PartsState(GSGeometry.GeometryType.Polyline3D));
+                return NativeObjects.Construct(p, new PartsState(GSGeometry.GeometryType.Polyline3D));
             }
         }
 
@@ -633,7 +610,7 @@ namespace GSC
         {
             fixed (GSGeoPolygon3D* p = &this)
             {
-                return GSGeometry.Construct(p, new PartsState(GSGeometry.GeometryType.Polygon3D));
+                return NativeObjects.Construct(p, new PartsState(GSGeometry.GeometryType.Polygon3D));
             }
         }
 
@@ -654,7 +631,7 @@ namespace GSC
     /// <summary>The in-place constructors of the other kinds: each registers its kind's state.</summary>
     internal unsafe partial struct GSGeoMarker
     {
-        internal GSGeoMarker* Construct() { fixed (GSGeoMarker* p = &this) { return GSGeometry.Construct(p, new PointState(GSGeometry.GeometryType.Marker)); } }
+        internal GSGeoMarker* Construct() { fixed (GSGeoMarker* p = &this) { return NativeObjects.Construct(p, new PointState(GSGeometry.GeometryType.Marker)); } }
         internal sbyte* GetText() { return ValueBag.Of(Self()).Text("Text"); }
 
         private GSGeoMarker* Self() { fixed (GSGeoMarker* p = &this) { return p; } }
@@ -663,52 +640,52 @@ namespace GSC
 
     internal unsafe partial struct GSGeoMultiGeometry
     {
-        internal GSGeoMultiGeometry* Construct() { fixed (GSGeoMultiGeometry* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.MultiGeometry)); } }
+        internal GSGeoMultiGeometry* Construct() { fixed (GSGeoMultiGeometry* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.MultiGeometry)); } }
     }
 
     internal unsafe partial struct GSGeoRectangle
     {
-        internal GSGeoRectangle* Construct() { fixed (GSGeoRectangle* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Rectangle)); } }
+        internal GSGeoRectangle* Construct() { fixed (GSGeoRectangle* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.Rectangle)); } }
     }
 
     internal unsafe partial struct GSGeoPie
     {
-        internal GSGeoPie* Construct() { fixed (GSGeoPie* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Pie)); } }
+        internal GSGeoPie* Construct() { fixed (GSGeoPie* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.Pie)); } }
     }
 
     internal unsafe partial struct GSGeoEllipsePie
     {
-        internal GSGeoEllipsePie* Construct() { fixed (GSGeoEllipsePie* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipsePie)); } }
+        internal GSGeoEllipsePie* Construct() { fixed (GSGeoEllipsePie* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.EllipsePie)); } }
     }
 
     internal unsafe partial struct GSGeoGroundOverlay
     {
-        internal GSGeoGroundOverlay* Construct() { fixed (GSGeoGroundOverlay* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.GroundOverlay)); } }
+        internal GSGeoGroundOverlay* Construct() { fixed (GSGeoGroundOverlay* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.GroundOverlay)); } }
     }
 
     internal unsafe partial struct GSGeoScreenText
     {
-        internal GSGeoScreenText* Construct() { fixed (GSGeoScreenText* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.ScreenText)); } }
+        internal GSGeoScreenText* Construct() { fixed (GSGeoScreenText* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.ScreenText)); } }
     }
 
     internal unsafe partial struct GSGeoScreenImage
     {
-        internal GSGeoScreenImage* Construct() { fixed (GSGeoScreenImage* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.ScreenImage)); } }
+        internal GSGeoScreenImage* Construct() { fixed (GSGeoScreenImage* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.ScreenImage)); } }
     }
 
     internal unsafe partial struct GSGeoWater
     {
-        internal GSGeoWater* Construct() { fixed (GSGeoWater* p = &this) { return GSGeometry.Construct(p, new PartsState(GSGeometry.GeometryType.Water)); } }
+        internal GSGeoWater* Construct() { fixed (GSGeoWater* p = &this) { return NativeObjects.Construct(p, new PartsState(GSGeometry.GeometryType.Water)); } }
     }
 
     internal unsafe partial struct GSGeoPit
     {
-        internal GSGeoPit* Construct() { fixed (GSGeoPit* p = &this) { return GSGeometry.Construct(p, new PitState(GSGeometry.GeometryType.Pit)); } }
+        internal GSGeoPit* Construct() { fixed (GSGeoPit* p = &this) { return NativeObjects.Construct(p, new PitState(GSGeometry.GeometryType.Pit)); } }
     }
 
     internal unsafe partial struct GSGeoModel
     {
-        internal GSGeoModel* Construct() { fixed (GSGeoModel* p = &this) { return GSGeometry.Construct(p, new GeometryState(GSGeometry.GeometryType.Model)); } }
+        internal GSGeoModel* Construct() { fixed (GSGeoModel* p = &this) { return NativeObjects.Construct(p, new GeometryState(GSGeometry.GeometryType.Model)); } }
     }
 
     /// <summary>A pit holds its own polygon: a copy of the one it is given, copied again with the pit.</summary>

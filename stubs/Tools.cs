@@ -42,6 +42,12 @@ namespace GSC
             return new[] { r * Math.Cos(lat) * Math.Cos(lon), r * Math.Cos(lat) * Math.Sin(lon), r * Math.Sin(lat) };
         }
 
+        /// <summary>The segments between a list's neighbouring points, in order.</summary>
+        internal static IEnumerable<Tuple<GSPoint3d, GSPoint3d>> Segments(List<GSPoint3d> points)
+        {
+            return points.Zip(points.Skip(1), Tuple.Create);
+        }
+
         /// <summary>The straight distance through space.</summary>
         internal static double SpaceDistance(GSPoint3d a, GSPoint3d b, double radius, bool ignoreZ)
         {
@@ -105,7 +111,7 @@ namespace GSC
         /// <summary>The segments between the picked points, the last one being the current.</summary>
         internal IEnumerable<Tuple<GSPoint3d, GSPoint3d>> Segments
         {
-            get { return Points.Zip(Points.Skip(1), Tuple.Create); }
+            get { return GlobeMeasure.Segments(Points); }
         }
 
         internal Tuple<GSPoint3d, GSPoint3d> Current
@@ -257,35 +263,23 @@ namespace GSC
     internal sealed class Analysis3DState { }
 
     /// <summary>The rulers, track tools and analyses of a scene, each made the first time it is asked for.</summary>
-    internal sealed unsafe partial class GlobeState
-    {
-        internal GSRulerDistance* RulerDistance;
-        internal GSRulerArea* RulerArea;
-        internal GSRulerHeight* RulerHeight;
-        internal GSTrackPolylineTool* TrackPolylineTool;
-        internal GSTrackRectTool* TrackRectTool;
-        internal GSViewshedAnalysis* ViewshedAnalysis;
-        internal GSViewshed3DAnalysis* Viewshed3DAnalysis;
-        internal GSViewEnvelopeAnalysis* ViewEnvelopeAnalysis;
-    }
-
     internal unsafe partial struct GSGlobe
     {
-        internal GSRulerDistance* GetRulerDistance() { return Own(ref Scene.RulerDistance, new RulerDistanceState()); }
+        internal GSRulerDistance* GetRulerDistance() { return Own<GSRulerDistance>(() => new RulerDistanceState()); }
 
-        internal GSRulerArea* GetRulerArea() { return Own(ref Scene.RulerArea, new RulerAreaState()); }
+        internal GSRulerArea* GetRulerArea() { return Own<GSRulerArea>(() => new RulerAreaState()); }
 
-        internal GSRulerHeight* GetRulerHeight() { return Own(ref Scene.RulerHeight, new RulerHeightState()); }
+        internal GSRulerHeight* GetRulerHeight() { return Own<GSRulerHeight>(() => new RulerHeightState()); }
 
-        internal GSTrackPolylineTool* GetTrackPolylineTool() { return Own(ref Scene.TrackPolylineTool, new TrackPolylineToolState()); }
+        internal GSTrackPolylineTool* GetTrackPolylineTool() { return Own<GSTrackPolylineTool>(() => new TrackPolylineToolState()); }
 
-        internal GSTrackRectTool* GetTrackRectTool() { return Own(ref Scene.TrackRectTool, new TrackRectToolState()); }
+        internal GSTrackRectTool* GetTrackRectTool() { return Own<GSTrackRectTool>(() => new TrackRectToolState()); }
 
-        internal GSViewshedAnalysis* GetViewshedAnalysis() { return Own(ref Scene.ViewshedAnalysis, new ViewshedAnalysisState()); }
+        internal GSViewshedAnalysis* GetViewshedAnalysis() { return Own<GSViewshedAnalysis>(() => new ViewshedAnalysisState()); }
 
-        internal GSViewshed3DAnalysis* GetViewshed3DAnalysis() { return Own(ref Scene.Viewshed3DAnalysis, new Viewshed3DAnalysisState()); }
+        internal GSViewshed3DAnalysis* GetViewshed3DAnalysis() { return Own<GSViewshed3DAnalysis>(() => new Viewshed3DAnalysisState()); }
 
-        internal GSViewEnvelopeAnalysis* GetViewEnvelopeAnalysis() { return Own(ref Scene.ViewEnvelopeAnalysis, new ViewEnvelopeAnalysisState()); }
+        internal GSViewEnvelopeAnalysis* GetViewEnvelopeAnalysis() { return Own<GSViewEnvelopeAnalysis>(() => new ViewEnvelopeAnalysisState()); }
     }
 }
 
@@ -313,8 +307,7 @@ internal partial class Module1
     /// <summary>The 3D analysis' in-place constructor and destructor.</summary>
     internal static unsafe GS3DAnalysis* zkb(GS3DAnalysis* p)
     {
-        NativeObjects.Register(p, new Analysis3DState());
-        return p;
+        return NativeObjects.Construct(p, new Analysis3DState());
     }
 
     internal static unsafe void zka(GS3DAnalysis* p)
@@ -325,11 +318,6 @@ internal partial class Module1
     private static unsafe List<List<GSPoint3d>> LineParts(GSGeoPolyline3D* line)
     {
         return NativeObjects.Get<PartsState>(line).Parts;
-    }
-
-    private static IEnumerable<Tuple<GSPoint3d, GSPoint3d>> Segments(List<GSPoint3d> part)
-    {
-        return part.Zip(part.Skip(1), Tuple.Create);
     }
 
     /// <summary>Whether a segment of one line crosses or touches a segment of the other in x and y.</summary>
@@ -346,8 +334,8 @@ internal partial class Module1
                 || (d1 == 0 && within(t.Item1, t.Item2, s.Item1)) || (d2 == 0 && within(t.Item1, t.Item2, s.Item2))
                 || (d3 == 0 && within(s.Item1, s.Item2, t.Item1)) || (d4 == 0 && within(s.Item1, s.Item2, t.Item2));
         };
-        IEnumerable<Tuple<GSPoint3d, GSPoint3d>> first = LineParts(line1).SelectMany(Segments);
-        IEnumerable<Tuple<GSPoint3d, GSPoint3d>> second = LineParts(line2).SelectMany(Segments).ToList();
+        IEnumerable<Tuple<GSPoint3d, GSPoint3d>> first = LineParts(line1).SelectMany(GlobeMeasure.Segments);
+        IEnumerable<Tuple<GSPoint3d, GSPoint3d>> second = LineParts(line2).SelectMany(GlobeMeasure.Segments).ToList();
         return (byte)(first.Any(s => second.Any(t => cross(s, t))) ? 1 : 0);
     }
 
@@ -356,7 +344,7 @@ internal partial class Module1
     internal static unsafe double zjs(GS3DAnalysis* p, GSGeoPolyline3D* line, byte useSampleGap, double sampleGap)
     {
         NativeObjects.Get<Analysis3DState>(p);
-        return LineParts(line).SelectMany(Segments).Sum(s => GlobeMeasure.SphereDistance(s.Item1, s.Item2));
+        return LineParts(line).SelectMany(GlobeMeasure.Segments).Sum(s => GlobeMeasure.SphereDistance(s.Item1, s.Item2));
     }
 
     /// <summary>The piece of one part of the line from one distance along it to another (the
@@ -373,13 +361,13 @@ internal partial class Module1
         }
         List<GSPoint3d> piece = new List<GSPoint3d>();
         double walked = 0;
-        foreach (Tuple<GSPoint3d, GSPoint3d> s in Segments(parts[subIndex]))
+        foreach (Tuple<GSPoint3d, GSPoint3d> s in GlobeMeasure.Segments(parts[subIndex]))
         {
             double length = GlobeMeasure.SpaceDistance(s.Item1, s.Item2, radius, ignoreZ != 0);
             Func<double, GSPoint3d> at = d =>
             {
                 double t = length > 0 ? Math.Max(0, Math.Min(1, (d - walked) / length)) : 0;
-                return new GSPoint3d(s.Item1.x + (s.Item2.x - s.Item1.x) * t, s.Item1.y + (s.Item2.y - s.Item1.y) * t, s.Item1.z + (s.Item2.z - s.Item1.z) * t);
+                return PartsState.Lerp(s.Item1, s.Item2, t);
             };
             if (walked + length >= start && walked <= end)
             {
