@@ -238,8 +238,8 @@ namespace GSC
             {
                 return;
             }
-            FeatureDatasetState dataset = NativeObjects.Get<LayerState>(pLayer).Dataset == null ? null
-                : NativeObjects.Get<DatasetState>(NativeObjects.Get<LayerState>(pLayer).Dataset) as FeatureDatasetState;
+            GSDataset* pDataset = Layer(pLayer).Dataset;
+            FeatureDatasetState dataset = pDataset == null ? null : NativeObjects.Get<DatasetState>(pDataset) as FeatureDatasetState;
             if (dataset != null && dataset.Features.Remove((IntPtr)pFeature))
             {
                 NativeObjects.Get<FeatureState>(pFeature).Dataset = IntPtr.Zero;
