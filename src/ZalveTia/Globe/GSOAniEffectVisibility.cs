@@ -5,7 +5,8 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectVisibility : GSOAniEffect
     {
-        #region Constructors
+
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -26,10 +27,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectVisibility(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-
-        #region 构造函数
         /// <summary>
         /// 克隆可见性动画风格
         /// </summary>
@@ -68,7 +66,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectMove : GSOAniEffect
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -89,9 +87,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectMove(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆平移动画风格
         /// </summary>
@@ -107,7 +103,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectRot : GSOAniEffect
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -128,9 +124,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectRot(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆旋转动画风格
         /// </summary>
@@ -145,7 +139,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectScale : GSOAniEffect
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -166,9 +160,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectScale(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆缩放动画风格
         /// </summary>
@@ -183,7 +175,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectTimeChange : GSOAniEffect
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -204,9 +196,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectTimeChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆时间改变动画风格
         /// </summary>
@@ -239,7 +229,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectStyleChange : GSOAniEffect
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -260,9 +250,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectStyleChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆风格改变动画风格
         /// </summary>
@@ -338,7 +326,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectExtrudeStyleChange : GSOAniEffect
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -359,9 +347,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectExtrudeStyleChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆拉伸体风格改变动画风格
         /// </summary>
@@ -437,7 +423,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectLabelChange : GSOAniEffect
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -458,9 +444,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectLabelChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆标注改变动画风格
         /// </summary>
@@ -507,7 +491,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectRoute : GSOAniEffect
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -528,9 +512,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectRoute(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆沿航路飞行动画风格
         /// </summary>
@@ -575,7 +557,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectValueChange : GSOAniEffect
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -596,9 +578,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectValueChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆值改变动画风格
         /// </summary>
@@ -634,7 +614,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectLineGrow : GSOAniEffectValueChange
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -655,9 +635,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectLineGrow(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆线生长动画风格
         /// </summary>
@@ -740,7 +718,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectClipGrow : GSOAniEffectValueChange
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -761,9 +739,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectClipGrow(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆扇形增长(透明效果)动画风格
         /// </summary>
@@ -791,7 +767,7 @@ namespace ZalveTia.Globe
 
     public partial class GSOAniEffectOpaqueChange : GSOAniEffectValueChange
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -812,9 +788,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectOpaqueChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆不透明度动画风格
         /// </summary>
@@ -829,7 +803,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectTerrainExtrude : GSOAniEffectValueChange
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -850,9 +824,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectTerrainExtrude(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆地形拉伸动画风格
         /// </summary>
@@ -867,7 +839,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectCameraStateChange : GSOAniEffect
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -888,9 +860,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectCameraStateChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆相机状态改变动画风格
         /// </summary>
@@ -964,7 +934,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectPlay : GSOAniEffectValueChange
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -985,9 +955,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectPlay(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆播放动画风格
         /// </summary>
@@ -1003,7 +971,7 @@ namespace ZalveTia.Globe
     /// </summary>
     public partial class GSOAniEffectAudioVolumeChange : GSOAniEffectValueChange
     {
-        #region Constructors
+        #region 构造函数
         /// <summary>
         /// Makes and owns a new native effect.
         /// </summary>
@@ -1024,9 +992,7 @@ namespace ZalveTia.Globe
         internal unsafe GSOAniEffectAudioVolumeChange(GSC.GSAniEffect* pEffect, bool bDisposable) : base(pEffect, bDisposable)
         {
         }
-        #endregion
 
-        #region 构造函数
         /// <summary>
         /// 克隆声音音量改变动画风格
         /// </summary>
