@@ -4,6 +4,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
 using GSC;
 
 namespace GSC
@@ -11,7 +13,48 @@ namespace GSC
     internal enum GSELineType { }
     internal enum GSEExtrudeType { }
 
-    /// <summary>An engine string: its state is the text with its UTF-8 buffer.</summary>
+    /// <summary>
+    /// An engine string's text, with the NUL-terminated UTF-8 copy in unmanaged memory that the
+    /// engine hands out; the copy lives until the text changes or is freed.
+    /// </summary>
+    internal sealed unsafe class EngineText
+    {
+        private IntPtr buffer;
+        private string text = "";
+
+        internal string Text
+        {
+            get { return text; }
+            set
+            {
+                text = value ?? "";
+                Free();
+            }
+        }
+
+        /// <summary>Frees the copy that Buffer handed out.</summary>
+        internal void Free()
+        {
+            Marshal.FreeHGlobal(buffer);
+            buffer = IntPtr.Zero;
+        }
+
+        internal sbyte* Buffer
+        {
+            get
+            {
+                if (buffer == IntPtr.Zero)
+                {
+                    byte[] bytes = Encoding.UTF8.GetBytes(text + "\0");
+                    buffer = Marshal.AllocHGlobal(bytes.Length);
+                    Marshal.Copy(bytes, 0, buffer, bytes.Length);
+                }
+                return (sbyte*)buffer;
+            }
+        }
+    }
+
+    /// <summary>An engine string: its state is an EngineText.</summary>
     internal unsafe partial struct GSString
     {
         internal static GSString* Create(string text)
