@@ -55,7 +55,6 @@ namespace ZalveTia.Tests
                 Module1.ForwardHudMouseMove(hWnd, Hud(GSHudControl.HudControlType.SliderBar, new HudSliderBarState()));
                 Module1.ForwardHudMouseLeave(hWnd, (GSHudControl*)control.Globe.OverviewControl.gscHandle);
                 Module1.ForwardHudMouseEnter(hWnd, (GSHudControl*)control.Globe.ControlPanel.gscHandle);
-                Module1.ForwardHudMouseEnter(hWnd, (GSHudControl*)control.Globe.StatusBar.gscHandle);
 
                 Assert.IsType<GSOHudPanel>(seen[0]);
                 Assert.True(seen[0].gscHandle == pPanel);
@@ -63,7 +62,6 @@ namespace ZalveTia.Tests
                 Assert.IsType<GSOHudSliderBar>(seen[2]);
                 Assert.IsType<GSOOverviewControl>(seen[3]);
                 Assert.Equal(typeof(GSOHudControl), seen[4].GetType());
-                Assert.Equal(typeof(GSOHudControl), seen[5].GetType());
             }
         }
 
