@@ -54,8 +54,10 @@ namespace ZalveTia.Tests
             Assert.Equal(1, GSOFeatureToolkit.ButtjointPipeline(line, near, false, true, 0.1));
             Assert.Equal(3, NativeObjects.Get<PartsState>(near.gscHandle).Parts[0][1].x);
 
-            GSOGeometry east = Line(GSGeometry.GeometryType.Polyline3D, 0.0001, 0, 1, 0);
-            Assert.Equal(1, GSOFeatureToolkit.ButtjointPipeline(Line(GSGeometry.GeometryType.Polyline3D, 0, 0, 0, 1), east, true, true, 12));
+            // In lat/lon the nearest ends lie 11 m apart, though only 0.0001 in plain units.
+            GSOGeometry north = Line(GSGeometry.GeometryType.Polyline3D, 0, 0, 0, 1), east = Line(GSGeometry.GeometryType.Polyline3D, 0.0001, 0, 1, 0);
+            Assert.Equal(0, GSOFeatureToolkit.ButtjointPipeline(north, east, true, true, 10));
+            Assert.Equal(1, GSOFeatureToolkit.ButtjointPipeline(north, east, true, true, 12));
         }
 
         [Fact]
