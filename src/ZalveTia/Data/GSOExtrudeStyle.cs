@@ -25,6 +25,13 @@ namespace ZalveTia.Data
 			}
 		}
 		/// <summary>
+		/// Leaves the handle null.
+		/// </summary>
+		public GSOExtrudeStyle()
+		{
+		}
+
+		/// <summary>
 		/// bClone nonzero makes an owned copy of the native extrude style; zero borrows it.
 		/// </summary>
 		internal unsafe GSOExtrudeStyle(GSC.GSExtrudeStyle* pExtrudeStyle, byte bClone)

@@ -26,6 +26,13 @@ namespace ZalveTia.Data
 		unsafe private protected GSC.GSFeature* m_pFeature;
 
 		/// <summary>
+		/// Leaves the handle null.
+		/// </summary>
+		public GSOFeature()
+		{
+		}
+
+		/// <summary>
 		/// A borrowed feature gets one more reference, which Dispose gives back; a cloned one is a
 		/// new feature.
 		/// </summary>

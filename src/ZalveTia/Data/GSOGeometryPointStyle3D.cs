@@ -5,6 +5,13 @@ namespace ZalveTia.Data
     /// </summary>
     public class GSOGeometryPointStyle3D : GSOPointStyle3D
     {
+        /// <summary>
+        /// Leaves the handle null.
+        /// </summary>
+        public GSOGeometryPointStyle3D()
+        {
+        }
+
         public unsafe GSOGeometryPointStyle3D(GSOGeometryPointStyle3D style3D)
         {
             Attach(style3D.m_pStyle, true);

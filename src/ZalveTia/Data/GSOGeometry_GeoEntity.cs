@@ -225,6 +225,13 @@ namespace ZalveTia.Data
 
 
         /// <summary>
+        /// Leaves the handle null.
+        /// </summary>
+        public GSOGeoEntity()
+        {
+        }
+
+        /// <summary>
         /// Each subclass overrides Clone with its own copy constructor so the clone keeps the
         /// runtime type; without the override a clone would come back as the base type.
         /// </summary>
@@ -246,6 +253,13 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoGroupEntity : GSOGeoEntity
     {
+        /// <summary>
+        /// Leaves the handle null.
+        /// </summary>
+        public GSOGeoGroupEntity()
+        {
+        }
+
         internal unsafe GSOGeoGroupEntity(GSOGeoGroupEntity geometry)
             : this((GSC.GSGeoGroupEntity*)geometry.m_pGeometry, true)
         {

@@ -4,6 +4,13 @@ namespace ZalveTia.Data
 {
     public partial class GSOGeoFX : GSOGeoEntity
     {
+        /// <summary>
+        /// Leaves the handle null.
+        /// </summary>
+        public GSOGeoFX()
+        {
+        }
+
         internal unsafe GSOGeoFX(GSOGeoFX geometry)
             : this((GSC.GSGeoFX*)geometry.m_pGeometry, true)
         {

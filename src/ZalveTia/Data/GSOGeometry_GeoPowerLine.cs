@@ -94,6 +94,13 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoLinkLine : GSOGeoEntity
     {
+        /// <summary>
+        /// Leaves the handle null.
+        /// </summary>
+        public GSOGeoLinkLine()
+        {
+        }
+
         internal unsafe GSOGeoLinkLine(GSOGeoLinkLine geometry)
             : this((GSC.GSGeoLinkLine*)geometry.m_pGeometry, true)
         {

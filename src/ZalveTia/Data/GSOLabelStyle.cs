@@ -27,6 +27,13 @@ namespace ZalveTia.Data
 		}
 
 		/// <summary>
+		/// Leaves the handle null.
+		/// </summary>
+		public GSOLabelStyle()
+		{
+		}
+
+		/// <summary>
 		/// bClone nonzero makes an owned deep copy; zero borrows pLabelStyle, and then
 		/// Dispose(true) throws instead of freeing it.
 		/// </summary>

@@ -9,9 +9,9 @@ namespace ZalveTia.Data
 	public partial class GSOLineStyle3D : GSOStyle3D
 	{
 		/// <summary>
-		/// For the derived styles, which attach their native style themselves.
+		/// Leaves the style null; the derived styles attach their native style themselves.
 		/// </summary>
-		private protected GSOLineStyle3D()
+		public GSOLineStyle3D()
 		{
 		}
 		public unsafe GSOLineStyle3D(GSOLineStyle3D style3D)

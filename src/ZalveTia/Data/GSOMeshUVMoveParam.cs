@@ -26,6 +26,13 @@ namespace ZalveTia.Data
 			}
 		}
 		/// <summary>
+		/// Leaves the handle null.
+		/// </summary>
+		public GSOMeshUVMoveParam()
+		{
+		}
+
+		/// <summary>
 		/// bClone nonzero copies the parameter block into one this wrapper owns; zero borrows it.
 		/// </summary>
 		internal unsafe GSOMeshUVMoveParam(GSC.GSSMeshUVMoveParam* pMeshUVMoveParam, byte bClone)

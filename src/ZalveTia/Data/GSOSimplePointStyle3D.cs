@@ -8,6 +8,13 @@ namespace ZalveTia.Data
     public partial class GSOSimplePointStyle3D : GSOPointStyle3D
     {
         /// <summary>
+        /// Leaves the handle null.
+        /// </summary>
+        public GSOSimplePointStyle3D()
+        {
+        }
+
+        /// <summary>
         /// 深拷贝构造方法，新对象拥有自己的原生样式
         /// </summary>
         public unsafe GSOSimplePointStyle3D(GSOSimplePointStyle3D style3D)

@@ -25,6 +25,13 @@ namespace ZalveTia.Data
 			}
 		}
 		/// <summary>
+		/// Leaves the handle null.
+		/// </summary>
+		public GSOTextureParam()
+		{
+		}
+
+		/// <summary>
 		/// With bCloned true the native parameters are copied and owned; with false they are
 		/// borrowed from their owner.
 		/// </summary>

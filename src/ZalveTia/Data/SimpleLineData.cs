@@ -9,9 +9,9 @@ namespace ZalveTia.Data
     public partial class GSOIconPointStyle3D : GSOPointStyle3D
     {
         /// <summary>
-        /// For the marker style, which attaches its native style itself.
+        /// Leaves the style null; the marker style attaches its native style itself.
         /// </summary>
-        private protected GSOIconPointStyle3D()
+        public GSOIconPointStyle3D()
         {
         }
 

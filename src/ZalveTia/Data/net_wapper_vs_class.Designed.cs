@@ -297,6 +297,13 @@ namespace ZalveTia.Data
     /// <summary>可绑定模型的3维对象的样式[分放样风格]</summary>
     public partial class GSOEntityStyle3D : GSOStyle3D
     {
+        /// <summary>
+        /// Leaves the handle null.
+        /// </summary>
+        public GSOEntityStyle3D()
+        {
+        }
+
         /// <summary> Copy construction: the copy owns its own native style </summary>
         public unsafe GSOEntityStyle3D(GSOEntityStyle3D style3D)
         {
@@ -650,8 +657,8 @@ namespace ZalveTia.Data
     /// <summary>Polygon object the style of 3D and 3D Line style using All Anti-weiqu tessellation algorithm.</summary>
     public partial class GSOPolygonStyle3D : GSOStyle3D
     {
-        /// <summary> For the derived polygon styles, which attach their native style themselves </summary>
-        private protected GSOPolygonStyle3D()
+        /// <summary> Leaves the style null; the derived polygon styles attach their native style themselves </summary>
+        public GSOPolygonStyle3D()
         {
         }
 

@@ -19,6 +19,13 @@ namespace ZalveTia.Globe
         internal unsafe HWND__* m_hWnd;
 
         /// <summary>
+        /// Leaves the handle null.
+        /// </summary>
+        public GSOPlane3DScene()
+        {
+        }
+
+        /// <summary>
         /// Creates the plane window and its scene for a window handle, and registers the window
         /// with the engine's window manager, from which DestoryScene removes it.
         /// </summary>
