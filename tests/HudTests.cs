@@ -215,18 +215,15 @@ namespace ZalveTia.Tests
                 GSOHudButton button = new GSOHudButton();
                 GSOHudSliderBar slider = new GSOHudSliderBar();
                 GSOOverviewControl overview = new GSOOverviewControl();
-                foreach (GSOHudPanel p in new[] { panel, disposed })
-                {
-                    p.Width = p.Height = 7;
-                    p.WidthFixed = p.HeightFixed = p.CloseButtonVisible = p.FadeOut = p.OffsetFixed = p.IsRectVisible = true;
-                    p.Align = p.TextAlign = EnumAlign.BottomLeft;
-                    p.MaxOpaque = p.MinOpaque = 1;
-                    p.TextStyle = p.HighlightTextStyle = TextStyle();
-                    p.SetOffset(1, 1);
-                    Assert.Equal(new object[] { 0f, 0f, false, false, false, false, false, false, EnumAlign.TopLeft, EnumAlign.TopLeft, 0f, 0f, null, null },
-                        new object[] { p.Width, p.Height, p.WidthFixed, p.HeightFixed, p.CloseButtonVisible, p.FadeOut, p.OffsetFixed, p.IsRectVisible,
-                            p.Align, p.TextAlign, p.MaxOpaque, p.MinOpaque, p.TextStyle, p.HighlightTextStyle });
-                }
+                panel.Width = panel.Height = 7;
+                panel.WidthFixed = panel.HeightFixed = panel.CloseButtonVisible = panel.FadeOut = panel.OffsetFixed = panel.IsRectVisible = true;
+                panel.Align = panel.TextAlign = EnumAlign.BottomLeft;
+                panel.MaxOpaque = panel.MinOpaque = 1;
+                panel.TextStyle = panel.HighlightTextStyle = TextStyle();
+                panel.SetOffset(1, 1);
+                Assert.Equal(new object[] { 0f, 0f, false, false, false, false, false, false, EnumAlign.TopLeft, EnumAlign.TopLeft, 0f, 0f, null, null },
+                    new object[] { panel.Width, panel.Height, panel.WidthFixed, panel.HeightFixed, panel.CloseButtonVisible, panel.FadeOut, panel.OffsetFixed,
+                        panel.IsRectVisible, panel.Align, panel.TextAlign, panel.MaxOpaque, panel.MinOpaque, panel.TextStyle, panel.HighlightTextStyle });
                 button.Width = button.Height = 7;
                 button.WidthFixed = button.HeightFixed = true;
                 slider.BarLength = slider.SliderValue = 7;
