@@ -32,11 +32,13 @@ internal partial class Module1
     /// <summary>Destroys an engine string in place.</summary>
     internal static unsafe void zja(GSString* p0)
     {
+        NativeObjects.Get<EngineText>(p0).Free();
         NativeObjects.Drop(p0);
     }
 
     internal static unsafe void DestroyString(GSString* p0)
     {
+        NativeObjects.Get<EngineText>(p0).Free();
         NativeObjects.Drop(p0);
     }
 
