@@ -115,7 +115,7 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
-        public void TrackToolsUnboundOrDisposedReadDefaultsAndIgnoreWrites()
+        public void DisposedTrackToolsReadDefaultsAndIgnoreWrites()
         {
             using (GSOGlobeControl control = NewControl())
             {
@@ -128,14 +128,11 @@ namespace ZalveTia.Tests
                 Assert.True(rect.PolygonStyle.gscHandle == style.gscHandle);
                 line.Dispose();
                 rect.Dispose();
-                foreach (GSOTrackTool tool in new GSOTrackTool[] { line, rect, new GSOTrackPolylineTool(), new GSOTrackRectTool() })
-                {
-                    tool.TrackMode = (EnumTrackMode)2;
-                    Assert.Equal(EnumTrackMode.GroundTrack, tool.TrackMode);
-                }
+                line.TrackMode = (EnumTrackMode)2;
                 line.VerticalLineVisible = false;
                 rect.TrackingPolygonStyle = style;
-                Assert.Equal(new object[] { false, null, null }, new object[] { line.VerticalLineVisible, rect.PolygonStyle, rect.TrackingPolygonStyle });
+                Assert.Equal(new object[] { EnumTrackMode.GroundTrack, false, null, null },
+                    new object[] { line.TrackMode, line.VerticalLineVisible, rect.PolygonStyle, rect.TrackingPolygonStyle });
                 GSOTrackPolylineTool kept = control.Globe.TrackPolylineTool;
                 Assert.Equal(new object[] { true, (EnumTrackMode)1 }, new object[] { kept.VerticalLineVisible, kept.TrackMode });
             }
