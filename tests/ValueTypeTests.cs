@@ -51,5 +51,45 @@ namespace ZalveTia.Tests
                 Environment.MaxEqualZeroPrecision = Environment.DefaultMaxEqualZeroPrecision;
             }
         }
+
+        [Fact]
+        public void PointsRoundHalvesToEvenFloorCeilAndOffsetEachAxis()
+        {
+            Assert.Equal(new GSOPoint2d(2, 4), GSOPoint2d.Round(new GSOPoint2d(2.5, 3.5)));
+            Assert.Equal(new GSOPoint2d(-2, 1), GSOPoint2d.Floor(new GSOPoint2d(-1.5, 1.9)));
+            Assert.Equal(new GSOPoint2d(-1, 2), GSOPoint2d.Ceiling(new GSOPoint2d(-1.5, 1.1)));
+            Assert.Equal(new GSOPoint3d(0, 2, 2), GSOPoint3d.Round(new GSOPoint3d(0.5, 1.5, 2.5)));
+            Assert.Equal(new GSOPoint3d(0, 1, -3), GSOPoint3d.Floor(new GSOPoint3d(0.5, 1.5, -2.5)));
+            Assert.Equal(new GSOPoint3d(1, 2, -2), GSOPoint3d.Ceiling(new GSOPoint3d(0.5, 1.5, -2.5)));
+
+            GSOPoint2d p = new GSOPoint2d(1, 2);
+            p.Offset(0.5, -1);
+            Assert.Equal(new GSOPoint2d(1.5, 1), p);
+            GSOPoint3d q = new GSOPoint3d(1, 2, 3);
+            q.Offset(1, 1, -3);
+            Assert.Equal(new GSOPoint3d(2, 3, 0), q);
+        }
+
+        [Fact]
+        public void PointEqualityUsesTighterToleranceForXYThanForZ()
+        {
+            Assert.True(new GSOPoint3d(0, 0, 5E-11) == GSOPoint3d.Zero);
+            Assert.True(new GSOPoint3d(5E-11, 0, 0) != GSOPoint3d.Zero);
+            Assert.True(new GSOPoint2d(1, 1) != new GSOPoint2d(1, 1.0000001));
+            Assert.False(new GSOPoint2d(0, 0).Equals(new GSOPoint3d(0, 0, 0)));
+            Assert.False(new GSOPoint2d(0, 0).Equals(null));
+        }
+
+        [Fact]
+        public void PointEmptyIsASentinelApartFromZero()
+        {
+            Assert.True(GSOPoint2d.Empty.IsEmpty());
+            Assert.False(GSOPoint2d.Empty.IsZero());
+            Assert.True(default(GSOPoint2d).IsZero());
+            Assert.False(default(GSOPoint2d).IsEmpty());
+            Assert.True(GSOPoint3d.Empty.IsEmpty());
+            Assert.True(new GSOPoint3d(0, 0, 5E-11).IsZero());
+            Assert.False(new GSOPoint3d(1E-15, 0, 0).IsZero());
+        }
     }
 }
