@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using GSC;
 using ZalveTia.Data;
@@ -380,6 +381,20 @@ namespace ZalveTia.Tests
             points.Clear();
             GSOPoint3ds clone = points.Clone();
             Assert.Empty(Xs(clone));
+        }
+
+        [Fact]
+        public void ConverterPacksColoursAndReadsBoxesAndAlignments()
+        {
+            Color colour = Color.FromArgb(10, 20, 30, 40);
+            uint packed = GSOConverter.ToGSColor(colour);
+            Assert.Equal(0x0A141E28u, packed);
+            Assert.Equal(colour, GSOConverter.ToColor(packed));
+
+            GSGeoBBox box = new GSGeoBBox { rect = new GSRect2d { left = 1, top = 4, right = 3, bottom = 2 }, minHeight = -5, maxHeight = 9 };
+            Assert.Equal(new GSOGeoBBox(new GSORect2d(1, 4, 3, 2), -5, 9), GSOConverter.ToGeoBBox(&box));
+
+            Assert.Equal(EnumAlign.TopLeft, GSOConverter.ToTextAlignment(GSOConverter.ToGSTextAlignment(EnumAlign.TopLeft)));
         }
     }
 }
