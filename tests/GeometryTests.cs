@@ -123,6 +123,20 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
+        public void PolylinePartsAreReadAndSetPartByPart()
+        {
+            GSOGeoPolyline3D line = FromEngine<GSOGeoPolyline3D>(GSGeometry.GeometryType.Polyline3D,
+                new[] { P(0, 0), P(1, 0) }, new[] { P(2, 2, 1), P(3, 2, 1) }, new[] { P(9, 9) });
+            Assert.Equal(new[] { 0.0, 1, 2, 3, 9 }, Enumerable.Range(0, 3).SelectMany(i => line.GetPart(i)).Select(p => p.X));
+            Assert.Equal(new GSOPoint3d(2, 2, 1), line.GetPart(1)[0]);
+            Assert.True(line.SetPart(1, new List<GSOPoint3d> { new GSOPoint3d(4, 4, 4) }));
+            Assert.Equal(new[] { new GSOPoint3d(4, 4, 4) }, line.GetPart(1));
+            Assert.Equal(2, line.PartCount);
+            Assert.False(line.SetPart(7, new List<GSOPoint3d> { new GSOPoint3d(5, 5, 5) }));
+            Assert.Equal(new[] { new GSOPoint3d(5, 5, 5) }, line.GetPart(1));
+        }
+
+        [Fact]
         public void PolylineRemovesRedundantPointsWithinTolerances()
         {
             GSPoint3d[] points = { P(0, 0, 0), P(0.1, 0, 0), P(0.2, 0, 5), P(3, 0, 5) };

@@ -64,6 +64,25 @@ namespace ZalveTia.Data
 		}
 
 		/// <summary>
+		/// Sets the points of a part, as GetPart reads them; the rules of SetPartToInner apply.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SetPart(int index, List<GSOPoint3d> points)
+		{
+			GSPoint3d[] pointArray = new GSPoint3d[points.Count];
+			for (int i = 0; i < pointArray.Length; i++)
+			{
+				pointArray[i].x = points[i].X;
+				pointArray[i].y = points[i].Y;
+				pointArray[i].z = points[i].Z;
+			}
+			fixed (GSPoint3d* pPoints = pointArray)
+			{
+				return this.SetPartToInner(index, pPoints, pointArray.Length);
+			}
+		}
+
+		/// <summary>
 		/// The index is clamped into range: -3 becomes 0, and 7 becomes the last part when there
 		/// are 3 parts. After a successful SetPart, the part following it is removed, and the call
 		/// succeeds only when that removal returns 1.
@@ -92,7 +111,7 @@ namespace ZalveTia.Data
 			return false;
 		}
 
-		internal unsafe List<GSOPoint3d> GetPart(int index)
+		public unsafe List<GSOPoint3d> GetPart(int index)
 		{
 			if (this.m_pGeometry == null)
 			{
