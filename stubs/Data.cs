@@ -193,6 +193,16 @@ namespace GSC
             return NativeObjects.Construct(p, new DataManagerState());
         }
 
+        /// <summary>Puts a data source into the manager's list once.</summary>
+        internal static void GSDataManager_AddDataSource(GSDataManager* p, GSDataSource* pDataSource)
+        {
+            List<IntPtr> sources = NativeObjects.Get<DataManagerState>(p).DataSources;
+            if (!sources.Contains((IntPtr)pDataSource))
+            {
+                sources.Add((IntPtr)pDataSource);
+            }
+        }
+
         internal static void GSDataManager_Destruct(GSDataManager* p)
         {
             NativeObjects.Drop(p);
@@ -327,11 +337,7 @@ internal partial class Module1
         {
             return null;
         }
-        List<IntPtr> opened = NativeObjects.Get<DataManagerState>(p).DataSources;
-        if (!opened.Contains(pDataSource))
-        {
-            opened.Add(pDataSource);
-        }
+        GSCNative.GSDataManager_AddDataSource(p, (GSDataSource*)pDataSource);
         return (GSDataSource*)pDataSource;
     }
 

@@ -392,6 +392,12 @@ namespace GSC
             }
             return area;
         }
+
+        /// <summary>The sum of the parts' plane lengths, each ring closed.</summary>
+        internal double Perimeter()
+        {
+            return Parts.Sum(part => Enumerable.Range(0, part.Count).Sum(i => Distance(part[i], part[(i + 1) % part.Count], true)));
+        }
     }
 
     internal unsafe partial struct GSGeometry
@@ -615,6 +621,7 @@ namespace GSC
         }
 
         internal double GetArea() { return State.Area(); }
+        internal double GetPerimeter() { return State.Perimeter(); }
         internal int RemovePart(int index) { return State.RemovePart(index); }
         internal byte Reverse() { return (byte)State.Reverse(); }
         internal void SmoothToSpline(byte ignoreZ) { State.SmoothToSpline(ignoreZ != 0); }

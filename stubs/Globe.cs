@@ -58,6 +58,8 @@ namespace GSC
         internal bool Visible, Selectable, Editable, Collidable, OnlyShowMostNearRange;
         internal float Opaque;
         internal GSStyle* Style, HighLightStyle;
+        internal int StyleID;
+        internal GSExtrudeStyle* ExtrudeStyle;
         internal int BeginLevel, EndLevel;
         internal readonly List<IntPtr> FlattenPolygon3Ds = new List<IntPtr>();
     }
@@ -265,6 +267,10 @@ namespace GSC
         internal static GSDataset* GSLayer_GetDataset(GSLayer* p) { return Layer(p).Dataset; }
         internal static GSStyle* GSLayer_GetStyle(GSLayer* p) { return Layer(p).Style; }
         internal static void GSLayer_SetStyle(GSLayer* p, GSStyle* value) { Layer(p).Style = value; }
+        internal static int GSLayer_GetStyleID(GSLayer* p) { return Layer(p).StyleID; }
+        internal static void GSLayer_SetStyleID(GSLayer* p, int value) { Layer(p).StyleID = value; }
+        internal static GSExtrudeStyle* GSLayer_GetExtrudeStyle(GSLayer* p) { return Layer(p).ExtrudeStyle; }
+        internal static void GSLayer_SetExtrudeStyle(GSLayer* p, GSExtrudeStyle* value) { Layer(p).ExtrudeStyle = value; }
         internal static GSStyle* GSLayer_GetHighLightStyle(GSLayer* p) { return Layer(p).HighLightStyle; }
         internal static void GSLayer_SetHighLightStyle(GSLayer* p, GSStyle* value) { Layer(p).HighLightStyle = value; }
         internal static void GSLayer_SetHighLightStyle_2(GSLayer* p, GSStyle* value) { Layer(p).HighLightStyle = value; }

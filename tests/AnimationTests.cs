@@ -226,6 +226,8 @@ namespace ZalveTia.Tests
             using (GSOAniSun sun = new GSOAniSun())
             using (GSOAniObjTimeLine line = new GSOAniObjTimeLine())
             {
+                Assert.Null(group.GetHead());
+                Assert.Null(group.GetTail());
                 group.Add(sun);
                 group.InsertAt(3, sun);
                 Assert.Equal(1, group.Length);
@@ -235,7 +237,7 @@ namespace ZalveTia.Tests
                 Assert.Throws<NullReferenceException>(() => group.Add(null));
 
                 Assert.Null(line.GetKeyFrameAt(0));
-                Assert.NotNull(line.GetTailKeyFrame());
+                Assert.Null(line.GetTailKeyFrame());
                 Assert.False(line.RemoveKeyFrameAt(0));
                 Assert.False(line.RemoveTailKeyFrame());
                 Assert.Equal(1, group.Length);

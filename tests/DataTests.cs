@@ -118,6 +118,22 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
+        public void SourceAddedToAnotherManagerIsCountedOnce()
+        {
+            string db = NewName();
+            using (GSODataManager manager = new GSODataManager())
+            using (GSODataManager other = new GSODataManager())
+            {
+                GSODataSource source = manager.CreateOracleDataSource("h", "1521", db, "u", "p");
+                other.AddDataSource(source);
+                other.AddDataSource(source);
+                Assert.Equal(1, other.DataSourceCount);
+                Assert.True(other.OpenOracleDataSource("h", "1521", db, "u", "p").gscHandle == source.gscHandle);
+                Assert.Equal(1, other.DataSourceCount);
+            }
+        }
+
+        [Fact]
         public void DataSourceHoldsDatasets()
         {
             using (GSODataManager manager = new GSODataManager())

@@ -173,11 +173,12 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
-        public void PolygonAreaAndEdits()
+        public void PolygonAreaPerimeterAndEdits()
         {
             GSOGeoPolygon3D polygon = FromEngine<GSOGeoPolygon3D>(GSGeometry.GeometryType.Polygon3D,
                 new[] { P(0, 0), P(4, 0), P(4, 3), P(0, 3) }, new[] { P(10, 10), P(11, 10), P(11, 11) });
             Assert.Equal(12.5, polygon.Area);
+            Assert.Equal(16 + System.Math.Sqrt(2), polygon.Perimeter, 9);
             Assert.True(polygon.Reverse());
             Assert.Equal(new[] { 3.0, 0 }, new[] { Part(polygon, 0)[0].y, Part(polygon, 0)[3].y });
             Assert.True(polygon.RemovePart(1));
@@ -406,7 +407,8 @@ namespace ZalveTia.Tests
             Assert.Equal(colour, GSOConverter.ToColor(packed));
 
             GSGeoBBox box = new GSGeoBBox { rect = new GSRect2d { left = 1, top = 4, right = 3, bottom = 2 }, minHeight = -5, maxHeight = 9 };
-            Assert.Equal(new GSOGeoBBox(new GSORect2d(1, 4, 3, 2), -5, 9), GSOConverter.ToGeoBBox(&box));
+            GSOGeoBBox read = GSOConverter.ToGeoBBox(&box);
+            Assert.Equal(new[] { 1, 4, 3, 2, -5, 9.0 }, new[] { read.Rect.Left, read.Rect.Top, read.Rect.Right, read.Rect.Bottom, read.MinHeight, read.MaxHeight });
 
             Assert.Equal(EnumAlign.TopLeft, GSOConverter.ToTextAlignment(GSOConverter.ToGSTextAlignment(EnumAlign.TopLeft)));
         }

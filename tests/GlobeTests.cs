@@ -143,12 +143,17 @@ namespace ZalveTia.Tests
                 GSOStyle style = GSOStyle.CreateManagedInstance((GSStyle*)NativeObjects.Create<GSStyle>(new SimpleLineStyle3DState()));
                 layer.Style = style;
                 layer.HighLightStyle = style;
+                layer.StyleID = 5;
+                GSOExtrudeStyle extrude = new GSOExtrudeStyle(NativeObjects.Create<GSExtrudeStyle>(new ExtrudeStyleState()), 0);
+                extrude.ExtrudeValue = 30;
+                layer.ExtrudeStyle = extrude;
 
                 GSOLayer again = control.Globe.Layers[0];
                 Assert.True(again.Visible && again.Editable && !again.Selectable && !again.Collidable);
                 Assert.Equal(80, again.Opaque, 4);
                 Assert.True(again.Style.gscHandle == style.gscHandle);
                 Assert.True(again.HighLightStyle.gscHandle == style.gscHandle);
+                Assert.Equal((5, 30.0), (again.StyleID, again.ExtrudeStyle.ExtrudeValue));
                 layer.Style = null;
                 Assert.Null(again.Style);
                 Assert.Equal(0, again.GetAllFeatures(true).Length);

@@ -179,8 +179,8 @@ namespace ZalveTia.Tests
                 panel.MaxOpaque = 150;
                 panel.MinOpaque = -5;
                 Assert.Equal((100, 0), (panel.MaxOpaque, panel.MinOpaque));
-                _GSHudControl.SetMaxOpaque((GSHudControl*)panel.gscHandle, 0.505f);
-                Assert.Equal(50, panel.MaxOpaque);
+                panel.MaxOpaque = 29;
+                Assert.Equal(29, panel.MaxOpaque);
             }
         }
 

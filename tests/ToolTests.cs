@@ -109,7 +109,7 @@ namespace ZalveTia.Tests
                 Module1.ForwardTrackRectEnd(control.Handle.ToInt64(), (GSGeoPolygon3D*)polygon.gscHandle, rect, P(1, 4), P(3, 2, 7));
 
                 Assert.Equal(polygon.ID, ended.Polygon.ID);
-                Assert.Equal(new GSORect2d(1, 4, 3, 2), ended.Rect);
+                Assert.Equal(new[] { 1, 4, 3, 2.0 }, new[] { ended.Rect.Left, ended.Rect.Top, ended.Rect.Right, ended.Rect.Bottom });
                 Assert.Equal(new[] { 1, 4, 0, 3, 2, 7.0 }, new[] { ended.StartPos.X, ended.StartPos.Y, ended.StartPos.Z, ended.EndPos.X, ended.EndPos.Y, ended.EndPos.Z });
             }
         }

@@ -18,5 +18,11 @@ namespace ZalveTia.Data
             m_minHeight = minHeight;
             m_maxHeight = maxHeight;
         }
+
+        public GSORect2d Rect { get { return m_rect; } }
+
+        public double MinHeight { get { return m_minHeight; } }
+
+        public double MaxHeight { get { return m_maxHeight; } }
     }
 }

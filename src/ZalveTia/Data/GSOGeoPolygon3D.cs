@@ -18,13 +18,14 @@ namespace ZalveTia.Data
 			}
 		}
 
-		/// <summary>
-		/// Always returns 0; nothing native is consulted.
-		/// </summary>
-		public double Perimeter
+		public unsafe double Perimeter
 		{
 			get
 			{
+				if (this.m_pGeometry != null)
+				{
+					return ((GSGeoPolygon3D*)this.m_pGeometry)->GetPerimeter();
+				}
 				return 0;
 			}
 		}

@@ -20,5 +20,13 @@ namespace ZalveTia.Data
             m_right = right;
             m_bottom = bottom;
         }
+
+        public double Left { get { return m_left; } }
+
+        public double Top { get { return m_top; } }
+
+        public double Right { get { return m_right; } }
+
+        public double Bottom { get { return m_bottom; } }
     }
 }

@@ -162,11 +162,10 @@ namespace ZalveTia.Engine
             GSCNative.GSDataSourceCnn_SetDatabase(connection.gscHandle, strServer, strPort, strType, strDataBase, strUser, strPassword);
             return connection;
         }
-        /// <summary>
-        /// The body is empty, so this call has no effect.
-        /// </summary>
         public void AddDataSource(GSODataSource dataspace)
         {
+            if (m_pDataManager != null && dataspace != null && dataspace.gscHandle != null)
+                GSCNative.GSDataManager_AddDataSource(m_pDataManager, dataspace.gscHandle);
         }
         #region IDisposable Members
 

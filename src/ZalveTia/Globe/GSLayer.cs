@@ -254,11 +254,21 @@ namespace ZalveTia.Globe
 		/// <summary>
 		/// 图层样式ID
 		/// </summary>
-		public int StyleID
+		unsafe public int StyleID
 		{
-			// This property always reads 0 and ignores writes.
-			get { return 0; }
-			set { }
+			get
+			{
+				if (m_pLayer != null)
+					return GSCNative.GSLayer_GetStyleID(m_pLayer);
+
+				return 0;
+			}
+
+			set
+			{
+				if (m_pLayer != null)
+					GSCNative.GSLayer_SetStyleID(m_pLayer, value);
+			}
 		}
 
 		/// <summary>
@@ -295,11 +305,30 @@ namespace ZalveTia.Globe
 		/// <summary>
 		/// 图层拉伸样式
 		/// </summary>
-		public GSOExtrudeStyle ExtrudeStyle
+		unsafe public GSOExtrudeStyle ExtrudeStyle
 		{
-			// This property always reads null and ignores writes.
-			get { return null; }
-			set { }
+			get
+			{
+				if (m_pLayer != null)
+				{
+					GSC.GSExtrudeStyle* pExtrudeStyle = GSCNative.GSLayer_GetExtrudeStyle(m_pLayer);
+					if (pExtrudeStyle != null)
+						return new GSOExtrudeStyle(pExtrudeStyle, 0);
+				}
+
+				return null;
+			}
+
+			set
+			{
+				if (m_pLayer != null)
+				{
+					if (null == value)
+						GSCNative.GSLayer_SetExtrudeStyle(m_pLayer, null);
+					else
+						GSCNative.GSLayer_SetExtrudeStyle(m_pLayer, value.gscHandle);
+				}
+			}
 		}
 
 		/// <summary>

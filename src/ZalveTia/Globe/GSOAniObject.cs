@@ -1087,10 +1087,11 @@ namespace ZalveTia.Globe{
 			GSC.GSAniObject* pAniObject=m_pAniObject;
 			if(pAniObject!=(void*)0)
 			{
-				// The native tail pointer goes to CreateManagedInstance without the null check
-				// that the indexer performs.
-				return 
-					GSOAniObject.CreateManagedInstance(NativeMethods.gsAniObjGroupGetTail((GSC.GSAniObjGroup*)pAniObject));
+				GSC.GSAniObject* pObj=NativeMethods.gsAniObjGroupGetTail((GSC.GSAniObjGroup*)pAniObject);
+				if(pObj!=(void*)0)
+				{
+					return GSOAniObject.CreateManagedInstance(pObj);
+				}
 			}
 			return null;
 		}
@@ -1107,10 +1108,11 @@ namespace ZalveTia.Globe{
 			GSC.GSAniObject* pAniObject=m_pAniObject;
 			if(pAniObject!=(void*)0)
 			{
-				// The native head pointer goes to CreateManagedInstance without the null check
-				// that the indexer performs.
-				return 
-					GSOAniObject.CreateManagedInstance(NativeMethods.gsAniObjGroupGetHead((GSC.GSAniObjGroup*)pAniObject));
+				GSC.GSAniObject* pObj=NativeMethods.gsAniObjGroupGetHead((GSC.GSAniObjGroup*)pAniObject);
+				if(pObj!=(void*)0)
+				{
+					return GSOAniObject.CreateManagedInstance(pObj);
+				}
 			}
 			return null;
 		}
@@ -1376,10 +1378,12 @@ namespace ZalveTia.Globe{
 			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
 			if(pAniObjTimeLine!=(void*)0)
 			{
-				// Unlike GetKeyFrameAt, this does not check the native result for null. With no
-				// tail key frame, the caller gets a GSOAniKeyFrame around a null pointer rather
-				// than null.
-				return new GSOAniKeyFrame(NativeMethods.gsAniObjTimeLineGetTailKeyFrame((GSC.GSAniObjTimeLine*)pAniObjTimeLine));
+				GSC.GSAniKeyFrame *pAniKeyFrame=
+					NativeMethods.gsAniObjTimeLineGetTailKeyFrame((GSC.GSAniObjTimeLine*)pAniObjTimeLine);
+				if(pAniKeyFrame!=(void*)0)
+				{
+					return new GSOAniKeyFrame(pAniKeyFrame);
+				}
 			}
 			return null;
 		}

@@ -52,9 +52,8 @@ namespace ZalveTia.Globe
 		{
 			get
 			{
-				// The native opacity is read back and scaled to 0..100; the cast truncates, so
-				// 0.505 gives 50.
-				return (int)(GSC._GSHudControl.GetMaxOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel) * 100.0);
+				// The native opacity is read back, scaled to 0..100 and rounded.
+				return (int)Math.Round(GSC._GSHudControl.GetMaxOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel) * 100.0);
 			}
 			// Input is clamped to 0..100 and stored as a fraction: -5 becomes 0, 150 becomes 1,
 			// and 40 becomes 0.4.
@@ -84,7 +83,7 @@ namespace ZalveTia.Globe
 		{
 			get
 			{
-				return (int)(GSC._GSHudControl.GetMinOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel) * 100.0);
+				return (int)Math.Round(GSC._GSHudControl.GetMinOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel) * 100.0);
 			}
 			set
 			{
