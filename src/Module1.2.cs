@@ -63,6 +63,16 @@ internal partial class Module1
         }
     }
 
+    /// <summary>
+    /// The engine reports an analysis's progress; returns 1 when a handler asks it to stop.
+    /// </summary>
+    internal unsafe static byte ForwardAnalysisStepped(double dPercent, sbyte* pMessage)
+    {
+        SteppedEventArgs args = new SteppedEventArgs(dPercent, new string(pMessage));
+        GSO3DAnalysis.OnStepped(args);
+        return (byte)(args.Cancel ? 1 : 0);
+    }
+
     internal unsafe static void ForwardHudMouseDown(long pWnd, GSC.GSHudControl* pHudControl)
     {
         long num = pWnd;

@@ -33,6 +33,51 @@ partial class Module1
         }
     }
 
+    internal static unsafe void NotifyFeatureMouseClick(long pWnd, GSRenderer* pRenderer, int nX, int nY)
+    {
+        GSOGlobeControl globeControl = FindGlobeControlByHandle(pWnd);
+        if (globeControl != null)
+        {
+            globeControl.OnFeatureMouseClick(pRenderer, nX, nY);
+        }
+    }
+
+    internal static unsafe void NotifyFeatureMouseOver(long pWnd, GSRenderer* pRenderer, int nX, int nY)
+    {
+        GSOGlobeControl globeControl = FindGlobeControlByHandle(pWnd);
+        if (globeControl != null)
+        {
+            globeControl.OnFeatureMouseOver(pRenderer, nX, nY);
+        }
+    }
+
+    internal static unsafe void NotifyFeatureMouseInto(long pWnd, GSRenderer* pRenderer, int nX, int nY)
+    {
+        GSOGlobeControl globeControl = FindGlobeControlByHandle(pWnd);
+        if (globeControl != null)
+        {
+            globeControl.OnFeatureMouseInto(pRenderer, nX, nY);
+        }
+    }
+
+    internal static unsafe void NotifyFeatureMouseOut(long pWnd, GSRenderer* pRenderer, int nX, int nY)
+    {
+        GSOGlobeControl globeControl = FindGlobeControlByHandle(pWnd);
+        if (globeControl != null)
+        {
+            globeControl.OnFeatureMouseOut(pRenderer, nX, nY);
+        }
+    }
+
+    internal static unsafe void NotifyFeatureMouseHover(long pWnd, GSRenderer* pRenderer, int nX, int nY)
+    {
+        GSOGlobeControl globeControl = FindGlobeControlByHandle(pWnd);
+        if (globeControl != null)
+        {
+            globeControl.OnFeatureMouseHover(pRenderer, nX, nY);
+        }
+    }
+
     internal static unsafe void NotifyLayerAdded(long pWnd, GSLayer* pLayer)
     {
         GSOGlobeControl globeControl = FindGlobeControlByHandle(pWnd);

@@ -320,6 +320,25 @@ internal partial class Module1
         return NativeObjects.Get<PartsState>(line).Parts;
     }
 
+    /// <summary>Walks the segments in order, reporting each step's progress to the library; stops
+    /// when a handler asks it to.</summary>
+    private static IEnumerable<Tuple<GSPoint3d, GSPoint3d>> Stepped(List<Tuple<GSPoint3d, GSPoint3d>> segments)
+    {
+        for (int i = 0; i < segments.Count; i++)
+        {
+            yield return segments[i];
+            if (StopAsked(100.0 * (i + 1) / segments.Count))
+            {
+                yield break;
+            }
+        }
+    }
+
+    private static unsafe bool StopAsked(double percent)
+    {
+        return ForwardAnalysisStepped(percent, null) != 0;
+    }
+
     /// <summary>Whether a segment of one line crosses or touches a segment of the other in x and y.</summary>
     internal static unsafe byte zjv(GS3DAnalysis* p, GSGeoPolyline3D* line1, GSGeoPolyline3D* line2)
     {
@@ -344,7 +363,7 @@ internal partial class Module1
     internal static unsafe double zjs(GS3DAnalysis* p, GSGeoPolyline3D* line, byte useSampleGap, double sampleGap)
     {
         NativeObjects.Get<Analysis3DState>(p);
-        return LineParts(line).SelectMany(GlobeMeasure.Segments).Sum(s => GlobeMeasure.SphereDistance(s.Item1, s.Item2));
+        return Stepped(LineParts(line).SelectMany(GlobeMeasure.Segments).ToList()).Sum(s => GlobeMeasure.SphereDistance(s.Item1, s.Item2));
     }
 
     /// <summary>The piece of one part of the line from one distance along it to another (the
@@ -361,7 +380,7 @@ internal partial class Module1
         }
         List<GSPoint3d> piece = new List<GSPoint3d>();
         double walked = 0;
-        foreach (Tuple<GSPoint3d, GSPoint3d> s in GlobeMeasure.Segments(parts[subIndex]))
+        foreach (Tuple<GSPoint3d, GSPoint3d> s in Stepped(GlobeMeasure.Segments(parts[subIndex]).ToList()))
         {
             double length = GlobeMeasure.SpaceDistance(s.Item1, s.Item2, radius, ignoreZ != 0);
             Func<double, GSPoint3d> at = d =>

@@ -37,6 +37,15 @@ namespace ZalveTia.Tests
             return GSODataset.CreateManagedInstance((GSDataset*)p);
         }
 
+        /// <summary>A renderer as the engine picks it: the one feature of a layer added to the control.</summary>
+        private static GSRenderer* PickedRenderer(GSOGlobeControl control)
+        {
+            GSODataset dataset = FeatureDataset(1);
+            GSOLayer layer = control.Globe.Layers.Add(dataset);
+            GSFeature* pFeature = (GSFeature*)NativeObjects.Get<FeatureDatasetState>(dataset.gscHandle).Features[0];
+            return NativeObjects.Create<GSRenderer>(new RendererState { Feature = pFeature, Layer = layer.gscHandle });
+        }
+
         private static GSODataset ImageDataset()
         {
             return GSODataset.CreateManagedInstance(NativeObjects.Create<GSDataset>(new DatasetState()));
@@ -347,14 +356,37 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
+        public void FeatureMouseEventsCarryTheFeatureAndTheMousePosition()
+        {
+            using (GSOGlobeControl control = NewControl())
+            {
+                GSRenderer* pRenderer = PickedRenderer(control);
+                GSFeature* pFeature = pRenderer->GetFeature();
+                List<string> seen = new List<string>();
+                Action<string, GSOFeature, GSOPoint2d> add = (kind, feature, pos) => seen.Add(kind + (feature != null && feature.gscHandle == pFeature) + pos.X + pos.Y);
+                control.FeatureMouseClickEvent += (s, e) => add("click", e.Feature, e.MousePos);
+                control.FeatureMouseOverEvent += (s, e) => add("over", e.Feature, e.MousePos);
+                control.FeatureMouseIntoEvent += (s, e) => add("into", e.Feature, e.MousePos);
+                control.FeatureMouseOutEvent += (s, e) => add("out", e.Feature, e.MousePos);
+                control.FeatureMouseHoverEvent += (s, e) => add("hover", e.Feature, e.MousePos);
+
+                long hWnd = Hwnd(control);
+                Module1.NotifyFeatureMouseClick(hWnd, pRenderer, 1, 2);
+                Module1.NotifyFeatureMouseOver(hWnd, pRenderer, 3, 4);
+                Module1.NotifyFeatureMouseInto(hWnd, pRenderer, 5, 6);
+                Module1.NotifyFeatureMouseOut(hWnd, pRenderer, 7, 8);
+                Module1.NotifyFeatureMouseHover(hWnd, null, 9, 0);
+                Assert.Equal(new[] { "clickTrue12", "overTrue34", "intoTrue56", "outTrue78", "hoverFalse90" }, seen);
+            }
+        }
+
+        [Fact]
         public void EventsOfTheEnginesMouseHandlingCarryWhatItReports()
         {
             using (GSOGlobeControl control = NewControl())
             {
-                GSODataset dataset = FeatureDataset(1);
-                GSOLayer layer = control.Globe.Layers.Add(dataset);
-                GSFeature* pFeature = (GSFeature*)NativeObjects.Get<FeatureDatasetState>(dataset.gscHandle).Features[0];
-                GSRenderer* pRenderer = NativeObjects.Create<GSRenderer>(new RendererState { Feature = pFeature, Layer = layer.gscHandle });
+                GSRenderer* pRenderer = PickedRenderer(control);
+                GSFeature* pFeature = pRenderer->GetFeature();
                 List<object> seen = new List<object>();
                 control.FeatureSelectedEvent += (s, e) => seen.Add(e.Feature);
                 control.DrawAddFeatureEvent += (s, e) => seen.Add(e.Layer);
@@ -384,7 +416,7 @@ namespace ZalveTia.Tests
 
                 Assert.Equal(10, seen.Count);
                 Assert.True(((GSOFeature)seen[0]).gscHandle == pFeature);
-                Assert.True(((GSOLayer)seen[1]).IsSameInnerObject(layer));
+                Assert.True(((GSOLayer)seen[1]).gscHandle == pRenderer->GetLayer());
                 Assert.Equal(new object[] { 34, "move", "stop", "render", line.ID, polygon.ID }, seen.GetRange(2, 6));
                 GSOHudControl hud = (GSOHudControl)seen[8];
                 hud.IsRectVisible = true;

@@ -209,17 +209,23 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
-        public void SteppedReachesEveryHandlerWithoutASender()
+        public void SteppedReportsEachStepOfAWalkAndCanStopIt()
         {
-            List<object> senders = new List<object>();
-            SteppedEventHandler handler = (sender, e) => { senders.Add(sender); e.Cancel = true; };
-            new GSO3DAnalysis().Stepped += handler;
-            SteppedEventArgs args = new SteppedEventArgs(50, "half");
-            GSO3DAnalysis.OnStepped(args);
-            new GSO3DAnalysis().Stepped -= handler;
-            GSO3DAnalysis.OnStepped(new SteppedEventArgs(100, "done"));
-            Assert.Equal(new object[] { null }, senders);
-            Assert.True(args.Cancel);
+            using (GSO3DAnalysis analysis = new GSO3DAnalysis())
+            {
+                GSOGeoPolyline3D line = Line(P(0, 0), P(1, 0), P(2, 0), P(3, 0));
+                List<object> seen = new List<object>();
+                SteppedEventHandler handler = (sender, e) => { seen.Add(sender); seen.Add(Math.Round(e.Percent)); e.Cancel = e.Percent > 50; };
+                new GSO3DAnalysis().Stepped += handler;
+                Assert.Equal(2 * Degree, analysis.GetGroundLength(line, false, 0), 3);
+                Assert.Equal(new object[] { null, 33.0, null, 67.0 }, seen);
+                seen.Clear();
+                Assert.Equal(3, Points(analysis.GetPolylineSegment(line, 0, 3 * Degree)).Count);
+                Assert.Equal(new object[] { null, 33.0, null, 67.0 }, seen);
+                analysis.Stepped -= handler;
+                Assert.Equal(3 * Degree, analysis.GetGroundLength(line, false, 0), 3);
+                Assert.Equal(4, seen.Count);
+            }
         }
     }
 }

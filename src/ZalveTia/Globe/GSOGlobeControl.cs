@@ -651,6 +651,31 @@ namespace ZalveTia.Globe
             raise_FeatureSelectedEvent(this, args);
         }
 
+        internal unsafe void OnFeatureMouseClick(GSC.GSRenderer* pRenderer, int nX, int nY)
+        {
+            raise_FeatureMouseClickEvent(this, new FeatureMouseClickEventArgs(FeatureOfRenderer(pRenderer), new GSOPoint2d(nX, nY)));
+        }
+
+        internal unsafe void OnFeatureMouseOver(GSC.GSRenderer* pRenderer, int nX, int nY)
+        {
+            raise_FeatureMouseOverEvent(this, new FeatureMouseOverEventArgs(FeatureOfRenderer(pRenderer), new GSOPoint2d(nX, nY)));
+        }
+
+        internal unsafe void OnFeatureMouseInto(GSC.GSRenderer* pRenderer, int nX, int nY)
+        {
+            raise_FeatureMouseIntoEvent(this, new FeatureMouseIntoEventArgs(FeatureOfRenderer(pRenderer), new GSOPoint2d(nX, nY)));
+        }
+
+        internal unsafe void OnFeatureMouseOut(GSC.GSRenderer* pRenderer, int nX, int nY)
+        {
+            raise_FeatureMouseOutEvent(this, new FeatureMouseOutEventArgs(FeatureOfRenderer(pRenderer), new GSOPoint2d(nX, nY)));
+        }
+
+        internal unsafe void OnFeatureMouseHover(GSC.GSRenderer* pRenderer, int nX, int nY)
+        {
+            raise_FeatureMouseHoverEvent(this, new FeatureMouseHoverEventArgs(FeatureOfRenderer(pRenderer), new GSOPoint2d(nX, nY)));
+        }
+
         internal unsafe void OnDrawAddFeature(GSC.GSRenderer* pRenderer)
         {
             GSOLayer layer = pRenderer != null ? GSOLayer.CreateManagedInstance(pRenderer->GetLayer()) : null;
