@@ -218,6 +218,9 @@ namespace GSC
             return (GSDataset*)NativeObjects.Get<FeatureState>(p).Dataset;
         }
 
+        /// <summary>The in-place constructor: a new feature in no dataset, with one reference for its creator.</summary>
+        internal static GSFeature* GSFeature_Construct(GSFeature* p) { return NativeObjects.Construct(p, new FeatureState()); }
+
         internal static void GSFeature_AddRef(GSFeature* p) { p->AddRef(); }
 
         internal static void GSFeature_Release(GSFeature* p) { p->Release(); }

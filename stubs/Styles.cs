@@ -202,19 +202,21 @@ namespace GSC
     }
 
     internal partial struct GSStyle3D { }
-    internal partial struct GSLineStyle3D { }
+
+    // The in-place constructors of the kinds of style that a caller makes.
+    internal unsafe partial struct GSLineStyle3D { internal GSLineStyle3D* Construct() { fixed (GSLineStyle3D* p = &this) { return NativeObjects.Construct(p, new LineStyle3DState()); } } }
     internal partial struct GSSimpleLineStyle3D { }
-    internal partial struct GSSimplePointStyle3D { }
-    internal partial struct GSModelPointStyle3D { }
-    internal partial struct GSGeometryPointStyle3D { }
-    internal partial struct GSIconPointStyle3D { }
+    internal unsafe partial struct GSSimplePointStyle3D { internal GSSimplePointStyle3D* Construct() { fixed (GSSimplePointStyle3D* p = &this) { return NativeObjects.Construct(p, new SimplePointStyle3DState()); } } }
+    internal unsafe partial struct GSModelPointStyle3D { internal GSModelPointStyle3D* Construct() { fixed (GSModelPointStyle3D* p = &this) { return NativeObjects.Construct(p, new ModelPointStyle3DState()); } } }
+    internal unsafe partial struct GSGeometryPointStyle3D { internal GSGeometryPointStyle3D* Construct() { fixed (GSGeometryPointStyle3D* p = &this) { return NativeObjects.Construct(p, new GeometryPointStyle3DState()); } } }
+    internal unsafe partial struct GSIconPointStyle3D { internal GSIconPointStyle3D* Construct() { fixed (GSIconPointStyle3D* p = &this) { return NativeObjects.Construct(p, new IconPointStyle3DState()); } } }
     internal partial struct GSMarkerStyle3D { }
     internal partial struct GSTextStyle { }
-    internal partial struct GSPolygonStyle3D { }
+    internal unsafe partial struct GSPolygonStyle3D { internal GSPolygonStyle3D* Construct() { fixed (GSPolygonStyle3D* p = &this) { return NativeObjects.Construct(p, new PolygonStyle3DState()); } } }
     internal partial struct GSSimplePolygonStyle3D { }
     internal partial struct GSPipeLineStyle3D { }
-    internal partial struct GSElecLineStyle3D { }
-    internal partial struct GSEntityStyle3D { }
+    internal unsafe partial struct GSElecLineStyle3D { internal GSElecLineStyle3D* Construct() { fixed (GSElecLineStyle3D* p = &this) { return NativeObjects.Construct(p, new ElecLineStyle3DState()); } } }
+    internal unsafe partial struct GSEntityStyle3D { internal GSEntityStyle3D* Construct() { fixed (GSEntityStyle3D* p = &this) { return NativeObjects.Construct(p, new EntityStyle3DState()); } } }
     internal partial struct GSExtendSectionLineStyle3D { }
     internal enum PolygonMode { }
     internal enum GSEnumAlign { }
@@ -323,6 +325,9 @@ namespace GSC
 
     internal unsafe partial struct GSExtrudeStyle
     {
+        /// <summary>The in-place constructor: registers a new extrude style's state.</summary>
+        internal GSExtrudeStyle* Construct() { fixed (GSExtrudeStyle* p = &this) { return NativeObjects.Construct(p, new ExtrudeStyleState()); } }
+
         internal GSExtrudeStyle* Clone() { return NativeObjects.Create<GSExtrudeStyle>(NativeObjects.Of<ExtrudeStyleState, GSExtrudeStyle>(ref this).Clone()); }
 
         internal void Destruct() { fixed (GSExtrudeStyle* p = &this) { NativeObjects.Drop(p); } }
@@ -340,6 +345,9 @@ namespace GSC
     internal unsafe partial struct GSTextureParam
     {
         internal enum GSETextureSizeType { }
+
+        /// <summary>The in-place constructor: registers new texture parameters' state.</summary>
+        internal GSTextureParam* Construct() { fixed (GSTextureParam* p = &this) { return NativeObjects.Construct(p, new TextureParamState()); } }
 
         internal GSTextureParam* Clone() { return NativeObjects.Create<GSTextureParam>(NativeObjects.Of<TextureParamState, GSTextureParam>(ref this).Clone()); }
 
@@ -365,6 +373,9 @@ namespace GSC
         internal enum BkEffect { }
 
         private LabelStyleState State { get { return NativeObjects.Of<LabelStyleState, GSLabelStyle>(ref this); } }
+
+        /// <summary>The in-place constructor: registers a new label style's state.</summary>
+        internal GSLabelStyle* Construct() { fixed (GSLabelStyle* p = &this) { return NativeObjects.Construct(p, new LabelStyleState()); } }
 
         internal GSLabelStyle* Clone() { return NativeObjects.Create<GSLabelStyle>(State.Clone()); }
         internal void Destruct() { fixed (GSLabelStyle* p = &this) { NativeObjects.Drop(p); } }

@@ -34,6 +34,57 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
+        public void ObjectsACallerMakesAreHandedOnAndReadBackThroughTheirOwners()
+        {
+            using (ZalveTia.Globe.GSOPlane3DControl control = new ZalveTia.Globe.GSOPlane3DControl(true))
+            using (GSOFeature first = new GSOFeature())
+            using (GSOFeature second = new GSOFeature())
+            {
+                control.Plane3DScene.AddFeature(first);
+                control.Plane3DScene.AddFeature(second);
+                Assert.True(control.Plane3DScene.GetFeatureByIndex(0).IsSameInnerObject(first));
+                Assert.True(control.Plane3DScene.GetFeatureByIndex(1).IsSameInnerObject(second));
+            }
+            using (GSOLabelStyle labelStyle = new GSOLabelStyle { MaxVisibleDistance = 5000 })
+            using (GSOExtrudeStyle extrude = new GSOExtrudeStyle { ExtrudeValue = 30 })
+            using (GSOElecLineStyle3D elec = new GSOElecLineStyle3D { CurveFactor = 0.5 })
+            {
+                GSOLabel label = new GSOLabel { Style = labelStyle };
+                GSOGeoPolyline3D line = new GSOGeoPolyline3D { ExtrudeStyle = extrude };
+                GSOGeoPowerLine power = new GSOGeoPowerLine { LinkLineStyle = elec };
+                Assert.Equal(new[] { 5000, 30, 0.5 }, new[] { label.Style.MaxVisibleDistance, line.ExtrudeStyle.ExtrudeValue, power.LinkLineStyle.CurveFactor });
+            }
+        }
+
+        [Fact]
+        public void ObjectsACallerMakesAreFreedOnDispose()
+        {
+            GSOLabelStyle labelStyle = new GSOLabelStyle();
+            GSOExtrudeStyle extrude = new GSOExtrudeStyle();
+            GSOTextureParam texture = new GSOTextureParam();
+            GSOFeature feature = new GSOFeature();
+            List<(IDisposable Owner, IntPtr Handle)> made = new List<(IDisposable, IntPtr)>
+            {
+                (labelStyle, (IntPtr)labelStyle.gscHandle), (extrude, (IntPtr)extrude.gscHandle),
+                (texture, (IntPtr)texture.gscHandle), (feature, (IntPtr)feature.gscHandle),
+            };
+            foreach (GSOStyle style in new GSOStyle[] { new GSOSimplePointStyle3D(), new GSOModelPointStyle3D(), new GSOGeometryPointStyle3D(),
+                new GSOIconPointStyle3D(), new GSOEntityStyle3D(), new GSOLineStyle3D(), new GSOPolygonStyle3D(), new GSOElecLineStyle3D() })
+            {
+                made.Add((style, (IntPtr)style.gscHandle));
+            }
+            foreach ((IDisposable owner, IntPtr handle) in made)
+            {
+                owner.Dispose();
+                Assert.Throws<InvalidOperationException>(() => NativeObjects.Get<object>((void*)handle));
+            }
+            GSOMeshUVMoveParam param = new GSOMeshUVMoveParam { MeshID = 3 };
+            Assert.Equal(3, param.MeshID);
+            param.Dispose();
+            Assert.Equal(-1, param.MeshID);
+        }
+
+        [Fact]
         public void ClonedLineStyleKeepsTheSettingsAndStandsAlone()
         {
             GSOSimpleLineStyle3D style = (GSOSimpleLineStyle3D)EngineStyle(new SimpleLineStyle3DState());

@@ -25,10 +25,12 @@ namespace ZalveTia.Data
 			}
 		}
 		/// <summary>
-		/// Leaves the handle null.
+		/// Makes a new native extrude style, which this wrapper owns.
 		/// </summary>
-		public GSOExtrudeStyle()
+		public unsafe GSOExtrudeStyle()
 		{
+			this.m_pExtrudeStyle = ((GSC.GSExtrudeStyle*)Module1.@new((ulong)sizeof(GSC.GSExtrudeStyle)))->Construct();
+			this.m_bDisposable = true;
 		}
 
 		/// <summary>

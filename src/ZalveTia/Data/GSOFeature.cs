@@ -26,10 +26,11 @@ namespace ZalveTia.Data
 		unsafe private protected GSC.GSFeature* m_pFeature;
 
 		/// <summary>
-		/// Leaves the handle null.
+		/// Makes a new native feature in no dataset, holding this wrapper's reference.
 		/// </summary>
-		public GSOFeature()
+		unsafe public GSOFeature()
 		{
+			m_pFeature = GSCNative.GSFeature_Construct((GSC.GSFeature*)Module1.@new((ulong)sizeof(GSC.GSFeature)));
 		}
 
 		/// <summary>

@@ -6,10 +6,12 @@ namespace ZalveTia.Data
     public class GSOGeometryPointStyle3D : GSOPointStyle3D
     {
         /// <summary>
-        /// Leaves the handle null.
+        /// Makes a new native style of this kind, which this wrapper owns.
         /// </summary>
-        public GSOGeometryPointStyle3D()
+        public unsafe GSOGeometryPointStyle3D()
         {
+            this.m_pStyle = (GSC.GSStyle*)((GSC.GSGeometryPointStyle3D*)Module1.@new((ulong)sizeof(GSC.GSGeometryPointStyle3D)))->Construct();
+            this.m_bDisposable = true;
         }
 
         public unsafe GSOGeometryPointStyle3D(GSOGeometryPointStyle3D style3D)

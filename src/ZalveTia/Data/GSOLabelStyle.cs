@@ -27,10 +27,12 @@ namespace ZalveTia.Data
 		}
 
 		/// <summary>
-		/// Leaves the handle null.
+		/// Makes a new native label style, which this wrapper owns.
 		/// </summary>
-		public GSOLabelStyle()
+		public unsafe GSOLabelStyle()
 		{
+			this.m_pLabelStyle = ((GSLabelStyle*)ManagedHelper.@new((ulong)sizeof(GSLabelStyle)))->Construct();
+			this.m_bDisposable = true;
 		}
 
 		/// <summary>

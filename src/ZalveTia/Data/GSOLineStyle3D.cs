@@ -9,10 +9,12 @@ namespace ZalveTia.Data
 	public partial class GSOLineStyle3D : GSOStyle3D
 	{
 		/// <summary>
-		/// Leaves the style null; the derived styles attach their native style themselves.
+		/// Makes a new native style of this kind, which this wrapper owns.
 		/// </summary>
-		public GSOLineStyle3D()
+		public unsafe GSOLineStyle3D()
 		{
+			this.m_pStyle = (GSC.GSStyle*)((GSC.GSLineStyle3D*)Module1.@new((ulong)sizeof(GSC.GSLineStyle3D)))->Construct();
+			this.m_bDisposable = true;
 		}
 		public unsafe GSOLineStyle3D(GSOLineStyle3D style3D)
 		{

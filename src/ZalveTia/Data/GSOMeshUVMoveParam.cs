@@ -26,10 +26,12 @@ namespace ZalveTia.Data
 			}
 		}
 		/// <summary>
-		/// Leaves the handle null.
+		/// Makes a new, zeroed parameter block, which this wrapper owns.
 		/// </summary>
-		public GSOMeshUVMoveParam()
+		public unsafe GSOMeshUVMoveParam()
 		{
+			this.m_pMeshUVMoveParam = (GSC.GSSMeshUVMoveParam*)Module1.@new((ulong)sizeof(GSC.GSSMeshUVMoveParam));
+			this.m_bDisposable = true;
 		}
 
 		/// <summary>

@@ -8,10 +8,12 @@ namespace ZalveTia.Data
     public partial class GSOModelPointStyle3D:GSOPointStyle3D
     {
         /// <summary>
-        /// Leaves the handle null.
+        /// Makes a new native style of this kind, which this wrapper owns.
         /// </summary>
-        public GSOModelPointStyle3D()
+        public unsafe GSOModelPointStyle3D()
         {
+            this.m_pStyle = (GSC.GSStyle*)((GSC.GSModelPointStyle3D*)Module1.@new((ulong)sizeof(GSC.GSModelPointStyle3D)))->Construct();
+            this.m_bDisposable = true;
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace ZalveTia.Data
         /// </summary>
         /// <param name="style3D"></param>
         public unsafe GSOSimpleLineStyle3D(GSOSimpleLineStyle3D style3D)
+            : base(null, false)
         {
             try
             {
@@ -35,6 +36,7 @@ namespace ZalveTia.Data
         /// <param name="pStyle"></param>
         /// <param name="bCloned"></param>
         internal unsafe GSOSimpleLineStyle3D(GSC.GSSimpleLineStyle3D* pStyle, bool bCloned)
+            : base(null, false)
         {
             try
             {

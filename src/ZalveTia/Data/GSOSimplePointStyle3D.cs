@@ -8,10 +8,12 @@ namespace ZalveTia.Data
     public partial class GSOSimplePointStyle3D : GSOPointStyle3D
     {
         /// <summary>
-        /// Leaves the handle null.
+        /// Makes a new native style of this kind, which this wrapper owns.
         /// </summary>
-        public GSOSimplePointStyle3D()
+        public unsafe GSOSimplePointStyle3D()
         {
+            this.m_pStyle = (GSC.GSStyle*)((GSC.GSSimplePointStyle3D*)Module1.@new((ulong)sizeof(GSC.GSSimplePointStyle3D)))->Construct();
+            this.m_bDisposable = true;
         }
 
         /// <summary>

@@ -15,6 +15,7 @@ namespace ZalveTia.Data
         /// </summary>
         /// <param name="style3D">实体填充符号对象</param>
         public unsafe GSOSimplePolygonStyle3D(GSOSimplePolygonStyle3D style3D)
+            : base(null, false)
         {
             try
             {
@@ -39,6 +40,7 @@ namespace ZalveTia.Data
         /// <param name="pStyle">实体填充符号对象指针</param>
         /// <param name="bCloned">true:复制符号对VBE引用；false:符号对象与对应的VBE对象使用同一个地址</param>
         internal unsafe GSOSimplePolygonStyle3D(GSC.GSSimplePolygonStyle3D* pStyle, bool bCloned)
+            : base(null, false)
         {
             try
             {

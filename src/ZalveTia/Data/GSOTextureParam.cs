@@ -25,10 +25,12 @@ namespace ZalveTia.Data
 			}
 		}
 		/// <summary>
-		/// Leaves the handle null.
+		/// Makes new native texture parameters, which this wrapper owns.
 		/// </summary>
-		public GSOTextureParam()
+		public unsafe GSOTextureParam()
 		{
+			this.m_pTextureParam = ((GSC.GSTextureParam*)Module1.@new((ulong)sizeof(GSC.GSTextureParam)))->Construct();
+			this.m_bDisposable = true;
 		}
 
 		/// <summary>

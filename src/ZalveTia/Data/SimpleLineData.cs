@@ -9,10 +9,12 @@ namespace ZalveTia.Data
     public partial class GSOIconPointStyle3D : GSOPointStyle3D
     {
         /// <summary>
-        /// Leaves the style null; the marker style attaches its native style itself.
+        /// Makes a new native style of this kind, which this wrapper owns.
         /// </summary>
-        public GSOIconPointStyle3D()
+        public unsafe GSOIconPointStyle3D()
         {
+            this.m_pStyle = (GSC.GSStyle*)((GSC.GSIconPointStyle3D*)Module1.@new((ulong)sizeof(GSC.GSIconPointStyle3D)))->Construct();
+            this.m_bDisposable = true;
         }
 
         /// <summary>
@@ -127,6 +129,7 @@ namespace ZalveTia.Data
         /// base.Dispose(true) before the exception leaves.
         /// </summary>
         unsafe public GSOMarkerStyle3D(GSOMarkerStyle3D style3D)
+            : base(null, false)
         {
             // This turns true only after every step has run. If anything throws first, the finally
             // block disposes the partly built object.
@@ -150,6 +153,7 @@ namespace ZalveTia.Data
         /// the pointer is wrapped as given and left non-disposable, so the caller keeps it.
         /// </summary>
         unsafe internal GSOMarkerStyle3D(GSC.GSMarkerStyle3D *pStyle, [MarshalAs(UnmanagedType.U1)] bool bCloned)
+            : base(null, false)
         {
             bool retVal = false;
             try

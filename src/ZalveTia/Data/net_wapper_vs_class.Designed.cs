@@ -11,12 +11,14 @@ namespace ZalveTia.Data
         #region Construction
 
         /// <summary> For the electric line style, which attaches its native style itself </summary>
-        private protected GSOPipeLineStyle3D()
+        private protected unsafe GSOPipeLineStyle3D()
+            : base(null, false)
         {
         }
 
         /// <summary> Line Style3D General Construction Function </summary>
         public unsafe GSOPipeLineStyle3D(GSOPipeLineStyle3D style3D)
+            : base(null, false)
         {
             // Stays false until every assignment in the try block has run. If cloning throws, the
             // finally block releases whatever the base holds, so a half-built wrapper keeps no
@@ -48,6 +50,7 @@ namespace ZalveTia.Data
         /// outlive this wrapper.
         /// </summary>
         internal unsafe GSOPipeLineStyle3D(GSC.GSPipeLineStyle3D* pStyle, Boolean bCloned)
+            : base(null, false)
         {
             Boolean constructSuccess = false;
 
@@ -183,6 +186,13 @@ namespace ZalveTia.Data
 
         #region Construction
 
+        /// <summary> Makes a new native style of this kind, which this wrapper owns </summary>
+        public unsafe GSOElecLineStyle3D()
+        {
+            this.m_pStyle = (GSC.GSStyle*)((GSC.GSElecLineStyle3D*)Module1.@new((ulong)sizeof(GSC.GSElecLineStyle3D)))->Construct();
+            this.m_bDisposable = true;
+        }
+
         /// <summary> Line Style3D General Construction Function </summary>
         public unsafe GSOElecLineStyle3D(GSOElecLineStyle3D style3D)
         {
@@ -298,10 +308,12 @@ namespace ZalveTia.Data
     public partial class GSOEntityStyle3D : GSOStyle3D
     {
         /// <summary>
-        /// Leaves the handle null.
+        /// Makes a new native style of this kind, which this wrapper owns.
         /// </summary>
-        public GSOEntityStyle3D()
+        public unsafe GSOEntityStyle3D()
         {
+            this.m_pStyle = (GSC.GSStyle*)((GSC.GSEntityStyle3D*)Module1.@new((ulong)sizeof(GSC.GSEntityStyle3D)))->Construct();
+            this.m_bDisposable = true;
         }
 
         /// <summary> Copy construction: the copy owns its own native style </summary>
@@ -362,6 +374,7 @@ namespace ZalveTia.Data
 
         /// <summary> Line Style3D General Construction Function </summary>
         public unsafe GSOExtendSectionLineStyle3D(GSOExtendSectionLineStyle3D style3D)
+            : base(null, false)
         {
             // Stays false until the clone has been stored, so a throw in the try block leads to
             // the base dispose in the finally block.
@@ -387,6 +400,7 @@ namespace ZalveTia.Data
         /// borrows the pointer and never frees it.
         /// </summary>
         internal unsafe GSOExtendSectionLineStyle3D(GSC.GSExtendSectionLineStyle3D* pStyle, Boolean bCloned)
+            : base(null, false)
         {
             Boolean constructSuccess = false;
 
@@ -657,9 +671,13 @@ namespace ZalveTia.Data
     /// <summary>Polygon object the style of 3D and 3D Line style using All Anti-weiqu tessellation algorithm.</summary>
     public partial class GSOPolygonStyle3D : GSOStyle3D
     {
-        /// <summary> Leaves the style null; the derived polygon styles attach their native style themselves </summary>
-        public GSOPolygonStyle3D()
+        /// <summary>
+        /// Makes a new native style of this kind, which this wrapper owns.
+        /// </summary>
+        public unsafe GSOPolygonStyle3D()
         {
+            this.m_pStyle = (GSC.GSStyle*)((GSC.GSPolygonStyle3D*)Module1.@new((ulong)sizeof(GSC.GSPolygonStyle3D)))->Construct();
+            this.m_bDisposable = true;
         }
 
         /// <summary> Copy construction: the copy owns its own native style </summary>
