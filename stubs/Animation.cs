@@ -126,6 +126,16 @@ namespace GSC
         }
     }
 
+    /// <summary>The kind of animation object that containers keep copies of.</summary>
+    internal sealed unsafe partial class Held
+    {
+        internal static readonly Held AniObject = new Held(p => (IntPtr)ZalveTia.NativeMethods.gsAniObjectCopyNew((GSAniObject*)p), p =>
+        {
+            ZalveTia.NativeMethods.gsAniObjectDestroy((GSAniObject*)p);
+            NativeObjects.Free((void*)p);
+        });
+    }
+
     internal sealed class AniBreakPointState
     {
         internal int Frame;
@@ -136,7 +146,7 @@ namespace GSC
     {
     }
 
-    /// <summary>A time line: the object it animates (not its own), its key frames (its own).</summary>
+    /// <summary>A time line: the object it animates (a copy of its own of the one it is given), its key frames (its own).</summary>
     internal sealed class AniObjTimeLineState
     {
         internal IntPtr AniObject;
@@ -178,7 +188,7 @@ namespace GSC
             }
         }
 
-        /// <summary>Destroys the key frames with the time line; the animated object is not its own.</summary>
+        /// <summary>Destroys the key frames and the animated object with the time line.</summary>
         internal void Destruct()
         {
             fixed (GSAniObjTimeLine* p = &this)
@@ -187,6 +197,7 @@ namespace GSC
                 while (state.RemoveKeyFrameAt(0) != 0)
                 {
                 }
+                Held.AniObject.Free(state.AniObject);
                 NativeObjects.Drop(p);
             }
         }
@@ -322,21 +333,46 @@ namespace GSC
         }
     }
 
-    /// <summary>The style, extrude-style, label and route effects: the start (or only) and end objects, not their own.</summary>
-    internal sealed class AniEffectTargetState : AniEffectState
+    /// <summary>The style, extrude-style, label and route effects: the start (or only) and end
+    /// objects, copies of their own of those they are given.</summary>
+    internal sealed unsafe class AniEffectTargetState : AniEffectState
     {
         internal IntPtr Start, End;
 
         internal AniEffectTargetState(GSEAniEffectType type) : base(type) { }
+
+        private Held Kind
+        {
+            get
+            {
+                switch (Type)
+                {
+                    case GSEAniEffectType.StyleChange: return Held.Style;
+                    case GSEAniEffectType.ExtrudeStyleChange: return Held.ExtrudeStyle;
+                    case GSEAniEffectType.LabelChange: return Held.Label;
+                    default: return Held.Route;
+                }
+            }
+        }
+
+        internal void SetStart(void* value) { Start = Kind.Replace(Start, value); }
+
+        internal void SetEnd(void* value) { End = Kind.Replace(End, value); }
 
         internal override void Assign(AniEffectState from)
         {
             base.Assign(from);
             if (from.Type == Type)
             {
-                Start = ((AniEffectTargetState)from).Start;
-                End = ((AniEffectTargetState)from).End;
+                SetStart((void*)((AniEffectTargetState)from).Start);
+                SetEnd((void*)((AniEffectTargetState)from).End);
             }
+        }
+
+        internal override void Release()
+        {
+            SetStart(null);
+            SetEnd(null);
         }
     }
 
@@ -485,30 +521,30 @@ namespace GSC
     {
         private static AniEffectTargetState Of(void* p) { return (AniEffectTargetState)GSAniEffectM.Of(p); }
         internal static GSStyle* zly(GSAniEffectStyleChange* p) { return (GSStyle*)Of(p).Start; }
-        internal static void zlx(GSAniEffectStyleChange* p, GSStyle* value) { Of(p).Start = (IntPtr)value; }
+        internal static void zlx(GSAniEffectStyleChange* p, GSStyle* value) { Of(p).SetStart(value); }
         internal static GSStyle* zlw(GSAniEffectStyleChange* p) { return (GSStyle*)Of(p).End; }
-        internal static void zlv(GSAniEffectStyleChange* p, GSStyle* value) { Of(p).End = (IntPtr)value; }
+        internal static void zlv(GSAniEffectStyleChange* p, GSStyle* value) { Of(p).SetEnd(value); }
     }
 
     internal static unsafe class GSAniEffectExtrudeStyleChangeM
     {
         private static AniEffectTargetState Of(void* p) { return (AniEffectTargetState)GSAniEffectM.Of(p); }
         internal static GSExtrudeStyle* zlt(GSAniEffectExtrudeStyleChange* p) { return (GSExtrudeStyle*)Of(p).Start; }
-        internal static void zls(GSAniEffectExtrudeStyleChange* p, GSExtrudeStyle* value) { Of(p).Start = (IntPtr)value; }
+        internal static void zls(GSAniEffectExtrudeStyleChange* p, GSExtrudeStyle* value) { Of(p).SetStart(value); }
         internal static GSExtrudeStyle* zlr(GSAniEffectExtrudeStyleChange* p) { return (GSExtrudeStyle*)Of(p).End; }
-        internal static void zlq(GSAniEffectExtrudeStyleChange* p, GSExtrudeStyle* value) { Of(p).End = (IntPtr)value; }
+        internal static void zlq(GSAniEffectExtrudeStyleChange* p, GSExtrudeStyle* value) { Of(p).SetEnd(value); }
     }
 
     internal static unsafe class GSAniEffectLabelChangeM
     {
         internal static GSLabel* zlo(GSAniEffectLabelChange* p) { return (GSLabel*)((AniEffectTargetState)GSAniEffectM.Of(p)).Start; }
-        internal static void zln(GSAniEffectLabelChange* p, GSLabel* value) { ((AniEffectTargetState)GSAniEffectM.Of(p)).Start = (IntPtr)value; }
+        internal static void zln(GSAniEffectLabelChange* p, GSLabel* value) { ((AniEffectTargetState)GSAniEffectM.Of(p)).SetStart(value); }
     }
 
     internal static unsafe class GSAniEffectRouteM
     {
         internal static GSRoute* zll(GSAniEffectRoute* p) { return (GSRoute*)((AniEffectTargetState)GSAniEffectM.Of(p)).Start; }
-        internal static void zlk(GSAniEffectRoute* p, GSRoute* value) { ((AniEffectTargetState)GSAniEffectM.Of(p)).Start = (IntPtr)value; }
+        internal static void zlk(GSAniEffectRoute* p, GSRoute* value) { ((AniEffectTargetState)GSAniEffectM.Of(p)).SetStart(value); }
     }
 
     internal static unsafe class GSAniEffectValueChangeM
@@ -623,7 +659,7 @@ namespace ZalveTia
         internal static GSAniObject* gsAniObjGroupGetHead(GSAniObjGroup* p) { return Obj(p).At(0); }
 
         internal static GSAniObject* gsAniObjTimeLineGetAniObject(GSAniObjTimeLine* p) { return (GSAniObject*)Line(p).AniObject; }
-        internal static void gsAniObjTimeLineSetAniObject(GSAniObjTimeLine* p, GSAniObject* obj) { Line(p).AniObject = (IntPtr)obj; }
+        internal static void gsAniObjTimeLineSetAniObject(GSAniObjTimeLine* p, GSAniObject* obj) { Line(p).AniObject = Held.AniObject.Replace(Line(p).AniObject, obj); }
         internal static int gsAniObjTimeLineGetKeyFrameCount(GSAniObjTimeLine* p) { return Line(p).KeyFrames.Count; }
         internal static byte gsAniObjTimeLineIsActive(GSAniObjTimeLine* p) { return Line(p).Active; }
         internal static void gsAniObjTimeLineSetActive(GSAniObjTimeLine* p, byte value) { Line(p).Active = value; }

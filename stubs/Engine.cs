@@ -69,12 +69,22 @@ namespace GSC
             }
         }
 
-        /// <summary>Gives the object at to a copy of the state of the object at from.</summary>
+        /// <summary>Gives the object at to a copy of the state of the object at from; the objects
+        /// that its old state kept of its own are freed.</summary>
         internal static void CopyState(void* to, void* from)
         {
             object state = Get<object>(from);
             ICloneable cloneable = state as ICloneable;
+            object old;
+            lock (states)
+            {
+                states.TryGetValue((IntPtr)to, out old);
+            }
             Register(to, cloneable != null ? cloneable.Clone() : state);
+            if (old != state)
+            {
+                (old as IDisposable)?.Dispose();
+            }
         }
 
         /// <summary>The state of the engine object that a struct's instance method is called on.</summary>
@@ -93,11 +103,55 @@ namespace GSC
             Free(p);
         }
 
+        /// <summary>Drops the state of the object at p; a state that keeps objects of its own
+        /// (IDisposable) frees them.</summary>
         internal static void Drop(void* p)
         {
+            object state;
             lock (states)
             {
+                states.TryGetValue((IntPtr)p, out state);
                 states.Remove((IntPtr)p);
+            }
+            (state as IDisposable)?.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// A kind of engine object that a container keeps a copy of its own of, when a caller hands
+    /// one in: how the kind is copied and destroyed. The container frees its copy when it replaces
+    /// or removes it, and with itself; the kinds are declared in the files of their areas.
+    /// </summary>
+    internal sealed unsafe partial class Held
+    {
+        private readonly Func<IntPtr, IntPtr> copy;
+        private readonly Action<IntPtr> destroy;
+
+        private Held(Func<IntPtr, IntPtr> copy, Action<IntPtr> destroy)
+        {
+            this.copy = copy;
+            this.destroy = destroy;
+        }
+
+        /// <summary>A copy of the object at p, made with the kind's copy function; null for null.</summary>
+        internal IntPtr Copy(IntPtr p)
+        {
+            return p == IntPtr.Zero ? IntPtr.Zero : copy(p);
+        }
+
+        /// <summary>A copy of the given object, to keep in place of the held one, which is freed.</summary>
+        internal IntPtr Replace(IntPtr held, void* given)
+        {
+            IntPtr kept = Copy((IntPtr)given);
+            Free(held);
+            return kept;
+        }
+
+        internal void Free(IntPtr held)
+        {
+            if (held != IntPtr.Zero)
+            {
+                destroy(held);
             }
         }
     }

@@ -171,16 +171,13 @@ namespace GSC
         }
     }
 
-    /// <summary>A dynamic route moves its actor along its route; it starts with a route of its own.</summary>
+    /// <summary>A dynamic route moves its actor along its route; it keeps a route of its own, a
+    /// new one to start with or a copy of the one it is given, and a copy of its actor.</summary>
     internal sealed unsafe class DynamicRouteState : GeometryState
     {
-        internal IntPtr OwnRoute = (IntPtr)NativeObjects.Create<GSRoute>(new RouteState());
-        internal IntPtr Route;
+        internal IntPtr Route = (IntPtr)NativeObjects.Create<GSRoute>(new RouteState());
 
-        internal DynamicRouteState() : base(GSGeometry.GeometryType.DynamicRoute)
-        {
-            Route = OwnRoute;
-        }
+        internal DynamicRouteState() : base(GSGeometry.GeometryType.DynamicRoute) { }
 
         internal override void CopyFrom(GeometryState other)
         {
@@ -188,24 +185,23 @@ namespace GSC
             DynamicRouteState route = other as DynamicRouteState;
             if (route != null)
             {
-                if (OwnRoute == route.OwnRoute)
+                if (Route != route.Route)
                 {
-                    OwnRoute = (IntPtr)NativeObjects.Allocate((ulong)sizeof(GSRoute));
+                    Held.Route.Free(Route);
                 }
-                NativeObjects.CopyState((void*)OwnRoute, (void*)route.OwnRoute);
-                Route = route.Route == route.OwnRoute ? OwnRoute : route.Route;
+                Route = Held.Route.Copy(route.Route);
             }
         }
 
         internal override void Free()
         {
             base.Free();
-            GSCNative.GSRoute_Destruct((GSRoute*)OwnRoute);
-            NativeObjects.Free((void*)OwnRoute);
+            Held.Route.Free(Route);
+            Route = IntPtr.Zero;
         }
     }
 
-    /// <summary>A particle geometry keeps its emitters' pointers; they belong to their wrappers.</summary>
+    /// <summary>A particle geometry keeps emitters of its own: copies of those it is given.</summary>
     internal sealed class ParticleGeometryState : GeometryState
     {
         internal List<IntPtr> Emitters = new List<IntPtr>();
@@ -218,9 +214,26 @@ namespace GSC
             ParticleGeometryState particle = other as ParticleGeometryState;
             if (particle != null)
             {
-                Emitters = new List<IntPtr>(particle.Emitters);
+                if (Emitters != particle.Emitters)
+                {
+                    Emitters.ForEach(Held.Emitter.Free);
+                }
+                Emitters = particle.Emitters.Select(Held.Emitter.Copy).ToList();
             }
         }
+
+        internal override void Free()
+        {
+            base.Free();
+            Emitters.ForEach(Held.Emitter.Free);
+            Emitters.Clear();
+        }
+    }
+
+    /// <summary>The kind of route that containers keep copies of.</summary>
+    internal sealed unsafe partial class Held
+    {
+        internal static readonly Held Route = new Held(p => (IntPtr)GSCNative.GSRoute_Clone((GSRoute*)p), p => { GSCNative.GSRoute_Destruct((GSRoute*)p); NativeObjects.Free((void*)p); });
     }
 
     internal sealed class PowerLineTemplateState : ICloneable
@@ -350,9 +363,9 @@ namespace GSC
         private static DynamicRouteState Dynamic(GSGeoDynamicRoute* p) { return NativeObjects.Get<DynamicRouteState>(p); }
 
         internal static GSGeometry* gscGetGSGeoDynamicRouteActorGeometry(GSGeoDynamicRoute* p) { return (GSGeometry*)ValueBag.Of(p).Get<IntPtr>("ActorGeometry"); }
-        internal static void gscSetGSGeoDynamicRouteActorGeometry(GSGeoDynamicRoute* p, GSGeometry* actor) { ValueBag.Of(p).Set("ActorGeometry", (IntPtr)actor); }
+        internal static void gscSetGSGeoDynamicRouteActorGeometry(GSGeoDynamicRoute* p, GSGeometry* actor) { ValueBag.Of(p).Keep("ActorGeometry", actor, Held.Geometry); }
         internal static GSRoute* gscGetGSGeoDynamicRouteRoute(GSGeoDynamicRoute* p) { return (GSRoute*)Dynamic(p).Route; }
-        internal static void gscSetGSGeoDynamicRouteRoute(GSGeoDynamicRoute* p, GSRoute* route) { Dynamic(p).Route = (IntPtr)route; }
+        internal static void gscSetGSGeoDynamicRouteRoute(GSGeoDynamicRoute* p, GSRoute* route) { Dynamic(p).Route = Held.Route.Replace(Dynamic(p).Route, route); }
     }
 }
 
@@ -463,8 +476,8 @@ internal partial class Module1
     private static unsafe PowerLineLinkState Link(GSGeoPowerLineLink* p) { return NativeObjects.Get<PowerLineLinkState>(p); }
 
     internal static unsafe GSElecLineStyle3D* aaoc(GSGeoPowerLineLink* p) { return (GSElecLineStyle3D*)ValueBag.Of(p).Get<IntPtr>("LinkLineStyle"); }
-    internal static unsafe void aaob(GSGeoPowerLineLink* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Set("LinkLineStyle", (IntPtr)style); }
-    internal static unsafe void aaoa(GSGeoPowerLineLink* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Set("LinkLineStyle", (IntPtr)style); }
+    internal static unsafe void aaob(GSGeoPowerLineLink* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Keep("LinkLineStyle", style, Held.Style); }
+    internal static unsafe void aaoa(GSGeoPowerLineLink* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Keep("LinkLineStyle", style, Held.Style); }
     internal static unsafe int aanz(GSGeoPowerLineLink* p) { return Link(p).LinkLines.Count; }
     internal static unsafe GSGeoLinkLine* aanw(GSGeoPowerLineLink* p, int index) { return (GSGeoLinkLine*)ItemAt(Link(p).LinkLines, index); }
     internal static unsafe void aanv(GSGeoPowerLineLink* p, GSPowerLineLinkTemplate* template) { ValueBag.Of(p).Set("LinkTemplate", (IntPtr)template); }
@@ -477,11 +490,11 @@ internal partial class Module1
     internal static unsafe int aant(GSGeoPowerLine* p) { return Line(p).Nodes.Count; }
     internal static unsafe int aans(GSGeoPowerLine* p) { return Line(p).Links.Count; }
     internal static unsafe GSElecLineStyle3D* aanr(GSGeoPowerLine* p) { return (GSElecLineStyle3D*)ValueBag.Of(p).Get<IntPtr>("LinkLineStyle"); }
-    internal static unsafe void aanq(GSGeoPowerLine* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Set("LinkLineStyle", (IntPtr)style); }
-    internal static unsafe void aanp(GSGeoPowerLine* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Set("LinkLineStyle", (IntPtr)style); }
+    internal static unsafe void aanq(GSGeoPowerLine* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Keep("LinkLineStyle", style, Held.Style); }
+    internal static unsafe void aanp(GSGeoPowerLine* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Keep("LinkLineStyle", style, Held.Style); }
     internal static unsafe GSElecLineStyle3D* aano(GSGeoPowerLine* p) { return (GSElecLineStyle3D*)ValueBag.Of(p).Get<IntPtr>("InnerLinkLineStyle"); }
-    internal static unsafe void aann(GSGeoPowerLine* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Set("InnerLinkLineStyle", (IntPtr)style); }
-    internal static unsafe void aanm(GSGeoPowerLine* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Set("InnerLinkLineStyle", (IntPtr)style); }
+    internal static unsafe void aann(GSGeoPowerLine* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Keep("InnerLinkLineStyle", style, Held.Style); }
+    internal static unsafe void aanm(GSGeoPowerLine* p, GSElecLineStyle3D* style) { ValueBag.Of(p).Keep("InnerLinkLineStyle", style, Held.Style); }
     internal static unsafe void aanl(GSGeoPowerLine* p, GSGeoPowerLineNode* node) { Line(p).InsertNode(Line(p).Nodes.Count, node); }
     internal static unsafe void aank(GSGeoPowerLine* p, int index) { Line(p).RemoveNode(index); }
     internal static unsafe void aanj(GSGeoPowerLine* p, int index, GSGeoPowerLineNode* node) { Line(p).InsertNode(index, node); }
@@ -492,14 +505,14 @@ internal partial class Module1
     internal static unsafe GSGeoPowerLineLink* aane(GSGeoPowerLine* p, int index) { return (GSGeoPowerLineLink*)ItemAt(Line(p).Links, index); }
     internal static unsafe void aand(GSGeoPowerLine* p, int index, GSGeoPowerLineLink* link) { PowerLineState.Set(Line(p).Links, index, link); }
 
-    // Particle geometry: its emitters.
+    // Particle geometry: its emitters, copies of its own of those it is given.
     private static unsafe List<IntPtr> Emitters(GSGeoFXParticle* p) { return NativeObjects.Get<ParticleGeometryState>(p).Emitters; }
 
     internal static unsafe void aako(GSGeoFXParticle* p, GSParticleEmitter* emitter)
     {
         if (emitter != null)
         {
-            Emitters(p).Add((IntPtr)emitter);
+            Emitters(p).Add(Held.Emitter.Copy((IntPtr)emitter));
         }
     }
 
@@ -507,7 +520,7 @@ internal partial class Module1
     {
         if (emitter != null && index >= 0 && index <= Emitters(p).Count)
         {
-            Emitters(p).Insert(index, (IntPtr)emitter);
+            Emitters(p).Insert(index, Held.Emitter.Copy((IntPtr)emitter));
         }
     }
 
@@ -515,11 +528,16 @@ internal partial class Module1
     {
         if (index >= 0 && index < Emitters(p).Count)
         {
+            Held.Emitter.Free(Emitters(p)[index]);
             Emitters(p).RemoveAt(index);
         }
     }
 
-    internal static unsafe void aakk(GSGeoFXParticle* p) { Emitters(p).Clear(); }
+    internal static unsafe void aakk(GSGeoFXParticle* p)
+    {
+        Emitters(p).ForEach(Held.Emitter.Free);
+        Emitters(p).Clear();
+    }
     internal static unsafe GSParticleEmitter* aakj(GSGeoFXParticle* p, int index) { return (GSParticleEmitter*)ItemAt(Emitters(p), index); }
     internal static unsafe int aakh(GSGeoFXParticle* p) { return Emitters(p).Count; }
 }

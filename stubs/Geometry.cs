@@ -62,6 +62,9 @@ namespace GSC
         internal Dictionary<string, object> Values = new Dictionary<string, object>();
         private EngineText text = new EngineText();
 
+        /// <summary>The keys whose values are objects of the bag's own, with their kinds.</summary>
+        private Dictionary<string, Held> kept = new Dictionary<string, Held>();
+
         internal static ValueBag Of(void* p)
         {
             return NativeObjects.Get<ValueBag>(p);
@@ -84,11 +87,39 @@ namespace GSC
             return text.Buffer;
         }
 
+        /// <summary>Keeps a copy of its own of the given object under the key, freeing the one kept before.</summary>
+        internal void Keep(string key, void* given, Held kind)
+        {
+            Values[key] = kind.Replace(Get<IntPtr>(key), given);
+            kept[key] = kind;
+        }
+
+        /// <summary>Takes copies of its own of the objects that other keeps.</summary>
+        protected void TakeKept(ValueBag other)
+        {
+            kept = new Dictionary<string, Held>(other.kept);
+            foreach (KeyValuePair<string, Held> entry in kept)
+            {
+                Values[entry.Key] = entry.Value.Copy(other.Get<IntPtr>(entry.Key));
+            }
+        }
+
+        internal void FreeKept()
+        {
+            foreach (KeyValuePair<string, Held> entry in kept)
+            {
+                entry.Value.Free(Get<IntPtr>(entry.Key));
+                Values.Remove(entry.Key);
+            }
+            kept.Clear();
+        }
+
         public virtual object Clone()
         {
             ValueBag copy = (ValueBag)MemberwiseClone();
             copy.Values = new Dictionary<string, object>(Values);
             copy.text = new EngineText();
+            copy.TakeKept(this);
             return copy;
         }
     }
@@ -102,9 +133,6 @@ namespace GSC
         internal int Id = NextId();
         internal int CustomId;
         internal EngineText Name = new EngineText();
-        internal IntPtr ExtrudeStyle;
-        internal IntPtr CameraState;
-        internal IntPtr Label;
         internal bool LatLon;
         internal bool Playing;
         internal int Interval;
@@ -128,15 +156,15 @@ namespace GSC
             get { yield break; }
         }
 
-        /// <summary>Takes over other's values (deep copies of its lists), keeping this id.</summary>
+        /// <summary>Takes over other's values (deep copies of its lists and of the objects it
+        /// keeps), keeping this id.</summary>
         internal virtual void CopyFrom(GeometryState other)
         {
+            FreeKept();
             Values = new Dictionary<string, object>(other.Values);
+            TakeKept(other);
             CustomId = other.CustomId;
             Name = new EngineText { Text = other.Name.Text };
-            ExtrudeStyle = other.ExtrudeStyle;
-            CameraState = other.CameraState;
-            Label = other.Label;
             LatLon = other.LatLon;
             Playing = other.Playing;
             Interval = other.Interval;
@@ -162,6 +190,7 @@ namespace GSC
             }
             MeshUVMoves.Clear();
             Name.Free();
+            FreeKept();
         }
     }
 
@@ -465,12 +494,12 @@ namespace GSC
         internal int GetCustomID() { return State.CustomId; }
         internal void SetCustomID(int id) { State.CustomId = id; }
         internal sbyte* GetName() { return State.Name.Buffer; }
-        internal GSExtrudeStyle* GetExtrudeStyle() { return (GSExtrudeStyle*)State.ExtrudeStyle; }
-        internal void SetExtrudeStyle(GSExtrudeStyle* style) { State.ExtrudeStyle = (IntPtr)style; }
-        internal GSCameraState* GetCameraState() { return (GSCameraState*)State.CameraState; }
-        internal void SetCameraState(GSCameraState* state) { State.CameraState = (IntPtr)state; }
-        internal GSLabel* GetLabel() { return (GSLabel*)State.Label; }
-        internal void SetLabel(GSLabel* label) { State.Label = (IntPtr)label; }
+        internal GSExtrudeStyle* GetExtrudeStyle() { return (GSExtrudeStyle*)State.Get<IntPtr>("ExtrudeStyle"); }
+        internal void SetExtrudeStyle(GSExtrudeStyle* style) { State.Keep("ExtrudeStyle", style, Held.ExtrudeStyle); }
+        internal GSCameraState* GetCameraState() { return (GSCameraState*)State.Get<IntPtr>("CameraState"); }
+        internal void SetCameraState(GSCameraState* state) { State.Keep("CameraState", state, Held.CameraState); }
+        internal GSLabel* GetLabel() { return (GSLabel*)State.Get<IntPtr>("Label"); }
+        internal void SetLabel(GSLabel* label) { State.Keep("Label", label, Held.Label); }
         internal byte IsLatLonGeoPoint() { return (byte)(State.LatLon ? 1 : 0); }
         internal void SetLatLonFlag(byte flag) { State.LatLon = flag != 0; }
         internal byte GetAnimePlayState() { return (byte)(State.Playing ? 1 : 0); }
@@ -740,6 +769,13 @@ namespace GSC
         internal static void gscSetGSGeoScreenImageHeightFixed(GSGeoScreenImage* p, byte value) { ValueBag.Of(p).Set("HeightFixed", value); }
     }
 
+    /// <summary>The kinds of geometry and camera state that containers keep copies of.</summary>
+    internal sealed unsafe partial class Held
+    {
+        internal static readonly Held Geometry = new Held(p => (IntPtr)((GSGeometry*)p)->Clone(), p => { ((GSGeometry*)p)->Destruct(); NativeObjects.Free((void*)p); });
+        internal static readonly Held CameraState = new Held(p => (IntPtr)_GSCameraState.Clone((GSCameraState*)p), p => _GSCameraState.Delete((GSCameraState*)p));
+    }
+
     /// <summary>A camera state: the stand-in copies whatever state it was registered with.</summary>
     internal static unsafe partial class _GSCameraState
     {
@@ -822,9 +858,9 @@ internal unsafe partial class Module1
     internal static byte aalc(GSGeoPit* p) { return ValueBag.Of(p).Get<byte>("DefaultBottomTextureUsed"); }
     internal static void aalb(GSGeoPit* p, byte value) { ValueBag.Of(p).Set("DefaultBottomTextureUsed", value); }
     internal static GSTextureParam* aala(GSGeoPit* p) { return (GSTextureParam*)ValueBag.Of(p).Get<IntPtr>("BodyTextureParam"); }
-    internal static void aakz(GSGeoPit* p, GSTextureParam* value) { ValueBag.Of(p).Set("BodyTextureParam", (IntPtr)value); }
+    internal static void aakz(GSGeoPit* p, GSTextureParam* value) { ValueBag.Of(p).Keep("BodyTextureParam", value, Held.TextureParam); }
     internal static GSTextureParam* aaky(GSGeoPit* p) { return (GSTextureParam*)ValueBag.Of(p).Get<IntPtr>("BottomTextureParam"); }
-    internal static void aakx(GSGeoPit* p, GSTextureParam* value) { ValueBag.Of(p).Set("BottomTextureParam", (IntPtr)value); }
+    internal static void aakx(GSGeoPit* p, GSTextureParam* value) { ValueBag.Of(p).Keep("BottomTextureParam", value, Held.TextureParam); }
     internal static GSGeoPolygon3D* aakv(GSGeoPit* p) { return (GSGeoPolygon3D*)ValueBag.Of(p).Get<IntPtr>("PitPolygon"); }
 
     /// <summary>Gives the pit a copy of the polygon, into the pit's own polygon once it has one.</summary>

@@ -50,7 +50,8 @@ namespace GSC
         internal readonly List<IntPtr> Items = new List<IntPtr>();
     }
 
-    internal sealed unsafe class LayerState
+    /// <summary>A layer keeps styles of its own: copies of those it is given.</summary>
+    internal sealed unsafe class LayerState : IDisposable
     {
         internal GSLayer.LayerType Kind;
         internal int ID;
@@ -62,6 +63,13 @@ namespace GSC
         internal GSExtrudeStyle* ExtrudeStyle;
         internal int BeginLevel, EndLevel;
         internal readonly List<IntPtr> FlattenPolygon3Ds = new List<IntPtr>();
+
+        public void Dispose()
+        {
+            Held.Style.Free((IntPtr)Style);
+            Held.Style.Free((IntPtr)HighLightStyle);
+            Held.ExtrudeStyle.Free((IntPtr)ExtrudeStyle);
+        }
     }
 
     internal sealed unsafe class TerrainState
@@ -266,14 +274,14 @@ namespace GSC
         internal static void GSLayer_SetOpaque(GSLayer* p, float value) { Layer(p).Opaque = value; }
         internal static GSDataset* GSLayer_GetDataset(GSLayer* p) { return Layer(p).Dataset; }
         internal static GSStyle* GSLayer_GetStyle(GSLayer* p) { return Layer(p).Style; }
-        internal static void GSLayer_SetStyle(GSLayer* p, GSStyle* value) { Layer(p).Style = value; }
+        internal static void GSLayer_SetStyle(GSLayer* p, GSStyle* value) { Layer(p).Style = (GSStyle*)Held.Style.Replace((IntPtr)Layer(p).Style, value); }
         internal static int GSLayer_GetStyleID(GSLayer* p) { return Layer(p).StyleID; }
         internal static void GSLayer_SetStyleID(GSLayer* p, int value) { Layer(p).StyleID = value; }
         internal static GSExtrudeStyle* GSLayer_GetExtrudeStyle(GSLayer* p) { return Layer(p).ExtrudeStyle; }
-        internal static void GSLayer_SetExtrudeStyle(GSLayer* p, GSExtrudeStyle* value) { Layer(p).ExtrudeStyle = value; }
+        internal static void GSLayer_SetExtrudeStyle(GSLayer* p, GSExtrudeStyle* value) { Layer(p).ExtrudeStyle = (GSExtrudeStyle*)Held.ExtrudeStyle.Replace((IntPtr)Layer(p).ExtrudeStyle, value); }
         internal static GSStyle* GSLayer_GetHighLightStyle(GSLayer* p) { return Layer(p).HighLightStyle; }
-        internal static void GSLayer_SetHighLightStyle(GSLayer* p, GSStyle* value) { Layer(p).HighLightStyle = value; }
-        internal static void GSLayer_SetHighLightStyle_2(GSLayer* p, GSStyle* value) { Layer(p).HighLightStyle = value; }
+        internal static void GSLayer_SetHighLightStyle(GSLayer* p, GSStyle* value) { Layer(p).HighLightStyle = (GSStyle*)Held.Style.Replace((IntPtr)Layer(p).HighLightStyle, value); }
+        internal static void GSLayer_SetHighLightStyle_2(GSLayer* p, GSStyle* value) { GSLayer_SetHighLightStyle(p, value); }
         internal static int GSLayer_GetID(GSLayer* p) { return Layer(p).ID; }
         internal static int GSLayer_GetBeginLevel(GSLayer* p) { return Layer(p).BeginLevel; }
         internal static int GSLayer_GetEndLevel(GSLayer* p) { return Layer(p).EndLevel; }

@@ -1,8 +1,9 @@
 // Stand-in for the native engine: particle emitters (GSC.GSPEmitter) and particle effectors
-// (Module1). An emitter keeps its effectors in a list of pointers, which it shares with its copies
-// and does not destroy; nothing is emitted or drawn.
+// (Module1). An emitter keeps copies of its own of the effectors it is given, copies them with itself
+// and destroys them with itself; nothing is emitted or drawn.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using GSC;
 
 namespace GSC
@@ -50,16 +51,18 @@ namespace GSC
         public object Clone()
         {
             ParticleEmitterState copy = (ParticleEmitterState)MemberwiseClone();
-            copy.Effectors = new List<IntPtr>(Effectors);
+            copy.Effectors = Effectors.Select(Held.Effector.Copy).ToList();
             copy.ColorValRnd = new List<GSVec4f>(ColorValRnd);
             copy.Name = new EngineText { Text = Name.Text };
             copy.TexturePathString = IntPtr.Zero;
             return copy;
         }
 
-        /// <summary>Frees the strings that the getters handed out.</summary>
+        /// <summary>Frees the effectors and the strings that the getters handed out.</summary>
         internal unsafe void Release()
         {
+            Effectors.ForEach(Held.Effector.Free);
+            Effectors.Clear();
             Name.Free();
             if (TexturePathString != IntPtr.Zero)
             {
@@ -97,6 +100,13 @@ namespace GSC
     internal sealed class SphereParticleEmitterState : RingParticleEmitterState
     {
         internal override GSEParticleEmitterType Type => GSEParticleEmitterType.Sphere;
+    }
+
+    /// <summary>The kinds of particle emitter and effector that containers keep copies of.</summary>
+    internal sealed unsafe partial class Held
+    {
+        internal static readonly Held Emitter = new Held(p => (IntPtr)GSPEmitter.GSPEmitterCreateCopy((GSParticleEmitter*)p), p => { GSPEmitter.GSPEmitterDispose((GSParticleEmitter*)p); NativeObjects.Free((void*)p); });
+        internal static readonly Held Effector = new Held(p => (IntPtr)global::Module1.abru((GSParticleEffector*)p), p => { global::Module1.GSParticleEffector_Dispose((GSParticleEffector*)p); NativeObjects.Free((void*)p); });
     }
 
     internal abstract class ParticleEffectorState : ICloneable
@@ -193,7 +203,7 @@ namespace GSC
             NativeObjects.Register(to, copy);
         }
 
-        /// <summary>Destroys the emitter in place; its effectors are left to their owners.</summary>
+        /// <summary>Destroys the emitter in place, with its effectors.</summary>
         internal static void GSPEmitterDispose(GSParticleEmitter* p)
         {
             S(p).Release();
@@ -204,7 +214,7 @@ namespace GSC
         {
             if (e != null)
             {
-                S(p).Effectors.Add((IntPtr)e);
+                S(p).Effectors.Add(Held.Effector.Copy((IntPtr)e));
             }
         }
 
@@ -213,7 +223,7 @@ namespace GSC
             List<IntPtr> effectors = S(p).Effectors;
             if (e != null && nIndex >= 0 && nIndex <= effectors.Count)
             {
-                effectors.Insert(nIndex, (IntPtr)e);
+                effectors.Insert(nIndex, Held.Effector.Copy((IntPtr)e));
             }
         }
 
@@ -226,11 +236,16 @@ namespace GSC
             List<IntPtr> effectors = S(p).Effectors;
             if (nIndex >= 0 && nIndex < effectors.Count)
             {
+                Held.Effector.Free(effectors[nIndex]);
                 effectors.RemoveAt(nIndex);
             }
         }
 
-        internal static void GSPEmitterRemoveAllEffectors(GSParticleEmitter* p) => S(p).Effectors.Clear();
+        internal static void GSPEmitterRemoveAllEffectors(GSParticleEmitter* p)
+        {
+            S(p).Effectors.ForEach(Held.Effector.Free);
+            S(p).Effectors.Clear();
+        }
 
         internal static void GSPEmitterClearColorValRndList(GSParticleEmitter* p) => S(p).ColorValRnd.Clear();
 

@@ -134,10 +134,20 @@ namespace GSC
         internal bool OutLineVisible, Fill;
     }
 
-    internal sealed unsafe class SimplePolygonStyle3DState : PolygonStyle3DState
+    /// <summary>A simple polygon style keeps texture parameters of its own.</summary>
+    internal sealed unsafe class SimplePolygonStyle3DState : PolygonStyle3DState, IDisposable
     {
         internal override GSStyle.StyleType Kind { get { return GSStyle.StyleType.SimplePolygon; } }
         internal GSTextureParam* TextureParam;
+
+        public override object Clone()
+        {
+            SimplePolygonStyle3DState copy = (SimplePolygonStyle3DState)base.Clone();
+            copy.TextureParam = (GSTextureParam*)Held.TextureParam.Copy((IntPtr)TextureParam);
+            return copy;
+        }
+
+        public void Dispose() { Held.TextureParam.Free((IntPtr)TextureParam); }
     }
 
     internal class PipeLineStyle3DState : LineStyle3DState
@@ -221,6 +231,21 @@ namespace GSC
     internal enum PolygonMode { }
     internal enum GSEnumAlign { }
 
+    /// <summary>The kinds of style, label and parameters that containers keep copies of.</summary>
+    internal sealed unsafe partial class Held
+    {
+        internal static readonly Held Style = new Held(p => (IntPtr)GSCModule5.GSStyle_Clone((GSStyle*)p), p => { ((GSStyle*)p)->Destruct(); NativeObjects.Free((void*)p); });
+        internal static readonly Held ExtrudeStyle = new Held(p => (IntPtr)((GSExtrudeStyle*)p)->Clone(), p => { ((GSExtrudeStyle*)p)->Destruct(); NativeObjects.Free((void*)p); });
+        internal static readonly Held TextureParam = new Held(p => (IntPtr)((GSTextureParam*)p)->Clone(), p => { ((GSTextureParam*)p)->Destruct(); NativeObjects.Free((void*)p); });
+        internal static readonly Held LabelStyle = new Held(p => (IntPtr)((GSLabelStyle*)p)->Clone(), p => { ((GSLabelStyle*)p)->Destruct(); NativeObjects.Free((void*)p); });
+        internal static readonly Held Label = new Held(p =>
+        {
+            GSLabel* copy = ((GSLabel*)NativeObjects.Allocate((ulong)sizeof(GSLabel)))->Construct();
+            copy->Copy((GSLabel*)p);
+            return (IntPtr)copy;
+        }, p => { ((GSLabel*)p)->Destruct(); NativeObjects.Free((void*)p); });
+    }
+
     internal static unsafe partial class GSCModule5
     {
         internal static GSStyle* GSStyle_Clone(GSStyle* pStyle)
@@ -238,7 +263,11 @@ namespace GSC
         internal static void GSSimpleLineStyle3D_SetLineType(GSSimpleLineStyle3D* p, GSELineType value) { Line(p).LineType = value; }
 
         internal static GSTextureParam* GSSimplePolygonStyle3D_GetTextureParam(GSSimplePolygonStyle3D* p) { return NativeObjects.Get<SimplePolygonStyle3DState>(p).TextureParam; }
-        internal static void GSSimplePolygonStyle3D_SetTextureParam(GSSimplePolygonStyle3D* p, GSTextureParam* value) { NativeObjects.Get<SimplePolygonStyle3DState>(p).TextureParam = value; }
+        internal static void GSSimplePolygonStyle3D_SetTextureParam(GSSimplePolygonStyle3D* p, GSTextureParam* value)
+        {
+            SimplePolygonStyle3DState state = NativeObjects.Get<SimplePolygonStyle3DState>(p);
+            state.TextureParam = (GSTextureParam*)Held.TextureParam.Replace((IntPtr)state.TextureParam, value);
+        }
 
         internal static float GSSimplePointStyle3D_GetPointSize(GSSimplePointStyle3D* p) { return NativeObjects.Get<SimplePointStyle3DState>(p).PointSize; }
         internal static void GSSimplePointStyle3D_SetPointSize(GSSimplePointStyle3D* p, float value) { NativeObjects.Get<SimplePointStyle3DState>(p).PointSize = value; }
@@ -312,7 +341,8 @@ internal unsafe partial class Module1
 
 namespace GSC
 {
-    internal sealed unsafe class ExtrudeStyleState : ICloneable
+    /// <summary>An extrude style keeps body and tail styles of its own.</summary>
+    internal sealed unsafe class ExtrudeStyleState : ICloneable, IDisposable
     {
         internal GSEExtrudeType Type;
         internal double Value;
@@ -320,7 +350,19 @@ namespace GSC
         internal GSString* Field = GSString.Create("");
         internal GSStyle* BodyStyle, TailStyle;
 
-        public object Clone() { return MemberwiseClone(); }
+        public object Clone()
+        {
+            ExtrudeStyleState copy = (ExtrudeStyleState)MemberwiseClone();
+            copy.BodyStyle = (GSStyle*)Held.Style.Copy((IntPtr)BodyStyle);
+            copy.TailStyle = (GSStyle*)Held.Style.Copy((IntPtr)TailStyle);
+            return copy;
+        }
+
+        public void Dispose()
+        {
+            Held.Style.Free((IntPtr)BodyStyle);
+            Held.Style.Free((IntPtr)TailStyle);
+        }
     }
 
     internal unsafe partial struct GSExtrudeStyle
@@ -410,12 +452,20 @@ namespace GSC
         internal void SetTextStyle(GSTextStyle* value) { State.TextStyle = value; }
     }
 
-    internal sealed unsafe class LabelState : ICloneable
+    /// <summary>A label keeps a label style of its own.</summary>
+    internal sealed unsafe class LabelState : ICloneable, IDisposable
     {
         internal bool Visible;
         internal GSLabelStyle* Style;
 
-        public object Clone() { return MemberwiseClone(); }
+        public object Clone()
+        {
+            LabelState copy = (LabelState)MemberwiseClone();
+            copy.Style = (GSLabelStyle*)Held.LabelStyle.Copy((IntPtr)Style);
+            return copy;
+        }
+
+        public void Dispose() { Held.LabelStyle.Free((IntPtr)Style); }
     }
 
     internal unsafe partial struct GSLabel
@@ -438,7 +488,7 @@ namespace GSC
         internal byte IsVisible() { return (byte)(State.Visible ? 1 : 0); }
         internal void SetVisible(byte value) { State.Visible = value != 0; }
         internal GSLabelStyle* GetStyle() { return State.Style; }
-        internal void SetStyle(GSLabelStyle* value) { State.Style = value; }
+        internal void SetStyle(GSLabelStyle* value) { State.Style = (GSLabelStyle*)Held.LabelStyle.Replace((IntPtr)State.Style, value); }
     }
 
     internal sealed unsafe class MaterialState : ICloneable
@@ -472,11 +522,11 @@ internal unsafe partial class Module1
     internal static void zyx(GSExtrudeStyle* p, byte value) { Extrude(p).BodyVisible = value != 0; }
     internal static GSString* zyu(GSExtrudeStyle* p) { return Extrude(p).Field; }
     internal static GSStyle* zyp(GSExtrudeStyle* p) { return Extrude(p).BodyStyle; }
-    internal static void zyn(GSExtrudeStyle* p, GSStyle* value) { Extrude(p).BodyStyle = value; }
-    internal static void zyo(GSExtrudeStyle* p, GSStyle* value) { Extrude(p).BodyStyle = value; }
+    internal static void zyn(GSExtrudeStyle* p, GSStyle* value) { Extrude(p).BodyStyle = (GSStyle*)Held.Style.Replace((IntPtr)Extrude(p).BodyStyle, value); }
+    internal static void zyo(GSExtrudeStyle* p, GSStyle* value) { zyn(p, value); }
     internal static GSStyle* zys(GSExtrudeStyle* p) { return Extrude(p).TailStyle; }
-    internal static void zyq(GSExtrudeStyle* p, GSStyle* value) { Extrude(p).TailStyle = value; }
-    internal static void zyr(GSExtrudeStyle* p, GSStyle* value) { Extrude(p).TailStyle = value; }
+    internal static void zyq(GSExtrudeStyle* p, GSStyle* value) { Extrude(p).TailStyle = (GSStyle*)Held.Style.Replace((IntPtr)Extrude(p).TailStyle, value); }
+    internal static void zyr(GSExtrudeStyle* p, GSStyle* value) { zyq(p, value); }
 
     private static TextureParamState Texture(GSTextureParam* p) { return NativeObjects.Get<TextureParamState>(p); }
 

@@ -216,11 +216,18 @@ namespace GSC
         internal bool VerticalLineVisible;
     }
 
-    /// <summary>The rectangle tool draws with polygon styles of its own until it is given others.</summary>
-    internal sealed unsafe class TrackRectToolState : TrackToolState
+    /// <summary>The rectangle tool draws with polygon styles of its own: new ones to start with, or
+    /// copies of those it is given.</summary>
+    internal sealed unsafe class TrackRectToolState : TrackToolState, IDisposable
     {
         internal GSPolygonStyle3D* PolygonStyle = NativeObjects.Create<GSPolygonStyle3D>(new PolygonStyle3DState());
         internal GSPolygonStyle3D* TrackingPolygonStyle = NativeObjects.Create<GSPolygonStyle3D>(new PolygonStyle3DState());
+
+        public void Dispose()
+        {
+            Held.Style.Free((IntPtr)PolygonStyle);
+            Held.Style.Free((IntPtr)TrackingPolygonStyle);
+        }
     }
 
     internal static unsafe class GSTrackToolM
@@ -240,9 +247,9 @@ namespace GSC
         private static TrackRectToolState State(GSTrackRectTool* p) { return NativeObjects.Get<TrackRectToolState>(p); }
 
         internal static GSPolygonStyle3D* acec(GSTrackRectTool* p) { return State(p).PolygonStyle; }
-        internal static void aceb(GSTrackRectTool* p, GSPolygonStyle3D* style) { State(p).PolygonStyle = style; }
+        internal static void aceb(GSTrackRectTool* p, GSPolygonStyle3D* style) { State(p).PolygonStyle = (GSPolygonStyle3D*)Held.Style.Replace((IntPtr)State(p).PolygonStyle, style); }
         internal static GSPolygonStyle3D* acea(GSTrackRectTool* p) { return State(p).TrackingPolygonStyle; }
-        internal static void acdz(GSTrackRectTool* p, GSPolygonStyle3D* style) { State(p).TrackingPolygonStyle = style; }
+        internal static void acdz(GSTrackRectTool* p, GSPolygonStyle3D* style) { State(p).TrackingPolygonStyle = (GSPolygonStyle3D*)Held.Style.Replace((IntPtr)State(p).TrackingPolygonStyle, style); }
     }
 
     internal sealed class ViewshedAnalysisState

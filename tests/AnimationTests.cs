@@ -284,8 +284,10 @@ namespace ZalveTia.Tests
             using (GSOLabel label = new GSOLabel())
             {
                 GSOStyle start = GSOStyle.CreateManagedInstance(NativeObjects.Create<GSStyle>(new SimpleLineStyle3DState()));
-                GSOExtrudeStyle extrude = new GSOExtrudeStyle(NativeObjects.Create<GSExtrudeStyle>(new ExtrudeStyleState()), 0);
+                GSOExtrudeStyle extrude = new GSOExtrudeStyle { ExtrudeValue = 7 };
                 GSOGeoDynamicRoute dynamicRoute = new GSOGeoDynamicRoute();
+                dynamicRoute.Route.Add(1, 2, 3);
+                label.Visible = true;
                 styleChange.StartStyle = start;
                 extrudeChange.EndExtrudeStyle = extrude;
                 labelChange.Label = label;
@@ -293,10 +295,10 @@ namespace ZalveTia.Tests
 
                 Assert.IsType<GSOSimpleLineStyle3D>(styleChange.StartStyle);
                 Assert.Null(styleChange.EndStyle);
-                Assert.True(extrudeChange.EndExtrudeStyle.gscHandle == extrude.gscHandle);
+                Assert.Equal(7, extrudeChange.EndExtrudeStyle.ExtrudeValue);
                 Assert.Null(extrudeChange.StartExtrudeStyle);
-                Assert.True(labelChange.Label.gscHandle == label.gscHandle);
-                Assert.True(routeEffect.Route.gscHandle == dynamicRoute.Route.gscHandle);
+                Assert.True(labelChange.Label.Visible);
+                Assert.Equal(1, routeEffect.Route.Count);
 
                 styleChange.StartStyle = null;
                 Assert.Null(styleChange.StartStyle);

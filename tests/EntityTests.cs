@@ -199,7 +199,7 @@ namespace ZalveTia.Tests
                 var other = new GSOGeoDynamicRoute { Route = route };
                 Assert.Equal(2, other.Route.Count);
                 route.RemoveAll();
-                Assert.Equal(0, other.Route.Count);
+                Assert.Equal(2, other.Route.Count);
 
                 dynamicRoute.ActorGeometry = null;
                 dynamicRoute.Route = null;

@@ -88,19 +88,18 @@ namespace ZalveTia.Tests
         public void AttachedLabelCameraAndExtrudeStyleComeBackBorrowed()
         {
             GSOGeoPoint3D point = new GSOGeoPoint3D();
-            GSOLabel label = new GSOLabel();
+            GSOLabel label = new GSOLabel { Visible = true };
             point.Label = label;
             GSOLabel borrowed = point.Label;
-            Assert.True(borrowed.gscHandle == label.gscHandle);
+            Assert.True(borrowed.Visible);
             Assert.Throws<System.InvalidOperationException>(() => borrowed.Dispose());
 
-            GSCameraState* camera = NativeObjects.Create<GSCameraState>(new object());
+            GSCameraState* camera = NativeObjects.Create<GSCameraState>(new CameraStateValues());
             point.CameraState = new ZalveTia.Globe.GSOCameraState(camera, 0);
             point.CameraState.Dispose();
-            Assert.True(point.CameraState.gscHandle == camera);
-            GSExtrudeStyle* extrude = NativeObjects.Create<GSExtrudeStyle>(new ExtrudeStyleState());
-            point.ExtrudeStyle = new GSOExtrudeStyle(extrude, 0);
-            Assert.True(point.ExtrudeStyle.gscHandle == extrude);
+            Assert.IsType<CameraStateValues>(NativeObjects.Get<object>(point.CameraState.gscHandle));
+            point.ExtrudeStyle = new GSOExtrudeStyle { ExtrudeValue = 4 };
+            Assert.Equal(4, point.ExtrudeStyle.ExtrudeValue);
             point.CameraState = null;
             point.Label = null;
             point.ExtrudeStyle = null;
@@ -291,12 +290,11 @@ namespace ZalveTia.Tests
         public void PitKeepsItsOwnCopyOfThePolygon()
         {
             GSOGeoPolygon3D ring = FromEngine<GSOGeoPolygon3D>(GSGeometry.GeometryType.Polygon3D, new[] { P(0, 0), P(2, 0), P(2, 2) });
-            GSTextureParam* texture = NativeObjects.Create<GSTextureParam>(new object());
             GSOGeoPit pit = new GSOGeoPit { PitDepth = 12, PitBottomAlt = -3, PitDepthUsing = true, BodyVisible = true, DefaultBottomTextureUsed = true };
             Assert.Null(pit.PitPolygon);
             Assert.Null(pit.BodyTextureParam);
             pit.PitPolygon = ring;
-            pit.BottomTextureParam = new GSOTextureParam(texture, false);
+            pit.BottomTextureParam = new GSOTextureParam { Rotation = 30 };
             ring.RemovePart(0);
             GSOGeoPit clone = (GSOGeoPit)pit.Clone();
             clone.PitPolygon.Reverse();
@@ -304,7 +302,8 @@ namespace ZalveTia.Tests
             Assert.Equal(2, pit.PitPolygon.Area);
             Assert.Equal(new object[] { 12.0, -3.0, true, true, false, false, true },
                 new object[] { clone.PitDepth, clone.PitBottomAlt, clone.PitDepthUsing, clone.BodyVisible, clone.BottomVisible, clone.DefaultBodyTextureUsed, clone.DefaultBottomTextureUsed });
-            Assert.True(clone.BottomTextureParam.gscHandle == texture);
+            Assert.True(clone.BottomTextureParam.gscHandle != pit.BottomTextureParam.gscHandle);
+            Assert.Equal(30, clone.BottomTextureParam.Rotation);
             pit.PitPolygon = ring;
             Assert.Empty(NativeObjects.Get<PartsState>(pit.PitPolygon.gscHandle).Parts);
             pit.BottomTextureParam = null;

@@ -160,8 +160,8 @@ namespace ZalveTia.Tests
                 GSOLayer again = control.Globe.Layers[0];
                 Assert.True(again.Visible && again.Editable && !again.Selectable && !again.Collidable);
                 Assert.Equal(80, again.Opaque, 4);
-                Assert.True(again.Style.gscHandle == style.gscHandle);
-                Assert.True(again.HighLightStyle.gscHandle == style.gscHandle);
+                Assert.IsType<GSOSimpleLineStyle3D>(again.Style);
+                Assert.IsType<GSOSimpleLineStyle3D>(again.HighLightStyle);
                 Assert.Equal((5, 30.0), (again.StyleID, again.ExtrudeStyle.ExtrudeValue));
                 layer.Style = null;
                 Assert.Null(again.Style);

@@ -170,6 +170,31 @@ namespace ZalveTia.Tests
         }
 
         [Fact]
+        public void ContainersKeepWhatTheyAreGivenWhenTheGivenWrappersAreGone()
+        {
+            using (var particle = new GSOGeoParticle())
+            {
+                using (var emitter = new GSOPointParticleEmitter { EmitPerSec = 40 })
+                {
+                    for (int i = 1; i <= 2; i++)
+                    {
+                        using (var move = new GSOMoveParticleEffector { StartTime = i })
+                        {
+                            emitter.AddEffector(move);
+                        }
+                    }
+                    particle.AddEmitter(emitter);
+                }
+                System.GC.Collect();
+                System.GC.WaitForPendingFinalizers();
+
+                GSOParticleEmitter kept = particle.GetEmitterAt(0);
+                Assert.Equal(40, kept.EmitPerSec);
+                Assert.Equal(new[] { 1f, 2f }, new[] { kept.GetEffectorAt(0).StartTime, kept.GetEffectorAt(1).StartTime });
+            }
+        }
+
+        [Fact]
         public void ParticleGeometryChecksIndexesAndIgnoresCallsOnceDisposed()
         {
             var particle = new GSOGeoParticle();

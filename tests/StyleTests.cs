@@ -249,7 +249,7 @@ namespace ZalveTia.Tests
             Assert.False(extrude.HeadPartVisible);
             Assert.Equal("", extrude.ExtrudeField);
             Assert.IsType<GSOSimpleLineStyle3D>(extrude.BodyStyle);
-            Assert.True(extrude.BodyStyle.gscHandle == body.gscHandle);
+            Assert.True(extrude.BodyStyle.gscHandle != body.gscHandle);
             Assert.Null(extrude.TailStyle);
             extrude.BodyStyle = null;
             Assert.Null(extrude.BodyStyle);
