@@ -89,16 +89,13 @@ namespace GSC
             RemoveAll();
             foreach (IntPtr child in from.Objects)
             {
-                Objects.Add((IntPtr)ZalveTia.NativeMethods.gsAniObjectCopyNew((GSAniObject*)child));
+                Objects.Add(Held.AniObject.Copy(child));
             }
         }
 
         internal void RemoveAll()
         {
-            foreach (IntPtr child in Objects)
-            {
-                Delete(child);
-            }
+            Objects.ForEach(Held.AniObject.Free);
             Objects.Clear();
         }
 
@@ -108,16 +105,9 @@ namespace GSC
             {
                 return 0;
             }
-            Delete(Objects[index]);
+            Held.AniObject.Free(Objects[index]);
             Objects.RemoveAt(index);
             return 1;
-        }
-
-        /// <summary>Destroys and frees an object that the group held.</summary>
-        private static void Delete(IntPtr child)
-        {
-            ZalveTia.NativeMethods.gsAniObjectDestroy((GSAniObject*)child);
-            NativeObjects.Free((void*)child);
         }
 
         internal GSAniObject* At(int index)

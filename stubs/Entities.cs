@@ -61,20 +61,9 @@ namespace GSC
 
         internal PowerLineState() : base(GSGeometry.GeometryType.PowerLine) { }
 
-        private static IntPtr Copy(void* p)
-        {
-            return (IntPtr)NativeObjects.Create<GSGeometry>(NativeObjects.Get<GeometryState>(p).Clone());
-        }
-
         private static IntPtr NewLink()
         {
             return (IntPtr)NativeObjects.Create<GSGeometry>(new PowerLineLinkState());
-        }
-
-        private static void Destroy(IntPtr p)
-        {
-            ((GSGeometry*)p)->Destruct();
-            NativeObjects.Free((void*)p);
         }
 
         internal override void CopyFrom(GeometryState other)
@@ -87,9 +76,9 @@ namespace GSC
                 {
                     DestroyParts();
                 }
-                Nodes = line.Nodes.Select(p => Copy((void*)p)).ToList();
-                InnerLinks = line.InnerLinks.Select(p => Copy((void*)p)).ToList();
-                Links = line.Links.Select(p => Copy((void*)p)).ToList();
+                Nodes = line.Nodes.Select(Held.Geometry.Copy).ToList();
+                InnerLinks = line.InnerLinks.Select(Held.Geometry.Copy).ToList();
+                Links = line.Links.Select(Held.Geometry.Copy).ToList();
             }
         }
 
@@ -101,7 +90,7 @@ namespace GSC
 
         private void DestroyParts()
         {
-            Nodes.Concat(InnerLinks).Concat(Links).ToList().ForEach(Destroy);
+            Nodes.Concat(InnerLinks).Concat(Links).ToList().ForEach(Held.Geometry.Free);
             Nodes.Clear();
             InnerLinks.Clear();
             Links.Clear();
@@ -113,7 +102,7 @@ namespace GSC
             {
                 return;
             }
-            Nodes.Insert(index, Copy(node));
+            Nodes.Insert(index, Held.Geometry.Copy((IntPtr)node));
             InnerLinks.Insert(index, NewLink());
             if (Nodes.Count > 1)
             {
@@ -127,14 +116,14 @@ namespace GSC
             {
                 return;
             }
-            Destroy(Nodes[index]);
-            Destroy(InnerLinks[index]);
+            Held.Geometry.Free(Nodes[index]);
+            Held.Geometry.Free(InnerLinks[index]);
             Nodes.RemoveAt(index);
             InnerLinks.RemoveAt(index);
             if (Links.Count > 0)
             {
                 int link = Math.Min(index, Links.Count - 1);
-                Destroy(Links[link]);
+                Held.Geometry.Free(Links[link]);
                 Links.RemoveAt(link);
             }
         }
@@ -144,8 +133,7 @@ namespace GSC
         {
             if (p != null && index >= 0 && index < list.Count)
             {
-                Destroy(list[index]);
-                list[index] = Copy(p);
+                list[index] = Held.Geometry.Replace(list[index], p);
             }
         }
     }
