@@ -32,14 +32,6 @@ namespace ZalveTia.Tests
 
         private static List<IntPtr> Windows() { return NativeObjects.Get<List<IntPtr>>(GSModule1.Glb3DWindowMgr_GetInstance()); }
 
-        private static GSOFeature NewFeature()
-        {
-            GSFeature* p = FeatureState.New();
-            GSOFeature feature = new GSOFeature(p, 0);
-            p->Release();
-            return feature;
-        }
-
         [Fact]
         public void AFormHostsAPlaneControlAndAddsAFeatureToItsScene()
         {
@@ -49,7 +41,7 @@ namespace ZalveTia.Tests
             {
                 form.Controls.Add(control);
                 scene = control.Plane3DScene;
-                GSOFeature feature = NewFeature();
+                GSOFeature feature = new GSOFeature();
 
                 GSOFeature added = scene.AddFeature(feature);
 
@@ -73,7 +65,7 @@ namespace ZalveTia.Tests
             using (GSOPlane3DControl control = new GSOPlane3DControl(true))
             {
                 GSOPlane3DScene scene = control.Plane3DScene;
-                GSOFeature a = NewFeature(), b = NewFeature(), c = NewFeature(), d = NewFeature();
+                GSOFeature a = new GSOFeature(), b = new GSOFeature(), c = new GSOFeature(), d = new GSOFeature();
                 foreach (GSOFeature feature in new[] { a, b, c, d })
                 {
                     scene.AddFeature(feature).Dispose();
@@ -105,14 +97,14 @@ namespace ZalveTia.Tests
             using (GSOPlane3DControl control = new GSOPlane3DControl(true))
             {
                 GSOPlane3DScene scene = control.Plane3DScene;
-                GSOFeature kept = NewFeature(), disposed = NewFeature();
+                GSOFeature kept = new GSOFeature(), disposed = new GSOFeature();
                 scene.AddFeature(kept);
                 disposed.Dispose();
 
                 Assert.Null(scene.AddFeature(null));
                 Assert.Null(scene.AddFeature(disposed));
                 scene.RemoveFeature(null);
-                scene.RemoveFeature(NewFeature());
+                scene.RemoveFeature(new GSOFeature());
                 scene.RemoveFeatureByIndex(1);
                 scene.RemoveFeatureByIndex(-1);
                 scene.RemoveFeatureByID(-1);
