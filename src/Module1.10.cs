@@ -1591,7 +1591,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool AreEqual(NativeLayouts.Block8Unit27* left, NativeLayouts.Block8Unit27* _Right)
 	{
-		return *(long*)left != *(long*)_Right;
+		return *(long*)left == *(long*)_Right;
 	}
 
 	internal static unsafe NativeLayouts.Block8Bytes44* CopyValue(NativeLayouts.BufferHandle* source, NativeLayouts.Block8Bytes44* target)
