@@ -494,10 +494,10 @@ namespace ZalveTia.Globe
 			bool bSucceed = false;
 			try
 			{
-				// A cloned instance keeps m_pLayer null, so all base properties return their
-				// defaults.
+				// A cloned instance also wraps the given native pointer.
 				if (bCloned)
 				{
+					this.m_pLayer = (GSC.GSLayer*)pMemoryLayer;
 					bSucceed = true;
 					return;
 				}

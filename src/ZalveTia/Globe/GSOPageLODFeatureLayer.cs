@@ -6,15 +6,17 @@ namespace ZalveTia.Globe
     public class GSOPageLODFeatureLayer : GSOLayer
     {
         /// <summary>
-        /// When bCloned is true the wrapper is left without a layer pointer; otherwise it borrows
-        /// the engine's layer.
+        /// Cloned or not, the wrapper borrows the engine's layer.
         /// </summary>
         internal unsafe GSOPageLODFeatureLayer(GSC.GSFeatureLayer* pFeatureLayer, bool bCloned)
         {
             try
             {
                 if (bCloned)
+                {
+                    m_pLayer = (GSC.GSLayer*)pFeatureLayer;
                     return;
+                }
 
                 m_pLayer = (GSC.GSLayer*)pFeatureLayer;
                 // The engine owns this layer, so this wrapper must never free it.
