@@ -170,6 +170,8 @@ namespace ZalveTia.Tests
                 Assert.True(Points(piece)[0].x < Points(piece)[1].x);
                 Assert.Null(analysis.GetPolylineSegment(line, 0, 10, 1, 6378137.0, false));
                 Assert.Null(analysis.GetPolylineSegment(null, 0, 10));
+                analysis.Dispose();
+                Assert.Null(analysis.GetPolylineSegment(line, 0, 10));
             }
         }
 

@@ -143,9 +143,8 @@ namespace ZalveTia.Globe
 		///</returns>
 		unsafe public GSOGeoPolyline3D GetPolylineSegment(GSOGeoPolyline3D geoPolyline, double dFromDistance, double dToDistance, int nSubIndex, double dGlobeRadius, [MarshalAs(UnmanagedType.U1)] bool bDistIgnoreZ)
 		{
-			// Unlike the other methods this does not check m_p3DAnalysis, so calling it after
-			// Dispose passes null to native code.
-			if(geoPolyline ==null)
+			// Like the other methods this returns null once m_p3DAnalysis has been released.
+			if(geoPolyline ==null || m_p3DAnalysis ==null)
 			{
 				return null;
 			}
@@ -171,7 +170,7 @@ namespace ZalveTia.Globe
 		///</returns>
 		unsafe public GSOGeoPolyline3D GetPolylineSegment(GSOGeoPolyline3D geoPolyline, double dFromDistance, double dToDistance)
 		{
-			if(geoPolyline ==null)
+			if(geoPolyline ==null || m_p3DAnalysis ==null)
 			{
 				return null;
 			}
