@@ -369,6 +369,9 @@ namespace ZalveTia.Tests
             visibility.Dispose();
             GSOAniEffectStyleChange style = new GSOAniEffectStyleChange();
             style.Dispose();
+            GSOAniEffectCameraStateChange camera = new GSOAniEffectCameraStateChange();
+            camera.Dispose();
+            camera.EndState = new GSOCameraState();
 
             using (GSOAniEffectMove move = new GSOAniEffectMove())
             {
@@ -386,6 +389,7 @@ namespace ZalveTia.Tests
                 Assert.Null(grow.ActorFeature);
                 Assert.False(visibility.Visible);
                 Assert.Null(style.StartStyle);
+                Assert.NotNull(camera.StartState);
                 Assert.True(grow.Clone().gscHandle == null);
             }
         }

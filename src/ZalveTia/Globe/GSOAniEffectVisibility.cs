@@ -879,13 +879,14 @@ namespace ZalveTia.Globe
                 // Each read makes a new GSOCameraState and copies the native start state into it,
                 // so changing the returned object does not change the effect.
                 GSOCameraState pStatus=new GSOCameraState();
-                GSC.GSCameraStateM.zkp(pStatus.gscHandle, GSC.GSAniEffectCameraStateChangeM.zko((GSC.GSAniEffectCameraStateChange*)m_pEffect));
+                if (m_pEffect != null)
+                    GSC.GSCameraStateM.zkp(pStatus.gscHandle, GSC.GSAniEffectCameraStateChangeM.zko((GSC.GSAniEffectCameraStateChange*)m_pEffect));
                 return pStatus;
             }
             set
             {
                 // A state without a native handle is ignored.
-                if(value.gscHandle!=null)
+                if(m_pEffect!=null && value.gscHandle!=null)
                     GSC.GSAniEffectCameraStateChangeM.zkn((GSC.GSAniEffectCameraStateChange*)m_pEffect,value.gscHandle); 
             }
         }
@@ -899,13 +900,14 @@ namespace ZalveTia.Globe
                 GSOCameraState pStatus = new GSOCameraState();
                 // Copies the native end state into a new object. Edits must be assigned back
                 // through the setter to take effect.
-                GSC.GSCameraStateM.zkp(pStatus.gscHandle, GSC.GSAniEffectCameraStateChangeM.zkm((GSC.GSAniEffectCameraStateChange*)m_pEffect));
+                if (m_pEffect != null)
+                    GSC.GSCameraStateM.zkp(pStatus.gscHandle, GSC.GSAniEffectCameraStateChangeM.zkm((GSC.GSAniEffectCameraStateChange*)m_pEffect));
                 return pStatus;                
             }
             set
             {
                 // Only a state with a native handle is forwarded.
-                if(value.gscHandle!=null)
+                if(m_pEffect!=null && value.gscHandle!=null)
                     GSC.GSAniEffectCameraStateChangeM.zkl((GSC.GSAniEffectCameraStateChange*)m_pEffect,value.gscHandle);
             }
         }
