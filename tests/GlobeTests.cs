@@ -300,6 +300,7 @@ namespace ZalveTia.Tests
                     Assert.Same(before, control.Cursor);
                     Module1.NotifyLoadCursor(Hwnd(control), (int)GSOGlobeControl.EnumCursorAction.GSO_GMOUSE_CURSOR_DRAG);
                     Assert.NotSame(before, control.Cursor);
+                    Module1.NotifyLoadCursor(Hwnd(control), (int)GSOGlobeControl.EnumCursorAction.GSO_GMOUSE_CURSOR_DRAG);
 
                     Assert.Throws<IndexOutOfRangeException>(() => control.SetActionCursor((GSOGlobeControl.EnumCursorAction)100, 0, 0, path));
                 }

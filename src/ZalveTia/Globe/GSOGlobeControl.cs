@@ -1028,6 +1028,23 @@ namespace ZalveTia.Globe
             }
         }
 
+        private IntPtr m_hCursorIcon = IntPtr.Zero;
+
+        [DllImport("user32.dll", EntryPoint = "DestroyIcon")]
+        private static extern bool NativeDestroyIcon(IntPtr hIcon);
+
+        private void ApplyCursorIcon(IntPtr hIcon)
+        {
+            IntPtr hOld = m_hCursorIcon;
+            Cursor = new System.Windows.Forms.Cursor(hIcon);
+            m_hCursorIcon = hIcon;
+            // Only Windows hands out user32 icons here; elsewhere there is no DestroyIcon to call.
+            if (hOld != IntPtr.Zero && System.Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                NativeDestroyIcon(hOld);
+            }
+        }
+
         private void SetBitmapCursor(Bitmap cursor, int nHotX, int nHotY)
         {
 
@@ -1038,21 +1055,23 @@ namespace ZalveTia.Globe
                 // with hotspot (4,6) is drawn at (28,26) on a 64x64 canvas, which puts (4,6) at
                 // (32,32). This only holds while 0 <= nHotX <= Width and 0 <= nHotY <= Height,
                 // otherwise part of the image falls off the canvas.
-                Bitmap cursor2 = new Bitmap(cursor.Width * 2, cursor.Height * 2);
-                Graphics g = Graphics.FromImage(cursor2);
-                // The canvas is cleared to fully transparent so that the area outside the shifted
-                // image does not show in the cursor.
-                g.Clear(System.Drawing.Color.FromArgb(0, 0, 0, 0));
-                g.DrawImage(cursor, cursor.Width - nHotX, cursor.Height - nHotY, cursor.Width, cursor.Height);
-                IntPtr curHIcon = cursor2.GetHicon();
-                Cursor = new System.Windows.Forms.Cursor(curHIcon);
+                using (Bitmap cursor2 = new Bitmap(cursor.Width * 2, cursor.Height * 2))
+                using (Graphics g = Graphics.FromImage(cursor2))
+                {
+                    // The canvas is cleared to fully transparent so that the area outside the shifted
+                    // image does not show in the cursor.
+                    g.Clear(System.Drawing.Color.FromArgb(0, 0, 0, 0));
+                    g.DrawImage(cursor, cursor.Width - nHotX, cursor.Height - nHotY, cursor.Width, cursor.Height);
+                    IntPtr curHIcon = cursor2.GetHicon();
+                    ApplyCursorIcon(curHIcon);
+                }
             }
             else
             {
                 // A negative hotspot coordinate on either axis skips the shift, and the image is
                 // used at its own size with the icon's default hotspot.
                 IntPtr curHIcon = cursor.GetHicon();
-                Cursor = new System.Windows.Forms.Cursor(curHIcon);
+                ApplyCursorIcon(curHIcon);
             }
         }
 
@@ -1061,24 +1080,27 @@ namespace ZalveTia.Globe
             // This loads the image straight from the path. A missing or unreadable file makes the
             // Bitmap constructor throw, and no cursor is changed. nCursorIDS is not used in this
             // body.
-            Bitmap cursor = new Bitmap(strImagePath);
-
-            if (nHotX >= 0 && nHotY >= 0)
+            using (Bitmap cursor = new Bitmap(strImagePath))
             {
-                // This uses the same centring scheme as SetBitmapCursor. A 16x16 image with
-                // hotspot (0,0) is drawn at (16,16) on a 32x32 canvas, so its top-left corner sits
-                // at the centre.
-                Bitmap cursor2 = new Bitmap(cursor.Width * 2, cursor.Height * 2);
-                Graphics g = Graphics.FromImage(cursor2);
-                g.Clear(System.Drawing.Color.FromArgb(0, 0, 0, 0));
-                g.DrawImage(cursor, cursor.Width - nHotX, cursor.Height - nHotY, cursor.Width, cursor.Height);
-                IntPtr curHIcon = cursor2.GetHicon();
-                Cursor = new System.Windows.Forms.Cursor(curHIcon);
-            }
-            else
-            {
-                IntPtr curHIcon = cursor.GetHicon();
-                Cursor = new System.Windows.Forms.Cursor(curHIcon);
+                if (nHotX >= 0 && nHotY >= 0)
+                {
+                    // This uses the same centring scheme as SetBitmapCursor. A 16x16 image with
+                    // hotspot (0,0) is drawn at (16,16) on a 32x32 canvas, so its top-left corner sits
+                    // at the centre.
+                    using (Bitmap cursor2 = new Bitmap(cursor.Width * 2, cursor.Height * 2))
+                    using (Graphics g = Graphics.FromImage(cursor2))
+                    {
+                        g.Clear(System.Drawing.Color.FromArgb(0, 0, 0, 0));
+                        g.DrawImage(cursor, cursor.Width - nHotX, cursor.Height - nHotY, cursor.Width, cursor.Height);
+                        IntPtr curHIcon = cursor2.GetHicon();
+                        ApplyCursorIcon(curHIcon);
+                    }
+                }
+                else
+                {
+                    IntPtr curHIcon = cursor.GetHicon();
+                    ApplyCursorIcon(curHIcon);
+                }
             }
         }
         # endregion
