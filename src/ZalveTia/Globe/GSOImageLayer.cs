@@ -13,9 +13,12 @@ namespace ZalveTia.Globe
         {
             try
             {
-                // A cloned wrapper returns here with no layer pointer set.
+                // A cloned wrapper also wraps the layer pointer and returns here.
                 if (bCloned)
+                {
+                    m_pLayer = (GSC.GSLayer*)pImageLayer;
                     return;
+                }
 
                 // Wraps the engine's layer pointer without owning it, so disposal leaves the
                 // native layer alone.
