@@ -1,8 +1,8 @@
 // Stand-in for the native engine: the globe scene and its window, its layers and terrains, the
-// workspace, PostMessageA, and the runtime and container functions that Module1.2.cs calls. The
-// plane-3D scene is in Plane3D.cs. Layers and terrains are real lists;
-// adding, moving and removing them calls back into Module1 with the window handle that the scene
-// was created for, as the engine does. Nothing is drawn.
+// workspace, PostMessageA, and the runtime and container functions that
+// Module1.CallbacksAndPolygonStorage.cs calls. The plane-3D scene is in Plane3D.cs. Layers and
+// terrains are real lists; adding, moving and removing them calls back into Module1 with the
+// window handle that the scene was created for, as the engine does. Nothing is drawn.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -452,8 +452,8 @@ internal partial class Module1
     }
 }
 
-// The runtime and container functions that Module1.2.cs calls. Containers and exceptions are
-// opaque blocks: an assignment or a move copies the block, a release clears it.
+// The runtime and container functions that Module1.CallbacksAndPolygonStorage.cs calls. Containers
+// and exceptions are opaque blocks: an assignment or a move copies the block, a release clears it.
 internal partial class Module1
 {
     internal static unsafe void* memmove(void* dst, void* src, ulong count)

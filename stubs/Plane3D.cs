@@ -1,8 +1,9 @@
 // Stand-in for the native engine: the plane-3D window and its scene, the scene's memory layer and
 // camera, and the engine's window manager, as far as GSOPlane3DScene and GSOPlane3DControl call
 // them. The scene's features are a real list, each with an ID handed out by a counter. The plane
-// callbacks in Module1.2.cs (a cursor to load, a feature deleted with the delete key) come from the
-// engine's own mouse and keyboard handling, which the stand-in does not have. Nothing is drawn.
+// callbacks in Module1.CallbacksAndPolygonStorage.cs (a cursor to load, a feature deleted with
+// the delete key) come from the engine's own mouse and keyboard handling, which the stand-in does
+// not have. Nothing is drawn.
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-// Stand-in for the native engine: the C++ runtime support types that Module1.14.cs and d/d.cs
+// Stand-in for the native engine: the C++ runtime support types that Module1.ModuleInitialization.cs and d/d.cs
 // name. They are opaque blocks; a handle slot holds one 64-bit GCHandle.
 using System.Runtime.InteropServices;
 
