@@ -30,7 +30,7 @@ internal partial class Module1
     [SecurityCritical]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal unsafe static void ExitInitializedScope(d.LanguageSupport* a, Exception innerException)
+    internal unsafe static void ExitInitializedScope(CrtImplementationDetails.LanguageSupport* a, Exception innerException)
     {
         try
         {
@@ -56,14 +56,14 @@ internal partial class Module1
     }
 
     [SecurityCritical]
-    internal unsafe static d.LanguageSupport* AllocateHandleSlot(d.LanguageSupport* a)
+    internal unsafe static CrtImplementationDetails.LanguageSupport* AllocateHandleSlot(CrtImplementationDetails.LanguageSupport* a)
     {
         AllocateGCHandle((HandleSlot*)a);
         return a;
     }
 
     [SecurityCritical]
-    internal unsafe static void FreeHandleSlot(d.LanguageSupport* a)
+    internal unsafe static void FreeHandleSlot(CrtImplementationDetails.LanguageSupport* a)
     {
         FreeGCHandle((HandleSlot*)a);
     }
@@ -71,7 +71,7 @@ internal partial class Module1
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void InitializeModule(d.LanguageSupport* a)
+    internal unsafe static void InitializeModule(CrtImplementationDetails.LanguageSupport* a)
     {
         bool flag = false;
         // Marks the start of a constrained region so the runtime prepares the nested finally and
@@ -321,7 +321,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static ModuleHandle GetThisModuleHandle()
     {
-        return typeof(d.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [DebuggerStepThrough]

@@ -62,7 +62,7 @@ internal partial class Module1
     internal static unsafe delegate*<void>* onk;
 
     /// <summary>Initializes the module: the process's and the app domain's exit lists.</summary>
-    internal static unsafe void zho(d.LanguageSupport* a)
+    internal static unsafe void zho(CrtImplementationDetails.LanguageSupport* a)
     {
         _initatexit_m();
         _initatexit_app_domain();

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.Serialization;
 
-namespace d
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Serializable, with the protected constructor that deserialization needs.
