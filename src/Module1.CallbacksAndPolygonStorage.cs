@@ -440,7 +440,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool PolygonIteratorNotEqual(Block8Bytes222* self, Block8Bytes222* _Right)
     {
-        return ((*(long*)self != *(long*)_Right) ? 1 : 0) != 0;
+        return *(long*)self != *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

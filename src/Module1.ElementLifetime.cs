@@ -10,9 +10,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes18* _Left, NativeLayouts.Block8Bytes18* _Right)
     {
-        // The byte round-trip gives the same result as the comparison itself. The U1 attribute
-        // makes the result cross the native boundary as a single byte, 1 or 0.
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     /// <summary>
@@ -21,181 +19,181 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes50* _Left, NativeLayouts.Block8Bytes50* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes172* _Left, NativeLayouts.Block8Bytes172* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes16* _Left, NativeLayouts.Block8Bytes16* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes432* _Left, NativeLayouts.Block8Bytes432* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes322* _Left, NativeLayouts.Block8Bytes322* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes25* _Left, NativeLayouts.Block8Bytes25* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes402* _Left, NativeLayouts.Block8Bytes402* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes412* _Left, NativeLayouts.Block8Bytes412* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes212* _Left, NativeLayouts.Block8Bytes212* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes242* _Left, NativeLayouts.Block8Bytes242* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes232* _Left, NativeLayouts.Block8Bytes232* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes462* _Left, NativeLayouts.Block8Bytes462* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes282* _Left, NativeLayouts.Block8Bytes282* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes392* _Left, NativeLayouts.Block8Bytes392* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes27* _Left, NativeLayouts.Block8Bytes27* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes332* _Left, NativeLayouts.Block8Bytes332* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes52* _Left, NativeLayouts.Block8Bytes52* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes12* _Left, NativeLayouts.Block8Bytes12* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes112* _Left, NativeLayouts.Block8Bytes112* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes132* _Left, NativeLayouts.Block8Bytes132* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes422* _Left, NativeLayouts.Block8Bytes422* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes152* _Left, NativeLayouts.Block8Bytes152* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes142* _Left, NativeLayouts.Block8Bytes142* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes36* _Left, NativeLayouts.Block8Bytes36* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes292* _Left, NativeLayouts.Block8Bytes292* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes312* _Left, NativeLayouts.Block8Bytes312* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes302* _Left, NativeLayouts.Block8Bytes302* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes202* _Left, NativeLayouts.Block8Bytes202* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes452* _Left, NativeLayouts.Block8Bytes452* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreEqual(NativeLayouts.Block8Bytes382* _Left, NativeLayouts.Block8Bytes382* _Right)
     {
-        return (byte)(*(long*)_Left == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)_Left == *(long*)_Right;
     }
 
     /// <summary>
