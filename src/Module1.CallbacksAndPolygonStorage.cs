@@ -13,8 +13,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static byte ForwardBeforeKeyDownDelete(long pWnd, GSC.GSLayer* pLayer, long nID, long nCustomID)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         // Resolves the native window handle to its managed control; the cast yields null for
         // handles with no managed control or a control of another type, and the callback is then
         // dropped.
@@ -34,8 +33,7 @@ internal partial class Module1
 
     internal unsafe static void ForwardTrackPolylineEnd(long pWnd, GSC.GSGeoPolyline3D* pGeoPolyline)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         GSOGlobeControl gSOGlobeControl = Control.FromHandle(pWnd2) as GSOGlobeControl;
         if (gSOGlobeControl != null)
         {
@@ -45,8 +43,7 @@ internal partial class Module1
 
     internal unsafe static void ForwardTrackPolygonEnd(long pWnd, GSC.GSGeoPolygon3D* pGeoPolygon)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         GSOGlobeControl gSOGlobeControl = Control.FromHandle(pWnd2) as GSOGlobeControl;
         if (gSOGlobeControl != null)
         {
@@ -75,8 +72,7 @@ internal partial class Module1
 
     internal unsafe static void ForwardHudMouseDown(long pWnd, GSC.GSHudControl* pHudControl)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         GSOGlobeControl gSOGlobeControl = Control.FromHandle(pWnd2) as GSOGlobeControl;
         if (gSOGlobeControl != null)
         {
@@ -86,8 +82,7 @@ internal partial class Module1
 
     internal unsafe static void ForwardHudMouseUp(long pWnd, GSC.GSHudControl* pHudControl)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         GSOGlobeControl gSOGlobeControl = Control.FromHandle(pWnd2) as GSOGlobeControl;
         if (gSOGlobeControl != null)
         {
@@ -97,8 +92,7 @@ internal partial class Module1
 
     internal unsafe static void ForwardHudMouseDoubleClick(long pWnd, GSC.GSHudControl* pHudControl)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         GSOGlobeControl gSOGlobeControl = Control.FromHandle(pWnd2) as GSOGlobeControl;
         if (gSOGlobeControl != null)
         {
@@ -108,8 +102,7 @@ internal partial class Module1
 
     internal unsafe static void ForwardHudMouseMove(long pWnd, GSC.GSHudControl* pHudControl)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         GSOGlobeControl gSOGlobeControl = Control.FromHandle(pWnd2) as GSOGlobeControl;
         if (gSOGlobeControl != null)
         {
@@ -119,8 +112,7 @@ internal partial class Module1
 
     internal unsafe static void ForwardHudMouseEnter(long pWnd, GSC.GSHudControl* pHudControl)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         GSOGlobeControl gSOGlobeControl = Control.FromHandle(pWnd2) as GSOGlobeControl;
         if (gSOGlobeControl != null)
         {
@@ -130,8 +122,7 @@ internal partial class Module1
 
     internal unsafe static void ForwardHudMouseLeave(long pWnd, GSC.GSHudControl* pHudControl)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         GSOGlobeControl gSOGlobeControl = Control.FromHandle(pWnd2) as GSOGlobeControl;
         if (gSOGlobeControl != null)
         {
@@ -146,8 +137,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void PostLayerDeleteMessage(long pWnd, GSC.GSLayer* pLayer)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         // Posts only to windows owned by a globe control, so no other window receives the custom
         // message number.
         if (Control.FromHandle(pWnd2) is GSOGlobeControl)
@@ -160,8 +150,7 @@ internal partial class Module1
 
     internal unsafe static void PostTerrainMessage(long pWnd, GSC.GSTerrain* pTerrain)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         if (Control.FromHandle(pWnd2) is GSOGlobeControl)
         {
             Module1.PostMessageA(pWnd, 6025u, 0UL, (void*)pTerrain);
@@ -174,8 +163,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void PostRefreshMessage(long pWnd)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         if (Control.FromHandle(pWnd2) is GSOGlobeControl)
         {
             Module1.PostMessageA(pWnd, 6026u, 0UL, null);
@@ -511,15 +499,13 @@ internal partial class Module1
     /// </summary>
     internal unsafe static GSOPlane3DControl GetPlane3DControlForWindow(long pWnd)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         return Control.FromHandle(pWnd2) as GSOPlane3DControl;
     }
 
     internal unsafe static void ForwardPlane3DLoadCursor(long pWnd, int nCursorID)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         GSOPlane3DControl gSOPlane3DControl = Control.FromHandle(pWnd2) as GSOPlane3DControl;
         if (gSOPlane3DControl != null)
         {
@@ -533,8 +519,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ForwardPlane3DAfterKeyDownDelete(long pWnd, GSC.GSLayer* pLayer, long nID, long nCustomID)
     {
-        long num = pWnd;
-        IntPtr pWnd2 = new IntPtr(num);
+        IntPtr pWnd2 = new IntPtr(pWnd);
         GSOPlane3DControl gSOPlane3DControl = Control.FromHandle(pWnd2) as GSOPlane3DControl;
         if (gSOPlane3DControl != null)
         {
