@@ -35,8 +35,7 @@ internal partial class Module1
         // zit.
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSGeoPowerLineLink**)result;
+            return null;
         }
         // The limit is the largest count whose byte size still fits in 64 bits.
         // 2305843009213693951 × 8 = 18446744073709551608. One more gives exactly 2^64, which would
@@ -44,7 +43,7 @@ internal partial class Module1
         if (_Count <= 2305843009213693951uL)
         {
             // The multiplication is only reached after the limit check above, so it cannot wrap.
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             // A null from @new falls through to the same zit path as an oversized count. A failed
             // allocation is never handed back as an ordinary empty buffer.
             if (result != null)
@@ -132,14 +131,13 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSVec3d*)result;
+            return null;
         }
         // 768614336404564650 × 24 = 18446744073709551600, the largest multiple of 24 that does not
         // exceed 2^64 − 1. Any larger count would wrap in the multiplication below.
         if (_Count <= 768614336404564650uL)
         {
-            result = (void*)@new(_Count * 24uL);
+            result = @new(_Count * 24uL);
             if (result != null)
             {
                 return (GSC.GSVec3d*)result;
@@ -295,12 +293,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSTextureManager**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSTextureManager**)result;
@@ -369,12 +366,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSIndexPackage**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSIndexPackage**)result;
@@ -413,12 +409,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSRenderElement**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSRenderElement**)result;
@@ -486,12 +481,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSImageData**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSImageData**)result;
@@ -530,12 +524,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSMipmapImageData**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSMipmapImageData**)result;
@@ -575,14 +568,13 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (uint*)result;
+            return null;
         }
         // 4611686018427387903 × 4 = 18446744073709551612, so a count at the limit still multiplies
         // without wrapping. One more would give 2^64.
         if (_Count <= 4611686018427387903uL)
         {
-            result = (void*)@new(_Count * 4uL);
+            result = @new(_Count * 4uL);
             if (result != null)
             {
                 return (uint*)result;
@@ -635,12 +627,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSFontItem**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSFontItem**)result;
@@ -843,14 +834,13 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSRect2d*)result;
+            return null;
         }
         // 576460752303423487 × 32 = 18446744073709551584. One more gives 2^64, which wraps to
         // zero.
         if (_Count <= 576460752303423487uL)
         {
-            result = (void*)@new(_Count * 32uL);
+            result = @new(_Count * 32uL);
             if (result != null)
             {
                 return (GSC.GSRect2d*)result;
@@ -893,12 +883,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSTexture**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSTexture**)result;
@@ -1169,12 +1158,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSAniKeyFrame**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSAniKeyFrame**)result;
@@ -1213,12 +1201,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSAniBreakPoint**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSAniBreakPoint**)result;
@@ -1257,12 +1244,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSAnimationPage**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSAnimationPage**)result;
@@ -1354,14 +1340,13 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSSPluginElem*)result;
+            return null;
         }
         // 329406144173384850 × 56 = 18446744073709551600, the largest multiple of 56 under 2^64.
         // The multiplication below depends on this check running first.
         if (_Count <= 329406144173384850uL)
         {
-            result = (void*)@new(_Count * 56uL);
+            result = @new(_Count * 56uL);
             if (result != null)
             {
                 return (GSC.GSSPluginElem*)result;
@@ -1403,12 +1388,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSDataset**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSDataset**)result;
@@ -1447,12 +1431,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSDataSource**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSDataSource**)result;
@@ -1518,14 +1501,13 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSQua4d*)result;
+            return null;
         }
         // 461168601842738790 × 40 = 18446744073709551600. A count one higher would overflow the
         // 64-bit byte size computed below.
         if (_Count <= 461168601842738790uL)
         {
-            result = (void*)@new(_Count * 40uL);
+            result = @new(_Count * 40uL);
             if (result != null)
             {
                 return (GSC.GSQua4d*)result;
@@ -1567,12 +1549,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSKeyFrame**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSKeyFrame**)result;
@@ -1611,12 +1592,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSLayerTileTexture**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSLayerTileTexture**)result;
@@ -1655,12 +1635,11 @@ internal partial class Module1
         void* result;
         if (_Count == 0uL)
         {
-            result = null;
-            return (GSC.GSLayerTileTerrain**)result;
+            return null;
         }
         if (_Count <= 2305843009213693951uL)
         {
-            result = (void*)@new(_Count * 8uL);
+            result = @new(_Count * 8uL);
             if (result != null)
             {
                 return (GSC.GSLayerTileTerrain**)result;
