@@ -186,11 +186,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasLockObject()
     {
-        if (zif() != null)
-        {
-            return true;
-        }
-        return false;
+        return zif() != null;
     }
 
     [SecurityCritical]
@@ -283,9 +279,8 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static int _initatexit_m()
     {
-        bool num = true;
         int result = 0;
-        if (BeginInitialization() == num)
+        if (BeginInitialization())
         {
             // 256 bytes hold 32 function-pointer slots of eight bytes each, which is why the
             // recorded size is 32. Begin and end start equal, giving an empty list.
@@ -304,10 +299,9 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static int _initatexit_app_domain()
     {
-        bool num = true;
         // Unlike _initatexit_m, this returns 1 even when initialization reports no lock object;
         // the list is simply left unallocated in that case.
-        if (BeginInitialization() == num)
+        if (BeginInitialization())
         {
             IntPtr intPtr = Marshal.AllocHGlobal(256);
             delegate*<void>* value = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
