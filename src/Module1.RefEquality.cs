@@ -90,7 +90,7 @@ internal partial class Module1
     /// point at the same node, whatever the elements hold.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool Unit02RefNotEquals(global::NativeLayouts.Block8Unit02* a, global::NativeLayouts.Block8Unit02* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool Unit02RefNotEquals(global::NativeLayouts.Block8Unit02* a, global::NativeLayouts.Block8Unit02* _Right) => *(long*)a != *(long*)_Right;
 
     internal unsafe static global::NativeLayouts.Block8Bytes07* CopyToBlock8Bytes07(global::NativeLayouts.NativeBlockSource* a, global::NativeLayouts.Block8Bytes07* b)
     {
@@ -222,10 +222,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSEditHistoryElem** GetElemItems(global::NativeLayouts.Block8Unit05* a) => (global::GSC.GSEditHistoryElem**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ElemRefEquals(global::NativeLayouts.Block8Unit05* a, global::NativeLayouts.Block8Unit05* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool ElemRefEquals(global::NativeLayouts.Block8Unit05* a, global::NativeLayouts.Block8Unit05* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ElemRefNotEquals(global::NativeLayouts.Block8Unit05* a, global::NativeLayouts.Block8Unit05* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool ElemRefNotEquals(global::NativeLayouts.Block8Unit05* a, global::NativeLayouts.Block8Unit05* _Right) => *(long*)a != *(long*)_Right;
 
     internal unsafe static global::NativeLayouts.Block8Bytes38* CopyToBlock8Bytes38(global::NativeLayouts.NativeElemSource* a, global::NativeLayouts.Block8Bytes38* b)
     {
@@ -258,10 +258,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSSRelativeDirItem* GetRelDirRefItems(global::NativeLayouts.Block8Unit32* a) => (global::GSC.GSSRelativeDirItem*)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool RelDirRefEquals(global::NativeLayouts.Block8Unit32* a, global::NativeLayouts.Block8Unit32* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool RelDirRefEquals(global::NativeLayouts.Block8Unit32* a, global::NativeLayouts.Block8Unit32* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool RelDirRefNotEquals(global::NativeLayouts.Block8Unit32* a, global::NativeLayouts.Block8Unit32* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool RelDirRefNotEquals(global::NativeLayouts.Block8Unit32* a, global::NativeLayouts.Block8Unit32* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// GSProjectItem is reached inline at +16, unlike the double-pointer getters, which return a
@@ -281,10 +281,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSProjectItem* GetProjectRefItems(global::NativeLayouts.Block8Unit21* a) => (global::GSC.GSProjectItem*)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ProjectRefEquals(global::NativeLayouts.Block8Unit21* a, global::NativeLayouts.Block8Unit21* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool ProjectRefEquals(global::NativeLayouts.Block8Unit21* a, global::NativeLayouts.Block8Unit21* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ProjectRefNotEquals(global::NativeLayouts.Block8Unit21* a, global::NativeLayouts.Block8Unit21* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool ProjectRefNotEquals(global::NativeLayouts.Block8Unit21* a, global::NativeLayouts.Block8Unit21* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSGridLevelInfo pointer, so the caller dereferences twice to reach
@@ -301,10 +301,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSGridLevelInfo** GetGridRefLevels(global::NativeLayouts.Block8Unit14* a) => (global::GSC.GSGridLevelInfo**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool GridRefEquals(global::NativeLayouts.Block8Unit14* a, global::NativeLayouts.Block8Unit14* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool GridRefEquals(global::NativeLayouts.Block8Unit14* a, global::NativeLayouts.Block8Unit14* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool GridRefNotEquals(global::NativeLayouts.Block8Unit14* a, global::NativeLayouts.Block8Unit14* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool GridRefNotEquals(global::NativeLayouts.Block8Unit14* a, global::NativeLayouts.Block8Unit14* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSParticle pointer, so the caller dereferences twice to reach the
@@ -321,10 +321,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSParticle** GetParticleRefItems(global::NativeLayouts.Block8Unit17* a) => (global::GSC.GSParticle**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ParticleRefEquals(global::NativeLayouts.Block8Unit17* a, global::NativeLayouts.Block8Unit17* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool ParticleRefEquals(global::NativeLayouts.Block8Unit17* a, global::NativeLayouts.Block8Unit17* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ParticleRefNotEquals(global::NativeLayouts.Block8Unit17* a, global::NativeLayouts.Block8Unit17* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool ParticleRefNotEquals(global::NativeLayouts.Block8Unit17* a, global::NativeLayouts.Block8Unit17* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSParticleEffector pointer.
@@ -340,10 +340,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSParticleEffector** GetEffectorRefItems(global::NativeLayouts.Block8Unit18* a) => (global::GSC.GSParticleEffector**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EffectorRefEquals(global::NativeLayouts.Block8Unit18* a, global::NativeLayouts.Block8Unit18* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool EffectorRefEquals(global::NativeLayouts.Block8Unit18* a, global::NativeLayouts.Block8Unit18* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EffectorRefNotEquals(global::NativeLayouts.Block8Unit18* a, global::NativeLayouts.Block8Unit18* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool EffectorRefNotEquals(global::NativeLayouts.Block8Unit18* a, global::NativeLayouts.Block8Unit18* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSSMeshUVMoveParam pointer.
@@ -359,10 +359,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSSMeshUVMoveParam** GetMeshMoveRefParams(global::NativeLayouts.Block8Unit30* a) => (global::GSC.GSSMeshUVMoveParam**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool MeshMoveRefEquals(global::NativeLayouts.Block8Unit30* a, global::NativeLayouts.Block8Unit30* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool MeshMoveRefEquals(global::NativeLayouts.Block8Unit30* a, global::NativeLayouts.Block8Unit30* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool MeshMoveRefNotEquals(global::NativeLayouts.Block8Unit30* a, global::NativeLayouts.Block8Unit30* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool MeshMoveRefNotEquals(global::NativeLayouts.Block8Unit30* a, global::NativeLayouts.Block8Unit30* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSFeature pointer. A slot holding zero means a null feature, which
@@ -379,10 +379,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSFeature** GetFeatureRefItems(global::NativeLayouts.Block8Unit07* a) => (global::GSC.GSFeature**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool FeatureRefEquals(global::NativeLayouts.Block8Unit07* a, global::NativeLayouts.Block8Unit07* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool FeatureRefEquals(global::NativeLayouts.Block8Unit07* a, global::NativeLayouts.Block8Unit07* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool FeatureRefNotEquals(global::NativeLayouts.Block8Unit07* a, global::NativeLayouts.Block8Unit07* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool FeatureRefNotEquals(global::NativeLayouts.Block8Unit07* a, global::NativeLayouts.Block8Unit07* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSGeoEntity pointer.
@@ -398,10 +398,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSGeoEntity** GetGeoRefEntities(global::NativeLayouts.Block8Unit13* a) => (global::GSC.GSGeoEntity**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool GeoRefEquals(global::NativeLayouts.Block8Unit13* a, global::NativeLayouts.Block8Unit13* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool GeoRefEquals(global::NativeLayouts.Block8Unit13* a, global::NativeLayouts.Block8Unit13* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool GeoRefNotEquals(global::NativeLayouts.Block8Unit13* a, global::NativeLayouts.Block8Unit13* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool GeoRefNotEquals(global::NativeLayouts.Block8Unit13* a, global::NativeLayouts.Block8Unit13* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// GSSPowerLineAnchor is returned as a single pointer because the anchor is laid out inline at
@@ -418,10 +418,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSSPowerLineAnchor* GetAnchorRefItems(global::NativeLayouts.Block8Unit31* a) => (global::GSC.GSSPowerLineAnchor*)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool AnchorRefEquals(global::NativeLayouts.Block8Unit31* a, global::NativeLayouts.Block8Unit31* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool AnchorRefEquals(global::NativeLayouts.Block8Unit31* a, global::NativeLayouts.Block8Unit31* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool AnchorRefNotEquals(global::NativeLayouts.Block8Unit31* a, global::NativeLayouts.Block8Unit31* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool AnchorRefNotEquals(global::NativeLayouts.Block8Unit31* a, global::NativeLayouts.Block8Unit31* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// GSSElecLinkRelation is laid out inline at +16, so this returns the relation itself, not a
@@ -438,10 +438,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSSElecLinkRelation* GetElecLinkRefItems(global::NativeLayouts.Block8Unit28* a) => (global::GSC.GSSElecLinkRelation*)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ElecLinkRefEquals(global::NativeLayouts.Block8Unit28* a, global::NativeLayouts.Block8Unit28* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool ElecLinkRefEquals(global::NativeLayouts.Block8Unit28* a, global::NativeLayouts.Block8Unit28* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ElecLinkRefNotEquals(global::NativeLayouts.Block8Unit28* a, global::NativeLayouts.Block8Unit28* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool ElecLinkRefNotEquals(global::NativeLayouts.Block8Unit28* a, global::NativeLayouts.Block8Unit28* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSParticleEmitter pointer.
@@ -457,10 +457,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSParticleEmitter** GetEmitterRefItems(global::NativeLayouts.Block8Unit19* a) => (global::GSC.GSParticleEmitter**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EmitterRefEquals(global::NativeLayouts.Block8Unit19* a, global::NativeLayouts.Block8Unit19* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool EmitterRefEquals(global::NativeLayouts.Block8Unit19* a, global::NativeLayouts.Block8Unit19* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EmitterRefNotEquals(global::NativeLayouts.Block8Unit19* a, global::NativeLayouts.Block8Unit19* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool EmitterRefNotEquals(global::NativeLayouts.Block8Unit19* a, global::NativeLayouts.Block8Unit19* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSViewport pointer.
@@ -476,10 +476,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSViewport** GetViewportRefItems(global::NativeLayouts.Block8Bytes03* a) => (global::GSC.GSViewport**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ViewportRefEquals(global::NativeLayouts.Block8Bytes03* a, global::NativeLayouts.Block8Bytes03* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool ViewportRefEquals(global::NativeLayouts.Block8Bytes03* a, global::NativeLayouts.Block8Bytes03* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ViewportRefNotEquals(global::NativeLayouts.Block8Bytes03* a, global::NativeLayouts.Block8Bytes03* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool ViewportRefNotEquals(global::NativeLayouts.Block8Bytes03* a, global::NativeLayouts.Block8Bytes03* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// GSTileLRCInfo is stored inline at +16, so a single pointer is returned.
@@ -495,10 +495,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSTileLRCInfo* GetTileLrcRefItems(global::NativeLayouts.Block8Unit38* a) => (global::GSC.GSTileLRCInfo*)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TileLrcRefEquals(global::NativeLayouts.Block8Unit38* a, global::NativeLayouts.Block8Unit38* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool TileLrcRefEquals(global::NativeLayouts.Block8Unit38* a, global::NativeLayouts.Block8Unit38* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TileLrcRefNotEquals(global::NativeLayouts.Block8Unit38* a, global::NativeLayouts.Block8Unit38* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool TileLrcRefNotEquals(global::NativeLayouts.Block8Unit38* a, global::NativeLayouts.Block8Unit38* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSFontTextureItem pointer.
@@ -514,10 +514,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSFontTextureItem** GetFontTextureRefItems(global::NativeLayouts.Block8Unit11* a) => (global::GSC.GSFontTextureItem**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool FontTextureRefEquals(global::NativeLayouts.Block8Unit11* a, global::NativeLayouts.Block8Unit11* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool FontTextureRefEquals(global::NativeLayouts.Block8Unit11* a, global::NativeLayouts.Block8Unit11* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool FontTextureRefNotEquals(global::NativeLayouts.Block8Unit11* a, global::NativeLayouts.Block8Unit11* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool FontTextureRefNotEquals(global::NativeLayouts.Block8Unit11* a, global::NativeLayouts.Block8Unit11* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSFont pointer.
@@ -533,10 +533,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSFont** GetFontRefItems(global::NativeLayouts.Block8Unit10* a) => (global::GSC.GSFont**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool FontRefEquals(global::NativeLayouts.Block8Unit10* a, global::NativeLayouts.Block8Unit10* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool FontRefEquals(global::NativeLayouts.Block8Unit10* a, global::NativeLayouts.Block8Unit10* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool FontRefNotEquals(global::NativeLayouts.Block8Unit10* a, global::NativeLayouts.Block8Unit10* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool FontRefNotEquals(global::NativeLayouts.Block8Unit10* a, global::NativeLayouts.Block8Unit10* _Right) => *(long*)a != *(long*)_Right;
 
     internal unsafe static global::NativeLayouts.Block8Bytes113* CopyToBlock8Bytes113(global::NativeLayouts.Block8Unit23* a, global::NativeLayouts.Block8Bytes113* b)
     {
@@ -545,7 +545,7 @@ internal partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool FontCursorNotEquals(global::NativeLayouts.Block8Unit23* a, global::NativeLayouts.Block8Unit23* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool FontCursorNotEquals(global::NativeLayouts.Block8Unit23* a, global::NativeLayouts.Block8Unit23* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSEditRenderer pointer.
@@ -561,10 +561,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSEditRenderer** GetEditRendererItems(global::NativeLayouts.Block8Unit06* a) => (global::GSC.GSEditRenderer**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EditRendererEquals(global::NativeLayouts.Block8Unit06* a, global::NativeLayouts.Block8Unit06* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool EditRendererEquals(global::NativeLayouts.Block8Unit06* a, global::NativeLayouts.Block8Unit06* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EditRendererNotEquals(global::NativeLayouts.Block8Unit06* a, global::NativeLayouts.Block8Unit06* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool EditRendererNotEquals(global::NativeLayouts.Block8Unit06* a, global::NativeLayouts.Block8Unit06* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSTexture pointer.
@@ -580,10 +580,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSTexture** GetTextureRefItems(global::NativeLayouts.Block8Unit37* a) => (global::GSC.GSTexture**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TextureRefEquals(global::NativeLayouts.Block8Unit37* a, global::NativeLayouts.Block8Unit37* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool TextureRefEquals(global::NativeLayouts.Block8Unit37* a, global::NativeLayouts.Block8Unit37* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TextureRefNotEquals(global::NativeLayouts.Block8Unit37* a, global::NativeLayouts.Block8Unit37* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool TextureRefNotEquals(global::NativeLayouts.Block8Unit37* a, global::NativeLayouts.Block8Unit37* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSFeatureRenderer pointer.
@@ -599,10 +599,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSFeatureRenderer** GetFeatureRendererItems(global::NativeLayouts.Block8Unit09* a) => (global::GSC.GSFeatureRenderer**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool FeatureRendererEquals(global::NativeLayouts.Block8Unit09* a, global::NativeLayouts.Block8Unit09* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool FeatureRendererEquals(global::NativeLayouts.Block8Unit09* a, global::NativeLayouts.Block8Unit09* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool FeatureRendererNotEquals(global::NativeLayouts.Block8Unit09* a, global::NativeLayouts.Block8Unit09* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool FeatureRendererNotEquals(global::NativeLayouts.Block8Unit09* a, global::NativeLayouts.Block8Unit09* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSRulerDistanceElem pointer.
@@ -618,10 +618,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSRulerDistanceElem** GetRulerDistanceRefItems(global::NativeLayouts.Block8Unit25* a) => (global::GSC.GSRulerDistanceElem**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool RulerDistanceRefEquals(global::NativeLayouts.Block8Unit25* a, global::NativeLayouts.Block8Unit25* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool RulerDistanceRefEquals(global::NativeLayouts.Block8Unit25* a, global::NativeLayouts.Block8Unit25* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool RulerDistanceRefNotEquals(global::NativeLayouts.Block8Unit25* a, global::NativeLayouts.Block8Unit25* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool RulerDistanceRefNotEquals(global::NativeLayouts.Block8Unit25* a, global::NativeLayouts.Block8Unit25* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSRulerAreaElem pointer.
@@ -637,10 +637,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSRulerAreaElem** GetRulerAreaRefItems(global::NativeLayouts.Block8Unit24* a) => (global::GSC.GSRulerAreaElem**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool RulerAreaRefEquals(global::NativeLayouts.Block8Unit24* a, global::NativeLayouts.Block8Unit24* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool RulerAreaRefEquals(global::NativeLayouts.Block8Unit24* a, global::NativeLayouts.Block8Unit24* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool RulerAreaRefNotEquals(global::NativeLayouts.Block8Unit24* a, global::NativeLayouts.Block8Unit24* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool RulerAreaRefNotEquals(global::NativeLayouts.Block8Unit24* a, global::NativeLayouts.Block8Unit24* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSRulerHeightElem pointer.
@@ -656,10 +656,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSRulerHeightElem** GetRulerHeightRefItems(global::NativeLayouts.Block8Unit26* a) => (global::GSC.GSRulerHeightElem**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool RulerHeightRefEquals(global::NativeLayouts.Block8Unit26* a, global::NativeLayouts.Block8Unit26* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool RulerHeightRefEquals(global::NativeLayouts.Block8Unit26* a, global::NativeLayouts.Block8Unit26* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool RulerHeightRefNotEquals(global::NativeLayouts.Block8Unit26* a, global::NativeLayouts.Block8Unit26* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool RulerHeightRefNotEquals(global::NativeLayouts.Block8Unit26* a, global::NativeLayouts.Block8Unit26* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSTrackRectToolElem pointer.
@@ -675,10 +675,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSTrackRectToolElem** GetTrackRectRefItems(global::NativeLayouts.Block8Bytes012* a) => (global::GSC.GSTrackRectToolElem**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TrackRectRefEquals(global::NativeLayouts.Block8Bytes012* a, global::NativeLayouts.Block8Bytes012* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool TrackRectRefEquals(global::NativeLayouts.Block8Bytes012* a, global::NativeLayouts.Block8Bytes012* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TrackRectRefNotEquals(global::NativeLayouts.Block8Bytes012* a, global::NativeLayouts.Block8Bytes012* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool TrackRectRefNotEquals(global::NativeLayouts.Block8Bytes012* a, global::NativeLayouts.Block8Bytes012* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSTrackPolylineToolElem pointer.
@@ -694,10 +694,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSTrackPolylineToolElem** GetTrackPolylineRefItems(global::NativeLayouts.Block8Unit39* a) => (global::GSC.GSTrackPolylineToolElem**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TrackPolylineRefEquals(global::NativeLayouts.Block8Unit39* a, global::NativeLayouts.Block8Unit39* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool TrackPolylineRefEquals(global::NativeLayouts.Block8Unit39* a, global::NativeLayouts.Block8Unit39* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool TrackPolylineRefNotEquals(global::NativeLayouts.Block8Unit39* a, global::NativeLayouts.Block8Unit39* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool TrackPolylineRefNotEquals(global::NativeLayouts.Block8Unit39* a, global::NativeLayouts.Block8Unit39* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSViewEnvelopeAnalysisElem pointer.
@@ -713,10 +713,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSViewEnvelopeAnalysisElem** GetEnvelopeRefItems(global::NativeLayouts.Block8Bytes022* a) => (global::GSC.GSViewEnvelopeAnalysisElem**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EnvelopeRefEquals(global::NativeLayouts.Block8Bytes022* a, global::NativeLayouts.Block8Bytes022* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool EnvelopeRefEquals(global::NativeLayouts.Block8Bytes022* a, global::NativeLayouts.Block8Bytes022* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool EnvelopeRefNotEquals(global::NativeLayouts.Block8Bytes022* a, global::NativeLayouts.Block8Bytes022* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool EnvelopeRefNotEquals(global::NativeLayouts.Block8Bytes022* a, global::NativeLayouts.Block8Bytes022* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GSViewshedAnalysisElem pointer.
@@ -732,10 +732,10 @@ internal partial class Module1
     internal unsafe static global::GSC.GSViewshedAnalysisElem** GetShedRefItems(global::NativeLayouts.Block8Bytes042* a) => (global::GSC.GSViewshedAnalysisElem**)(*(long*)a + 16);
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ShedRefEquals(global::NativeLayouts.Block8Bytes042* a, global::NativeLayouts.Block8Bytes042* _Right) => (*(long*)a == *(long*)_Right) != false;
+    internal unsafe static bool ShedRefEquals(global::NativeLayouts.Block8Bytes042* a, global::NativeLayouts.Block8Bytes042* _Right) => *(long*)a == *(long*)_Right;
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal unsafe static bool ShedRefNotEquals(global::NativeLayouts.Block8Bytes042* a, global::NativeLayouts.Block8Bytes042* _Right) => (*(long*)a == *(long*)_Right) == false;
+    internal unsafe static bool ShedRefNotEquals(global::NativeLayouts.Block8Bytes042* a, global::NativeLayouts.Block8Bytes042* _Right) => *(long*)a != *(long*)_Right;
 
     /// <summary>
     /// The slot at +16 holds a GS3DWindow pointer.
