@@ -382,7 +382,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe NativeLayouts.Block96BytesUnsafe79* AllocateArray(ulong _Count, NativeLayouts.Block96BytesUnsafe79* method)
+	internal static unsafe NativeLayouts.Block96BytesUnsafe79* AllocateArray(ulong _Count, NativeLayouts.Block96BytesUnsafe79* hint)
 	{
 		void* result = null;
 		// Zero is taken out first, so an empty request never reaches @new and never reports a
@@ -413,7 +413,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same contract as the 96-byte overload, for 32-byte elements.
 	/// </summary>
-	internal static unsafe NativeLayouts.Block32Bytes68* AllocateArray(ulong _Count, NativeLayouts.Block32Bytes68* method)
+	internal static unsafe NativeLayouts.Block32Bytes68* AllocateArray(ulong _Count, NativeLayouts.Block32Bytes68* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -437,7 +437,7 @@ internal partial class Module1
 	/// Same contract for 24-byte elements. All 24-byte overloads below share this cap and body, so
 	/// a change to one should be made to each.
 	/// </summary>
-	internal static unsafe NativeLayouts.Block24Bytes61* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes61* method)
+	internal static unsafe NativeLayouts.Block24Bytes61* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes61* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -457,7 +457,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes61*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes64* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes64* method)
+	internal static unsafe NativeLayouts.Block24Bytes64* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes64* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -475,7 +475,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes64*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes65* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes65* method)
+	internal static unsafe NativeLayouts.Block24Bytes65* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes65* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -493,7 +493,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes65*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes77* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes77* method)
+	internal static unsafe NativeLayouts.Block24Bytes77* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes77* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -511,7 +511,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes77*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes54* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes54* method)
+	internal static unsafe NativeLayouts.Block24Bytes54* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes54* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -529,7 +529,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes54*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes602* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes602* method)
+	internal static unsafe NativeLayouts.Block24Bytes602* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes602* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -550,7 +550,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same contract for 48-byte elements.
 	/// </summary>
-	internal static unsafe NativeLayouts.Block48Bytes78* AllocateArray(ulong _Count, NativeLayouts.Block48Bytes78* method)
+	internal static unsafe NativeLayouts.Block48Bytes78* AllocateArray(ulong _Count, NativeLayouts.Block48Bytes78* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -573,7 +573,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same contract for 72-byte elements.
 	/// </summary>
-	internal static unsafe NativeLayouts.Block72BytesUnsafe75* AllocateArray(ulong _Count, NativeLayouts.Block72BytesUnsafe75* method)
+	internal static unsafe NativeLayouts.Block72BytesUnsafe75* AllocateArray(ulong _Count, NativeLayouts.Block72BytesUnsafe75* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -592,7 +592,7 @@ internal partial class Module1
 		return (NativeLayouts.Block72BytesUnsafe75*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes66* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes66* method)
+	internal static unsafe NativeLayouts.Block24Bytes66* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes66* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -610,7 +610,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes66*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes89* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes89* method)
+	internal static unsafe NativeLayouts.Block24Bytes89* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes89* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -628,7 +628,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes89*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block32Bytes85* AllocateArray(ulong _Count, NativeLayouts.Block32Bytes85* method)
+	internal static unsafe NativeLayouts.Block32Bytes85* AllocateArray(ulong _Count, NativeLayouts.Block32Bytes85* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -646,7 +646,7 @@ internal partial class Module1
 		return (NativeLayouts.Block32Bytes85*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes582* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes582* method)
+	internal static unsafe NativeLayouts.Block24Bytes582* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes582* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -664,7 +664,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes582*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes572* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes572* method)
+	internal static unsafe NativeLayouts.Block24Bytes572* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes572* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -682,7 +682,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes572*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes70* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes70* method)
+	internal static unsafe NativeLayouts.Block24Bytes70* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes70* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -700,7 +700,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes70*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes532* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes532* method)
+	internal static unsafe NativeLayouts.Block24Bytes532* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes532* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -718,7 +718,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes532*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes84* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes84* method)
+	internal static unsafe NativeLayouts.Block24Bytes84* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes84* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -736,7 +736,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes84*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes56* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes56* method)
+	internal static unsafe NativeLayouts.Block24Bytes56* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes56* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -754,7 +754,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes56*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes72* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes72* method)
+	internal static unsafe NativeLayouts.Block24Bytes72* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes72* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -772,7 +772,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes72*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes71* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes71* method)
+	internal static unsafe NativeLayouts.Block24Bytes71* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes71* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -790,7 +790,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes71*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes73* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes73* method)
+	internal static unsafe NativeLayouts.Block24Bytes73* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes73* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -808,7 +808,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes73*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes74* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes74* method)
+	internal static unsafe NativeLayouts.Block24Bytes74* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes74* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -826,7 +826,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes74*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes87* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes87* method)
+	internal static unsafe NativeLayouts.Block24Bytes87* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes87* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -844,7 +844,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes87*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes86* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes86* method)
+	internal static unsafe NativeLayouts.Block24Bytes86* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes86* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -862,7 +862,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes86*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes88* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes88* method)
+	internal static unsafe NativeLayouts.Block24Bytes88* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes88* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -880,7 +880,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes88*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes90* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes90* method)
+	internal static unsafe NativeLayouts.Block24Bytes90* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes90* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -898,7 +898,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes90*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes482* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes482* method)
+	internal static unsafe NativeLayouts.Block24Bytes482* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes482* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -916,7 +916,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes482*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes592* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes592* method)
+	internal static unsafe NativeLayouts.Block24Bytes592* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes592* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -934,7 +934,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes592*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block32Bytes67* AllocateArray(ulong _Count, NativeLayouts.Block32Bytes67* method)
+	internal static unsafe NativeLayouts.Block32Bytes67* AllocateArray(ulong _Count, NativeLayouts.Block32Bytes67* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -952,7 +952,7 @@ internal partial class Module1
 		return (NativeLayouts.Block32Bytes67*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes632* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes632* method)
+	internal static unsafe NativeLayouts.Block24Bytes632* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes632* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -970,7 +970,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes632*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes492* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes492* method)
+	internal static unsafe NativeLayouts.Block24Bytes492* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes492* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -988,7 +988,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes492*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes502* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes502* method)
+	internal static unsafe NativeLayouts.Block24Bytes502* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes502* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1009,7 +1009,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same contract for 56-byte elements.
 	/// </summary>
-	internal static unsafe NativeLayouts.Block56BytesUnsafe82* AllocateArray(ulong _Count, NativeLayouts.Block56BytesUnsafe82* method)
+	internal static unsafe NativeLayouts.Block56BytesUnsafe82* AllocateArray(ulong _Count, NativeLayouts.Block56BytesUnsafe82* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1031,7 +1031,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same contract for 368-byte elements, which gives the smallest cap in this file.
 	/// </summary>
-	internal static unsafe NativeLayouts.Block368BytesUnsafe62* AllocateArray(ulong _Count, NativeLayouts.Block368BytesUnsafe62* method)
+	internal static unsafe NativeLayouts.Block368BytesUnsafe62* AllocateArray(ulong _Count, NativeLayouts.Block368BytesUnsafe62* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1051,7 +1051,7 @@ internal partial class Module1
 		return (NativeLayouts.Block368BytesUnsafe62*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes512* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes512* method)
+	internal static unsafe NativeLayouts.Block24Bytes512* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes512* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1069,7 +1069,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes512*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes83* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes83* method)
+	internal static unsafe NativeLayouts.Block24Bytes83* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes83* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1087,7 +1087,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes83*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes69* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes69* method)
+	internal static unsafe NativeLayouts.Block24Bytes69* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes69* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1105,7 +1105,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes69*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes76* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes76* method)
+	internal static unsafe NativeLayouts.Block24Bytes76* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes76* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1123,7 +1123,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes76*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes80* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes80* method)
+	internal static unsafe NativeLayouts.Block24Bytes80* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes80* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1141,7 +1141,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes80*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes522* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes522* method)
+	internal static unsafe NativeLayouts.Block24Bytes522* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes522* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1159,7 +1159,7 @@ internal partial class Module1
 		return (NativeLayouts.Block24Bytes522*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block24Bytes81* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes81* method)
+	internal static unsafe NativeLayouts.Block24Bytes81* AllocateArray(ulong _Count, NativeLayouts.Block24Bytes81* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1180,7 +1180,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same contract for 80-byte elements; the other 80-byte overloads use the same cap.
 	/// </summary>
-	internal static unsafe NativeLayouts.Block80Bytes03* AllocateArray(ulong _Count, NativeLayouts.Block80Bytes03* method)
+	internal static unsafe NativeLayouts.Block80Bytes03* AllocateArray(ulong _Count, NativeLayouts.Block80Bytes03* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1199,7 +1199,7 @@ internal partial class Module1
 		return (NativeLayouts.Block80Bytes03*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block80Bytes02* AllocateArray(ulong _Count, NativeLayouts.Block80Bytes02* method)
+	internal static unsafe NativeLayouts.Block80Bytes02* AllocateArray(ulong _Count, NativeLayouts.Block80Bytes02* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1220,7 +1220,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same contract for 48-byte elements, with the same cap as the first 48-byte overload.
 	/// </summary>
-	internal static unsafe NativeLayouts.Block48Bytes02* AllocateArray(ulong _Count, NativeLayouts.Block48Bytes02* method)
+	internal static unsafe NativeLayouts.Block48Bytes02* AllocateArray(ulong _Count, NativeLayouts.Block48Bytes02* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1238,7 +1238,7 @@ internal partial class Module1
 		return (NativeLayouts.Block48Bytes02*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block48Bytes01* AllocateArray(ulong _Count, NativeLayouts.Block48Bytes01* method)
+	internal static unsafe NativeLayouts.Block48Bytes01* AllocateArray(ulong _Count, NativeLayouts.Block48Bytes01* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1256,7 +1256,7 @@ internal partial class Module1
 		return (NativeLayouts.Block48Bytes01*)result;
 	}
 
-	internal static unsafe NativeLayouts.Block80Bytes01* AllocateArray(ulong _Count, NativeLayouts.Block80Bytes01* method)
+	internal static unsafe NativeLayouts.Block80Bytes01* AllocateArray(ulong _Count, NativeLayouts.Block80Bytes01* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
@@ -1277,7 +1277,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same contract for 112-byte elements.
 	/// </summary>
-	internal static unsafe NativeLayouts.Block112Bytes01* AllocateArray(ulong _Count, NativeLayouts.Block112Bytes01* method)
+	internal static unsafe NativeLayouts.Block112Bytes01* AllocateArray(ulong _Count, NativeLayouts.Block112Bytes01* hint)
 	{
 		void* result = null;
 		if (_Count != 0uL)
