@@ -416,7 +416,7 @@ internal partial class Module1
       // The destroy step must run before delete. Freeing first would leave DestroyString working
       // on released memory.
       Module1.DestroyString((GSC.GSString*)item);
-      if (((int)flags & 1) != 0)
+      if ((flags & 1u) != 0u)
          Module1.delete((void*)item);
       return (void*)item;
    }
@@ -428,7 +428,7 @@ internal partial class Module1
    internal static unsafe void* ReleaseString(GSC.GSString* item, uint flags)
    {
       Module1.DestroyString(item);
-      if (((int)flags & 1) != 0)
+      if ((flags & 1u) != 0u)
          Module1.delete((void*)item);
       return (void*)item;
    }
@@ -440,7 +440,7 @@ internal partial class Module1
    internal static unsafe void* ReleaseDownloadItem(GSC.GSHttpDownloadItem* item, uint flags)
    {
       Module1.DestroyDownloadItem(item);
-      if (((int)flags & 1) != 0)
+      if ((flags & 1u) != 0u)
          Module1.delete((void*)item);
       return (void*)item;
    }
@@ -452,7 +452,7 @@ internal partial class Module1
    internal static unsafe void* ReleaseSharedBlock(NativeLayouts.SharedBlock* item, uint flags)
    {
       pah((NativeLayouts.SharedBlockBase*)item, true, 0UL);
-      if (((int)flags & 1) != 0)
+      if ((flags & 1u) != 0u)
          Module1.delete((void*)item);
       return (void*)item;
    }
@@ -463,7 +463,7 @@ internal partial class Module1
    internal static unsafe void* ReleaseStringSlot(NativeLayouts.StringSlot* item, uint flags)
    {
       Module1.DestroyString((GSC.GSString*)item);
-      if (((int)flags & 1) != 0)
+      if ((flags & 1u) != 0u)
          Module1.delete((void*)item);
       return (void*)item;
    }
