@@ -539,7 +539,7 @@ internal partial class Module1
 
 	internal static unsafe byte* AllocateYxBytes(NativeLayouts.ByteAllocator* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		// A zero count skips both `@new` and `zit` and returns null. Null therefore means either
 		// an empty request or a failed one. Callers that must tell these apart have to look at the
 		// count they passed, not at the pointer.
@@ -583,7 +583,7 @@ internal partial class Module1
 
 	internal static unsafe UInt16* AllocateZcShorts(NativeLayouts.UShortAllocator* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Each element is two bytes. The largest count accepted, 9223372036854775807, needs
@@ -662,7 +662,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GSC.GSGridLevelInfo* AllocateGridLevelInfos(NativeLayouts.GridLevelInfoAllocator* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// The bound is 18446744073709551615 / 56, rounded down. 329406144173384850 * 56 =
@@ -740,7 +740,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe GSC.GSString* AllocateStrings(NativeLayouts.StringAllocator* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Elements are 40 bytes: 461168601842738790 * 40 = 18446744073709551600. The next
@@ -778,7 +778,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSVec4f* AllocateVec4fs(NativeLayouts.Vec4fAllocator* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Elements are 16 bytes: 1152921504606846975 * 16 = 18446744073709551600, the largest
@@ -882,7 +882,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSRawDataCache** AllocateRawDataCaches(NativeLayouts.RawDataCacheAllocator* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Elements are 8-byte pointers: 2305843009213693951 * 8 = 18446744073709551608. A
@@ -964,7 +964,7 @@ internal partial class Module1
 
 	internal static unsafe byte** AllocateBytePointers(NativeLayouts.BytePointerAllocator2* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// This uses the same 8-byte pointer bound as `AllocateRawDataCaches`, with the same
@@ -1002,7 +1002,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSFieldAttr.GSFieldDef* AllocateFieldDefs(NativeLayouts.FieldDefAllocator2* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// This uses the same 56-byte bound and product as `AllocateGridLevelInfos`.
@@ -1039,7 +1039,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSFeature** AllocateFeatures(NativeLayouts.FeatureAllocator* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// This is the 8-byte pointer bound again. It holds only while pointers are 8 bytes,
@@ -1126,7 +1126,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSSimpleMesh** AllocateSimpleMeshes(NativeLayouts.SimpleMeshAllocator2* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Pointer slots, 8 bytes each, are checked against the same bound as the other pointer
@@ -1163,7 +1163,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSMaterial** AllocateMaterials(NativeLayouts.MaterialAllocator2* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Pointer slots, 8 bytes each, are checked against the same bound as the other pointer
@@ -1200,7 +1200,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSGeometry** AllocateGeometries(NativeLayouts.GeometryAllocator2* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Pointer slots, 8 bytes each, are checked against the same bound as the other pointer
@@ -1237,7 +1237,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSRoutePoint* AllocateRoutePoints(NativeLayouts.RoutePointAllocator2* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Elements are 48 bytes: 384307168202282325 * 48 = 18446744073709551600. One more
@@ -1275,7 +1275,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSGeoEntity** AllocateGeoEntities(NativeLayouts.GeoEntityAllocator2* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Pointer slots, 8 bytes each, are checked against the same bound as the other pointer
@@ -1348,7 +1348,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSSFrameAnimationFrag** AllocateFrameAnimationFrags(NativeLayouts.FrameAnimationFragAllocator* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Pointer slots, 8 bytes each, are checked against the same bound as the other pointer
@@ -1452,7 +1452,7 @@ internal partial class Module1
 
 	internal static unsafe GSC.GSGeoPowerLineNode** AllocateGeoPowerLineNodes(NativeLayouts.GeoPowerLineNodePointerAllocator* allocator, UInt64 /* ulong */ _Count)
 	{
-		void* buffer = ((void*)0);
+		void* buffer = null;
 		if (_Count != 0)
 		{
 			// Pointer slots, 8 bytes each, are checked against the same bound as the other pointer
