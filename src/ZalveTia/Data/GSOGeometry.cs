@@ -64,7 +64,7 @@ namespace ZalveTia.Data
 			{
 				if (this.m_pGeometry != null)
 				{
-					return (int)this.m_pGeometry->GetCustomID();
+					return this.m_pGeometry->GetCustomID();
 				}
 				return 0;
 			}
@@ -191,7 +191,7 @@ namespace ZalveTia.Data
 				bool flag;
 				if (this.m_pGeometry != null)
 				{
-					flag = ((this.m_pGeometry->IsLatLonGeoPoint() != 0) ? true : false);
+					flag = this.m_pGeometry->IsLatLonGeoPoint() != 0;
 				}
 				else
 				{
@@ -218,7 +218,7 @@ namespace ZalveTia.Data
 				bool flag;
 				if (this.m_pGeometry != null)
 				{
-					flag = ((this.m_pGeometry->GetAnimePlayState() != 0) ? true : false);
+					flag = this.m_pGeometry->GetAnimePlayState() != 0;
 				}
 				else
 				{
@@ -385,7 +385,7 @@ namespace ZalveTia.Data
 			bool flag;
 			if (this.m_pGeometry != null)
 			{
-				flag = ((this.m_pGeometry->RemoveMeshUVMoveParamByIndex(nMeshID) == 0) ? false : true);
+				flag = this.m_pGeometry->RemoveMeshUVMoveParamByIndex(nMeshID) != 0;
 			}
 			else
 			{
@@ -400,7 +400,7 @@ namespace ZalveTia.Data
 			bool flag;
 			if (this.m_pGeometry != null)
 			{
-				flag = ((this.m_pGeometry->RemoveMeshUVMoveParamByMeshID(nMeshID) == 0) ? false : true);
+				flag = this.m_pGeometry->RemoveMeshUVMoveParamByMeshID(nMeshID) != 0;
 			}
 			else
 			{
