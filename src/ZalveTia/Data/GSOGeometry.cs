@@ -188,17 +188,12 @@ namespace ZalveTia.Data
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool flag;
 				if (this.m_pGeometry != null)
 				{
-					flag = this.m_pGeometry->IsLatLonGeoPoint() != 0;
+					return this.m_pGeometry->IsLatLonGeoPoint() != 0;
 				}
-				else
-				{
-					// A detached geometry reports latitude/longitude coordinates by default.
-					flag = true;
-				}
-				return flag;
+				// A detached geometry reports latitude/longitude coordinates by default.
+				return true;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -215,16 +210,11 @@ namespace ZalveTia.Data
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool flag;
 				if (this.m_pGeometry != null)
 				{
-					flag = this.m_pGeometry->GetAnimePlayState() != 0;
+					return this.m_pGeometry->GetAnimePlayState() != 0;
 				}
-				else
-				{
-					flag = false;
-				}
-				return flag;
+				return false;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -382,31 +372,21 @@ namespace ZalveTia.Data
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveMeshUVMoveParamByIndex(int nMeshID)
 		{
-			bool flag;
 			if (this.m_pGeometry != null)
 			{
-				flag = this.m_pGeometry->RemoveMeshUVMoveParamByIndex(nMeshID) != 0;
+				return this.m_pGeometry->RemoveMeshUVMoveParamByIndex(nMeshID) != 0;
 			}
-			else
-			{
-				flag = false;
-			}
-			return flag;
+			return false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveMeshUVMoveParamByMeshID(int nMeshID)
 		{
-			bool flag;
 			if (this.m_pGeometry != null)
 			{
-				flag = this.m_pGeometry->RemoveMeshUVMoveParamByMeshID(nMeshID) != 0;
+				return this.m_pGeometry->RemoveMeshUVMoveParamByMeshID(nMeshID) != 0;
 			}
-			else
-			{
-				flag = false;
-			}
-			return flag;
+			return false;
 		}
 
 		public unsafe void RemoveAllMeshUVMoveParam()
