@@ -60,7 +60,7 @@ namespace ZalveTia.Data
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public bool  IsCoordInfoValid()
 		{
-			return (bool)(Module1.aajz((GSC.GSGeoModel*)m_pGeometry) != 0);
+			return Module1.aajz((GSC.GSGeoModel*)m_pGeometry) != 0;
 		}
 
 		///<summary>
@@ -72,7 +72,7 @@ namespace ZalveTia.Data
 		[return: MarshalAs(UnmanagedType.U1)]
 		unsafe public bool  IsLoaded()
 		{
-			return (bool)(Module1.aajy((GSC.GSGeoModel*)m_pGeometry) != 0);
+			return Module1.aajy((GSC.GSGeoModel*)m_pGeometry) != 0;
 		}
 
 		///<summary>

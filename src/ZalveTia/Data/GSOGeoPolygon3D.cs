@@ -37,7 +37,7 @@ namespace ZalveTia.Data
 			{
 				return false;
 			}
-			return (((GSGeoPolygon3D*)this.m_pGeometry)->RemovePart(index) != 0) ? true : false;
+			return ((GSGeoPolygon3D*)this.m_pGeometry)->RemovePart(index) != 0;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -47,7 +47,7 @@ namespace ZalveTia.Data
 			{
 				return false;
 			}
-			return (((GSGeoPolygon3D*)this.m_pGeometry)->Reverse() != 0) ? true : false;
+			return ((GSGeoPolygon3D*)this.m_pGeometry)->Reverse() != 0;
 		}
 
 		public unsafe void SmoothToSpline([MarshalAs(UnmanagedType.U1)] bool bIgnoreZ)

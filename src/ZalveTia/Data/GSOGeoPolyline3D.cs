@@ -26,7 +26,7 @@ namespace ZalveTia.Data
 			{
 				return false;
 			}
-			return (((GSGeoPolyline3D*)this.m_pGeometry)->Reverse() != 0) ? true : false;
+			return ((GSGeoPolyline3D*)this.m_pGeometry)->Reverse() != 0;
 		}
 
 		public unsafe void SmoothToSpline([MarshalAs(UnmanagedType.U1)] bool bIgnoreZ)
@@ -60,7 +60,7 @@ namespace ZalveTia.Data
 			{
 				return false;
 			}
-			return (((GSGeoPolyline3D*)this.m_pGeometry)->RemovePart(index) != 0) ? true : false;
+			return ((GSGeoPolyline3D*)this.m_pGeometry)->RemovePart(index) != 0;
 		}
 
 		/// <summary>
@@ -105,7 +105,7 @@ namespace ZalveTia.Data
 				}
 				if (mPGeometry->SetPart(num1, pPoint2Ds, pointCount) != 0)
 				{
-					return (mPGeometry->RemovePart(num1 + 1) == 1) ? true : false;
+					return mPGeometry->RemovePart(num1 + 1) == 1;
 				}
 			}
 			return false;

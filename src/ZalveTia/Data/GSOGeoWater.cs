@@ -143,7 +143,7 @@ namespace ZalveTia.Data
                     if (m_pGeometry != null)
                     {
                         GSGeoWater* pWater = (GSGeoWater*)(m_pGeometry);
-                        return Module1.aarf(pWater) != 0 ? true : false;
+                        return Module1.aarf(pWater) != 0;
                     }
                     return false;
                 }
@@ -176,7 +176,7 @@ namespace ZalveTia.Data
                     if (m_pGeometry != null)
                     {
                         GSGeoWater* pWater = (GSGeoWater*)(m_pGeometry);
-                        return Module1.aard(pWater) != 0 ? true : false;
+                        return Module1.aard(pWater) != 0;
                     }
                     return false;
                 }
