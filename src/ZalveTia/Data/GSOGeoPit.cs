@@ -79,8 +79,7 @@ namespace ZalveTia.Data
                     if (m_pGeometry != null)
                     {
                         GSGeoPit* pPit = (GSGeoPit*)(m_pGeometry);
-                        byte depthUsing = Module1.aalk(pPit);
-                        return depthUsing == 0 ? false : true;
+                        return Module1.aalk(pPit) != 0;
                     }
                     return true;
                 }
@@ -113,8 +112,7 @@ namespace ZalveTia.Data
                     if (m_pGeometry != null)
                     {
                         GSGeoPit* pPit = (GSGeoPit*)(m_pGeometry);
-                        byte depthUsing = Module1.aali(pPit);
-                        return depthUsing == 0 ? false : true;
+                        return Module1.aali(pPit) != 0;
                     }
                     return true;
                 }
@@ -144,8 +142,7 @@ namespace ZalveTia.Data
                     if (m_pGeometry != null)
                     {
                         GSGeoPit* pPit = (GSGeoPit*)(m_pGeometry);
-                        byte depthUsing = Module1.aalg(pPit);
-                        return depthUsing == 0 ? false : true;
+                        return Module1.aalg(pPit) != 0;
                     }
                     return true;
                 }
@@ -175,8 +172,7 @@ namespace ZalveTia.Data
                     if (m_pGeometry != null)
                     {
                         GSGeoPit* pPit = (GSGeoPit*)(m_pGeometry);
-                        byte depthUsing = Module1.aale(pPit);
-                        return depthUsing == 0 ? false : true;
+                        return Module1.aale(pPit) != 0;
                     }
                     return true;
                 }
@@ -206,8 +202,7 @@ namespace ZalveTia.Data
                     if (m_pGeometry != null)
                     {
                         GSGeoPit* pPit = (GSGeoPit*)(m_pGeometry);
-                        byte depthUsing = Module1.aalc(pPit);
-                        return depthUsing == 0 ? false : true;
+                        return Module1.aalc(pPit) != 0;
                     }
                     return true;
                 }
