@@ -427,15 +427,15 @@ namespace ZalveTia.Data
 		/// </summary>
 		public unsafe void Copy(GSOGeometry geometry)
 		{
-			GSGeometry* mPGeometry;
+			GSGeometry* pSourceGeometry;
 			if (this.m_pGeometry != null)
 			{
 				if (geometry != null)
 				{
-					mPGeometry = geometry.m_pGeometry;
-					if (mPGeometry != null)
+					pSourceGeometry = geometry.m_pGeometry;
+					if (pSourceGeometry != null)
 					{
-						this.m_pGeometry->Copy(mPGeometry);
+						this.m_pGeometry->Copy(pSourceGeometry);
 					}
 				}
 			}
