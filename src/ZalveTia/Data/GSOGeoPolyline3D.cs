@@ -88,7 +88,7 @@ namespace ZalveTia.Data
 		/// succeeds only when that removal returns 1.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
-		private unsafe bool SetPartToInner(int index, GSPoint3d* pPoint2Ds, int pointCount)
+		private unsafe bool SetPartToInner(int index, GSPoint3d* pPoints, int pointCount)
 		{
 			if (this.m_pGeometry != null)
 			{
@@ -103,7 +103,7 @@ namespace ZalveTia.Data
 				{
 					num1 = mPGeometry->GetPartCount() - 1;
 				}
-				if (mPGeometry->SetPart(num1, pPoint2Ds, pointCount) != 0)
+				if (mPGeometry->SetPart(num1, pPoints, pointCount) != 0)
 				{
 					return mPGeometry->RemovePart(num1 + 1) == 1;
 				}
