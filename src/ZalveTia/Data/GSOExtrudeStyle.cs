@@ -122,8 +122,7 @@ namespace ZalveTia.Data
 				GSC.GSExtrudeStyle* pExtrudeStyle = this.m_pExtrudeStyle;
 				if (pExtrudeStyle != null)
 				{
-					byte b = (byte)((Module1.zzc(pExtrudeStyle) != 0) ? 1 : 0);
-					return b > 0;
+					return Module1.zzc(pExtrudeStyle) != 0;
 				}
 				return false;
 			}
@@ -145,8 +144,7 @@ namespace ZalveTia.Data
 				GSC.GSExtrudeStyle* pExtrudeStyle = this.m_pExtrudeStyle;
 				if (pExtrudeStyle != null)
 				{
-					byte b = (byte)((Module1.zza(pExtrudeStyle) != 0) ? 1 : 0);
-					return b > 0;
+					return Module1.zza(pExtrudeStyle) != 0;
 				}
 				return false;
 			}
@@ -168,8 +166,7 @@ namespace ZalveTia.Data
 				GSC.GSExtrudeStyle* pExtrudeStyle = this.m_pExtrudeStyle;
 				if (pExtrudeStyle != null)
 				{
-					byte b = (byte)((Module1.zyy(pExtrudeStyle) != 0) ? 1 : 0);
-					return b > 0;
+					return Module1.zyy(pExtrudeStyle) != 0;
 				}
 				return false;
 			}

@@ -35,7 +35,7 @@ namespace ZalveTia.Data
 				bool flag;
 				if (this.m_pLabel != null)
 				{
-					flag = ((this.m_pLabel->IsVisible() == 0) ? false : true);
+					flag = this.m_pLabel->IsVisible() != 0;
 				}
 				else
 				{

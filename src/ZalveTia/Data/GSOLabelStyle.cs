@@ -268,7 +268,7 @@ namespace ZalveTia.Data
 				bool flag;
 				if (this.m_pLabelStyle != null)
 				{
-					flag = ((this.m_pLabelStyle->GetSizeFixed() == 0) ? false : true);
+					flag = this.m_pLabelStyle->GetSizeFixed() != 0;
 				}
 				else
 				{
@@ -294,7 +294,7 @@ namespace ZalveTia.Data
 				bool flag;
 				if (this.m_pLabelStyle != null)
 				{
-					flag = ((this.m_pLabelStyle->HasTracktionLine() == 0) ? false : true);
+					flag = this.m_pLabelStyle->HasTracktionLine() != 0;
 				}
 				else
 				{

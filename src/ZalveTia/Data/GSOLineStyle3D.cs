@@ -32,7 +32,7 @@ namespace ZalveTia.Data
 				GSC.GSStyle* pStyle = this.m_pStyle;
 				// Reads false when detached; the native style is treated as a 3D line style
 				// without a type check.
-				return pStyle != null && ((Module1.abon((GSC.GSLineStyle3D*)pStyle) != 0) ? 1 : 0) != 0;
+				return pStyle != null && Module1.abon((GSC.GSLineStyle3D*)pStyle) != 0;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -50,7 +50,7 @@ namespace ZalveTia.Data
 			get
 			{
 				GSC.GSStyle* pStyle = this.m_pStyle;
-				return pStyle != null && ((Module1.abol((GSC.GSLineStyle3D*)pStyle) != 0) ? 1 : 0) != 0;
+				return pStyle != null && Module1.abol((GSC.GSLineStyle3D*)pStyle) != 0;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set

@@ -11,7 +11,7 @@ namespace ZalveTia.Data
         private protected unsafe GSC.GSParticleEffector* m_pParticleEffector = (GSC.GSParticleEffector*)0;
 
         /// <summary>用户是否需要析构由本类使用构造函数构造的对象。</summary>
-        private protected Boolean m_bDisposable = (Boolean)false;
+        private protected Boolean m_bDisposable = false;
 
         #endregion
 
@@ -39,7 +39,7 @@ namespace ZalveTia.Data
         {
             // Always passes false, so the instance wraps an existing engine effector rather than a
             // copy.
-            return GSOParticleEffector.CreateInstance(pGSParticleEffector, (Boolean)false);
+            return GSOParticleEffector.CreateInstance(pGSParticleEffector, false);
         }
 
         /// <summary> Wraps a native effector in the wrapper of its kind </summary>

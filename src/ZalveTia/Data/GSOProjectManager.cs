@@ -20,7 +20,7 @@ namespace ZalveTia.Data
             // Acts on the engine's single global project manager; a zero result means the ID was
             // not removed.
             Int32 hr = GSC.GSCModule9.GSProjectManager_RemoveProject(GSC.GSCModule8.VES_GetProjectManager(), nProjectID);
-            return hr == 0 ? false : true;
+            return hr != 0;
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace ZalveTia.Data
             // A zero result means the project was not made current, for example when no project
             // has that ID.
             Int32 hr = GSC.GSCModule9.GSProjectManager_SetCurProject(GSC.GSCModule8.VES_GetProjectManager(), nProjectID);
-            return hr == 0 ? false : true;
+            return hr != 0;
         }
     }
 }

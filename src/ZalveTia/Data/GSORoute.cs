@@ -147,8 +147,7 @@ namespace ZalveTia.Data
 				{
 					// Any non-zero native value means the route's first and last points are
 					// connected.
-					bool bRet = (GSCNative.GSRoute_GetCircleRoute(m_pRoute) != 0 ? true : false);
-					return bRet;
+					return GSCNative.GSRoute_GetCircleRoute(m_pRoute) != 0;
 				}
 
 				return false;

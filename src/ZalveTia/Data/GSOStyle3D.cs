@@ -18,7 +18,7 @@ namespace ZalveTia.Data
 			{
 				GSC.GSStyle* pStyle = this.m_pStyle;
 				// Defaults to false when no native style is attached.
-				return pStyle != null && ((Module1.acah((GSC.GSStyle3D*)pStyle) != 0) ? 1 : 0) != 0;
+				return pStyle != null && Module1.acah((GSC.GSStyle3D*)pStyle) != 0;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -60,7 +60,7 @@ namespace ZalveTia.Data
 				GSC.GSStyle* pStyle = this.m_pStyle;
 				if (pStyle != null)
 				{
-					return ((Module1.acae((GSC.GSStyle3D*)pStyle) != 0) ? 1 : 0) != 0;
+					return Module1.acae((GSC.GSStyle3D*)pStyle) != 0;
 				}
 				return true;
 			}
@@ -103,7 +103,7 @@ namespace ZalveTia.Data
 			{
 				GSC.GSStyle* pStyle = this.m_pStyle;
 				// Defaults to true when no native style is attached.
-				return pStyle == null || ((Module1.acaa((GSC.GSStyle3D*)pStyle) != 0) ? 1 : 0) != 0;
+				return pStyle == null || Module1.acaa((GSC.GSStyle3D*)pStyle) != 0;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -121,7 +121,7 @@ namespace ZalveTia.Data
 			get
 			{
 				GSC.GSStyle* pStyle = this.m_pStyle;
-				return pStyle == null || ((Module1.abzy((GSC.GSStyle3D*)pStyle) != 0) ? 1 : 0) != 0;
+				return pStyle == null || Module1.abzy((GSC.GSStyle3D*)pStyle) != 0;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set

@@ -442,7 +442,7 @@ namespace ZalveTia.Data
                     {
                         // The engine reports a flag as a number: any nonzero value maps to true, 0
                         // to false.
-                        return (Boolean)(Module1.GSExtendSectionLineStyle3D_GetIsClosed((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0 ? true : false);
+                        return Module1.GSExtendSectionLineStyle3D_GetIsClosed((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0;
 
                     }
                     // With no handle, this flag reads as true, not false.
@@ -471,7 +471,7 @@ namespace ZalveTia.Data
                 {
                     if (m_pStyle != null)
                     {
-                        return (Boolean)(Module1.GSExtendSectionLineStyle3D_GetIsNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0 ? true : false);
+                        return Module1.GSExtendSectionLineStyle3D_GetIsNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0;
 
                     }
                     // A missing handle makes this flag read true, the same default as IsClosed.
@@ -501,7 +501,7 @@ namespace ZalveTia.Data
                     {
                         // The property is named IsConerSmooth, but it calls the engine's
                         // ConerNormalSmooth functions.
-                        return (Boolean)(Module1.GSExtendSectionLineStyle3D_GetIsConerNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0 ? true : false);
+                        return Module1.GSExtendSectionLineStyle3D_GetIsConerNormalSmooth((GSC.GSExtendSectionLineStyle3D*)m_pStyle) != 0;
 
                     }
                     // This also defaults to true when there is no handle.
@@ -700,7 +700,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) return (Boolean)(Module1.GSPolygonStyle3D_GetOutLineVisible((GSC.GSPolygonStyle3D*)m_pStyle) != 0 ? true : false);
+                    if (m_pStyle != null) return Module1.GSPolygonStyle3D_GetOutLineVisible((GSC.GSPolygonStyle3D*)m_pStyle) != 0;
                     return false;
                 }
             }
@@ -720,7 +720,7 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    if (m_pStyle != null) return (Boolean)(Module1.GSPolygonStyle3D_GetFill((GSC.GSPolygonStyle3D*)m_pStyle) != 0 ? true : false);
+                    if (m_pStyle != null) return Module1.GSPolygonStyle3D_GetFill((GSC.GSPolygonStyle3D*)m_pStyle) != 0;
                     return false;
                 }
             }

@@ -235,7 +235,7 @@ namespace ZalveTia.Data
 			get
 			{
 				GSC.GSTextureParam* pTextureParam = this.m_pTextureParam;
-				return pTextureParam != null && ((Module1.acdp(pTextureParam) != 0) ? 1 : 0) != 0;
+				return pTextureParam != null && Module1.acdp(pTextureParam) != 0;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -253,7 +253,7 @@ namespace ZalveTia.Data
 			get
 			{
 				GSC.GSTextureParam* pTextureParam = this.m_pTextureParam;
-				return pTextureParam != null && ((Module1.acdo(pTextureParam) != 0) ? 1 : 0) != 0;
+				return pTextureParam != null && Module1.acdo(pTextureParam) != 0;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
@@ -271,7 +271,7 @@ namespace ZalveTia.Data
 			get
 			{
 				GSC.GSTextureParam* pTextureParam = this.m_pTextureParam;
-				return pTextureParam != null && ((Module1.acdm(pTextureParam) != 0) ? 1 : 0) != 0;
+				return pTextureParam != null && Module1.acdm(pTextureParam) != 0;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
