@@ -18,8 +18,7 @@ namespace ZalveTia.Data
         {
             // The rectangle and the two other values come straight from the native box; the
             // pointer is not checked for null.
-            GSOGeoBBox managedBox = new GSOGeoBBox(ToRect2d(Module1.zuf(box)), Module1.zug(box), Module1.zuh(box));
-            return managedBox;
+            return new GSOGeoBBox(ToRect2d(Module1.zuf(box)), Module1.zug(box), Module1.zuh(box));
         }
 
         /// <summary>

@@ -211,8 +211,7 @@ namespace ZalveTia.Data
                 {
                     // The native flag comes back as an integer, and any nonzero value counts as
                     // true.
-                    uint num = Module1.ztn(ptr);
-                    return num != 0;
+                    return Module1.ztn(ptr) != 0;
                 }
                 return false;
             }
@@ -268,8 +267,7 @@ namespace ZalveTia.Data
                 GSArrowStyle* ptr = m_pArrowStyle;
                 if (ptr != null)
                 {
-                    uint num = Module1.zsu(ptr);
-                    return num != 0;
+                    return Module1.zsu(ptr) != 0;
                 }
                 return false;
             }
@@ -292,8 +290,7 @@ namespace ZalveTia.Data
                 GSArrowStyle* ptr = m_pArrowStyle;
                 if (ptr != null)
                 {
-                    uint num = Module1.zss(ptr);
-                    return num != 0;
+                    return Module1.zss(ptr) != 0;
                 }
                 return false;
             }
@@ -316,8 +313,7 @@ namespace ZalveTia.Data
                 GSArrowStyle* ptr = m_pArrowStyle;
                 if (ptr != null)
                 {
-                    uint num = Module1.zsq(ptr);
-                    return num != 0;
+                    return Module1.zsq(ptr) != 0;
                 }
                 return false;
             }
@@ -340,8 +336,7 @@ namespace ZalveTia.Data
                 GSArrowStyle* ptr = m_pArrowStyle;
                 if (ptr != null)
                 {
-                    uint num = Module1.zso(ptr);
-                    return num != 0;
+                    return Module1.zso(ptr) != 0;
                 }
                 return false;
             }
@@ -364,8 +359,7 @@ namespace ZalveTia.Data
                 GSArrowStyle* ptr = m_pArrowStyle;
                 if (ptr != null)
                 {
-                    uint num = Module1.zsm(ptr);
-                    return num != 0;
+                    return Module1.zsm(ptr) != 0;
                 }
                 return false;
             }
@@ -599,8 +593,7 @@ namespace ZalveTia.Data
                 GSPipeJointParam* ptr = m_pJointParam;
                 if (ptr != null)
                 {
-                    uint num = Module1.abwl(ptr);
-                    return num != 0;
+                    return Module1.abwl(ptr) != 0;
                 }
                 return false;
             }

@@ -52,9 +52,8 @@ namespace ZalveTia.Data
 				GSC.NativePoint3ds* ptr = this.m_pPoint3ds;
 				if (ptr != null)
 				{
-					GSC.NativePoint3ds* ptr2 = ptr;
-					Module1.ouq((NativeLayouts.io*)ptr2);
-					Module1.delete((void*)ptr2);
+					Module1.ouq((NativeLayouts.io*)ptr);
+					Module1.delete(ptr);
 				}
 			}
 			this.m_pPoint3ds = null;
