@@ -57,7 +57,7 @@ namespace ZalveTia.Data
 				{
 					if (!flag2)
 					{
-						Module1.delete((void*)ptr);
+						Module1.delete(ptr);
 					}
 				}
 				this.m_pParticleEffector = (GSC.GSParticleEffector*)ptr2;

@@ -193,7 +193,7 @@ namespace ZalveTia.Data
                 {
                     pStyle = GSC.Module1.abox((GSC.GSMarkerStyle3D *)pThis);
                     if (null != pStyle)
-                        return new GSO.GSOTextStyle(pStyle, (byte)0);
+                        return new GSO.GSOTextStyle(pStyle, 0);
                 }
 
                 return null;

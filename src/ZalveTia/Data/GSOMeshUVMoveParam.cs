@@ -64,7 +64,7 @@ namespace ZalveTia.Data
 		{
 			if (this.m_bDisposable)
 			{
-				Module1.delete((void*)this.m_pMeshUVMoveParam);
+				Module1.delete(this.m_pMeshUVMoveParam);
 			}
 			this.m_pMeshUVMoveParam = null;
 		}
