@@ -58,33 +58,33 @@ namespace ZalveTia.Data
 		/// </summary>
 		internal static bool DoesArrayContainSameValue(int[] arr)
 		{
-			int num = arr.Length;
+			int count = arr.Length;
 			List<int> list = new List<int>();
-			for (int i = 0; i < num; i++)
+			for (int i = 0; i < count; i++)
 			{
 				int value = arr[i];
-				int num2 = 0;
-				int num3 = list.Count - 1;
-				int num5;
-				while (num2 <= num3)
+				int low = 0;
+				int high = list.Count - 1;
+				int midValue;
+				while (low <= high)
 				{
-					int num4 = (num3 + num2) / 2;
-					num5 = list[num4];
-					if (num5 == value)
+					int mid = (high + low) / 2;
+					midValue = list[mid];
+					if (midValue == value)
 					{
 						return true;
 					}
-					if (num5 < value)
+					if (midValue < value)
 					{
-						num2 = num4 + 1;
+						low = mid + 1;
 					}
 					else
 					{
-						num3 = num4 - 1;
+						high = mid - 1;
 					}
 				}
-				// When the loop ends, num2 is the insertion point that keeps the list sorted.
-				list.Insert(num2, value);
+				// When the loop ends, low is the insertion point that keeps the list sorted.
+				list.Insert(low, value);
 			}
 			return false;
 		}
