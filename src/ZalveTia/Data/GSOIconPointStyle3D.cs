@@ -133,17 +133,17 @@ namespace ZalveTia.Data
         {
             // This turns true only after every step has run. If anything throws first, the finally
             // block disposes the partly built object.
-            bool retVal = false;
+            bool constructSuccess = false;
             try
             {
                 GSC.GSStyle *pStyle = style3D.m_pStyle;
                 m_pStyle = GSC.Module1.zxl(pStyle);
                 m_bDisposable = true;
-                retVal = true;
+                constructSuccess = true;
             }
             finally
             {
-                if (!retVal)
+                if (!constructSuccess)
                     base.Dispose(true);
             }
         }
@@ -155,25 +155,25 @@ namespace ZalveTia.Data
         unsafe internal GSOMarkerStyle3D(GSC.GSMarkerStyle3D *pStyle, [MarshalAs(UnmanagedType.U1)] bool bCloned)
             : base(null, false)
         {
-            bool retVal = false;
+            bool constructSuccess = false;
             try
             {
                 if (bCloned)
                 {
                     m_pStyle = GSC.Module1.zxl((GSC.GSStyle *)pStyle);
                     m_bDisposable = true;
-                    retVal = true;
+                    constructSuccess = true;
                 }
                 else
                 {
                     m_pStyle = (GSC.GSStyle *)pStyle;
                     m_bDisposable = false;
-                    retVal = true;
+                    constructSuccess = true;
                 }
             }
             finally
             {
-                if (!retVal)
+                if (!constructSuccess)
                     base.Dispose(true);
             }
         }

@@ -143,10 +143,10 @@ namespace ZalveTia.Data
 		}
 
 		/// <summary>
-		/// bClone nonzero makes an owned deep copy; zero borrows pTextStyle, and then Dispose(true)
+		/// bClone nonzero makes an owned deep copy; zero borrows pLabel, and then Dispose(true)
 		/// throws instead of freeing it.
 		/// </summary>
-		internal unsafe GSOLabel(GSLabel* pTextStyle, byte bClone)
+		internal unsafe GSOLabel(GSLabel* pLabel, byte bClone)
 		{
 			if (bClone != 0)
 			{
@@ -169,12 +169,12 @@ namespace ZalveTia.Data
 					throw;
 				}
 				this.m_pLabel = mPLabel;
-				this.m_pLabel->Copy(pTextStyle);
+				this.m_pLabel->Copy(pLabel);
 				this.m_bDisposable = true;
 			}
 			else
 			{
-				this.m_pLabel = pTextStyle;
+				this.m_pLabel = pLabel;
 				this.m_bDisposable = false;
 			}
 		}

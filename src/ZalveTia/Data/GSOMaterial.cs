@@ -87,9 +87,9 @@ namespace ZalveTia.Data
 			// here.
 			if(m_pMaterial != null)
 			{
-				GSC.GSMaterial *pArgList = m_pMaterial;
-				Module1.abpf(pArgList);
-				Module1.delete(pArgList);
+				GSC.GSMaterial *pMaterial = m_pMaterial;
+				Module1.abpf(pMaterial);
+				Module1.delete(pMaterial);
 				m_pMaterial = null;
 			}
 			GSC.GSMaterial* pNewMaterialObj = ((GSC.GSMaterial*)Module1.@new(168));
@@ -157,9 +157,9 @@ namespace ZalveTia.Data
 	            unsafe{
 	            if ( m_pMaterial != null)
 	            {
-	                GSC.GSMaterial *pArgList = m_pMaterial;
-	                Module1.abpf(pArgList);
-					Module1.delete(pArgList);
+	                GSC.GSMaterial *pMaterial = m_pMaterial;
+	                Module1.abpf(pMaterial);
+					Module1.delete(pMaterial);
 	                m_pMaterial = null;
 	            }
 	            }

@@ -30,8 +30,8 @@ namespace ZalveTia.Data
             bool flag = false;
             try
             {
-                GSC.GSParticleEmitter* m_pParticleEmitter = emitter.m_pParticleEmitter;
-                this.m_pParticleEmitter = GSPEmitter.GSPEmitterCreateCopy(m_pParticleEmitter);
+                GSC.GSParticleEmitter* pSourceEmitter = emitter.m_pParticleEmitter;
+                this.m_pParticleEmitter = GSPEmitter.GSPEmitterCreateCopy(pSourceEmitter);
                 this.m_bDisposable = true;
                 flag = true;
             }
