@@ -25,10 +25,8 @@ namespace ZalveTia.Data
 
         static GSOPoint2d()
         {
-            GSOPoint2d gSOPoint2d = new GSOPoint2d(double.MinValue, double.MinValue);
-            Empty = gSOPoint2d;
-            GSOPoint2d gSOPoint2d2 = new GSOPoint2d(0.0, 0.0);
-            Zero = gSOPoint2d2;
+            Empty = new GSOPoint2d(double.MinValue, double.MinValue);
+            Zero = new GSOPoint2d(0.0, 0.0);
         }
 
         public GSOPoint2d(double x, double y)
@@ -64,31 +62,25 @@ namespace ZalveTia.Data
         public static GSOPoint2d Floor(GSOPoint2d pt)
         {
             GSOPoint2d gSOPoint2d = default(GSOPoint2d);
-            double y = pt.m_y;
-            double num = pt.m_x;
-            gSOPoint2d.m_x = Math.Floor(num);
-            gSOPoint2d.m_y = Math.Floor(y);
+            gSOPoint2d.m_x = Math.Floor(pt.m_x);
+            gSOPoint2d.m_y = Math.Floor(pt.m_y);
             return gSOPoint2d;
         }
 
         public static GSOPoint2d Round(GSOPoint2d pt)
         {
             GSOPoint2d gSOPoint2d = default(GSOPoint2d);
-            double y = pt.m_y;
-            double num = pt.m_x;
             // Math.Round uses banker's rounding here: 2.5 becomes 2 and 3.5 becomes 4.
-            gSOPoint2d.m_x = Math.Round(num);
-            gSOPoint2d.m_y = Math.Round(y);
+            gSOPoint2d.m_x = Math.Round(pt.m_x);
+            gSOPoint2d.m_y = Math.Round(pt.m_y);
             return gSOPoint2d;
         }
 
         public static GSOPoint2d Ceiling(GSOPoint2d value)
         {
             GSOPoint2d gSOPoint2d = default(GSOPoint2d);
-            double y = value.m_y;
-            double num = value.m_x;
-            gSOPoint2d.m_x = Math.Ceiling(num);
-            gSOPoint2d.m_y = Math.Ceiling(y);
+            gSOPoint2d.m_x = Math.Ceiling(value.m_x);
+            gSOPoint2d.m_y = Math.Ceiling(value.m_y);
             return gSOPoint2d;
         }
 
@@ -159,20 +151,16 @@ namespace ZalveTia.Data
 
         public override string ToString()
         {
-            double y = m_y;
-            double x = m_x;
             // The number format follows the current culture, so the decimal separator can differ
             // between machines, for example "{X=1,5,Y=2}".
-            return "{X=" + x.ToString(CultureInfo.CurrentCulture) + ",Y=" + y.ToString(CultureInfo.CurrentCulture) + "}";
+            return "{X=" + m_x.ToString(CultureInfo.CurrentCulture) + ",Y=" + m_y.ToString(CultureInfo.CurrentCulture) + "}";
         }
 
         public override int GetHashCode()
         {
-            double x = m_x;
-            double y = m_y;
             // The hash uses exact bit patterns, so two points that Equals accepts within the
             // tolerance can still hash differently.
-            return y.GetHashCode() ^ x.GetHashCode();
+            return m_y.GetHashCode() ^ m_x.GetHashCode();
         }
 
         public void SetValue(double x, double y)
@@ -201,12 +189,9 @@ namespace ZalveTia.Data
 
         static GSOPoint3d()
         {
-            GSOPoint3d gSOPoint3d = new GSOPoint3d(double.MinValue, double.MinValue, double.MinValue);
-            Empty = gSOPoint3d;
-            GSOPoint3d gSOPoint3d2 = new GSOPoint3d(0.0, 0.0, 0.0);
-            Zero = gSOPoint3d2;
-            GSOPoint3d gSOPoint3d3 = new GSOPoint3d(1.0, 1.0, 1.0);
-            Unit = gSOPoint3d3;
+            Empty = new GSOPoint3d(double.MinValue, double.MinValue, double.MinValue);
+            Zero = new GSOPoint3d(0.0, 0.0, 0.0);
+            Unit = new GSOPoint3d(1.0, 1.0, 1.0);
         }
 
         public GSOPoint3d(double x, double y, double z)
@@ -255,37 +240,28 @@ namespace ZalveTia.Data
         public static GSOPoint3d Round(GSOPoint3d pt)
         {
             GSOPoint3d result = default(GSOPoint3d);
-            double num = pt.m_z;
-            double num2 = pt.m_y;
-            double num3 = pt.m_x;
             // Banker's rounding applies to each axis, so (0.5, 1.5, 2.5) becomes (0, 2, 2).
-            result.m_x = Math.Round(num3);
-            result.m_y = Math.Round(num2);
-            result.m_z = Math.Round(num);
+            result.m_x = Math.Round(pt.m_x);
+            result.m_y = Math.Round(pt.m_y);
+            result.m_z = Math.Round(pt.m_z);
             return result;
         }
 
         public static GSOPoint3d Floor(GSOPoint3d pt)
         {
             GSOPoint3d result = default(GSOPoint3d);
-            double num = pt.m_z;
-            double num2 = pt.m_y;
-            double num3 = pt.m_x;
-            result.m_x = Math.Floor(num3);
-            result.m_y = Math.Floor(num2);
-            result.m_z = Math.Floor(num);
+            result.m_x = Math.Floor(pt.m_x);
+            result.m_y = Math.Floor(pt.m_y);
+            result.m_z = Math.Floor(pt.m_z);
             return result;
         }
 
         public static GSOPoint3d Ceiling(GSOPoint3d pt)
         {
             GSOPoint3d result = default(GSOPoint3d);
-            double num = pt.m_z;
-            double num2 = pt.m_y;
-            double num3 = pt.m_x;
-            result.m_x = Math.Ceiling(num3);
-            result.m_y = Math.Ceiling(num2);
-            result.m_z = Math.Ceiling(num);
+            result.m_x = Math.Ceiling(pt.m_x);
+            result.m_y = Math.Ceiling(pt.m_y);
+            result.m_z = Math.Ceiling(pt.m_z);
             return result;
         }
 
@@ -359,23 +335,16 @@ namespace ZalveTia.Data
 
         public override int GetHashCode()
         {
-            double x = m_x;
-            double y = m_y;
-            double z = m_z;
-            int num = z.GetHashCode() ^ y.GetHashCode();
             // The hash uses exact bit patterns, so points that Equals accepts within the tolerance
             // may hash differently, and this type is not suited as a dictionary key.
-            return x.GetHashCode() ^ num;
+            return m_x.GetHashCode() ^ (m_z.GetHashCode() ^ m_y.GetHashCode());
         }
 
         public override string ToString()
         {
-            double z = m_z;
-            double y = m_y;
-            double x = m_x;
             // No braces or labels are added, and the separator is a comma, which can clash with a
             // comma decimal separator in the current culture.
-            return x.ToString(CultureInfo.CurrentCulture) + "," + y.ToString(CultureInfo.CurrentCulture) + "," + z.ToString(CultureInfo.CurrentCulture);
+            return m_x.ToString(CultureInfo.CurrentCulture) + "," + m_y.ToString(CultureInfo.CurrentCulture) + "," + m_z.ToString(CultureInfo.CurrentCulture);
         }
 
     }
