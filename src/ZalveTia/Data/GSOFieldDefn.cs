@@ -68,14 +68,13 @@ namespace ZalveTia.Data
 		/// </summary>
 		public override string ToString()
 		{
-			int nWidth = this.m_nWidth;
 			return string.Concat(new string[]
 			{
 				"{Name=" + this.m_strName,
 				",Type=",
-				((Enum)this.m_enType).ToString(CultureInfo.CurrentCulture),
+				this.m_enType.ToString(CultureInfo.CurrentCulture),
 				",Width=",
-				nWidth.ToString(CultureInfo.CurrentCulture),
+				this.m_nWidth.ToString(CultureInfo.CurrentCulture),
 				"}"
 			});
 		}

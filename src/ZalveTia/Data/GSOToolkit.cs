@@ -16,8 +16,7 @@ namespace ZalveTia.Data
 		{
 			bool result = true;
 			errorMessage = null;
-			EnumInvalidState enumInvalidState = GSOToolkit.CheckFieldInfoOrDatasetName(name);
-			switch (enumInvalidState)
+			switch (GSOToolkit.CheckFieldInfoOrDatasetName(name))
 			{
 			case EnumInvalidState.Valid:
 				errorMessage = null;
@@ -102,8 +101,7 @@ namespace ZalveTia.Data
 			string directoryName = Path.GetDirectoryName(fileName);
 			if (directoryName.Length > 0 && !Directory.Exists(directoryName))
 			{
-				string str = "\"";
-				errorMessage = InternationalResources.GetString(InternationalResources.DirectoryNotFound) + str + directoryName + str;
+				errorMessage = InternationalResources.GetString(InternationalResources.DirectoryNotFound) + "\"" + directoryName + "\"";
 				result = false;
 			}
 			return result;
@@ -164,8 +162,7 @@ namespace ZalveTia.Data
 
 		public static bool IsZero(double value)
 		{
-			double maxEqualZeroPrecision = Environment.MaxEqualZeroPrecision;
-			return Environment.MinEqualZeroPrecision <= value && maxEqualZeroPrecision >= value;
+			return Environment.MinEqualZeroPrecision <= value && Environment.MaxEqualZeroPrecision >= value;
 		}
 	}
 }
