@@ -100,7 +100,7 @@ namespace ZalveTia.Globe
 			// Any null argument or a released analysis yields false rather than an exception.
 			if ((line1 != null) && (line2 != null) && (m_p3DAnalysis != null))
 			{
-				return (bool)(Module1.zjv(m_p3DAnalysis, (GSC.GSGeoPolyline3D*)line1.gscHandle, (GSC.GSGeoPolyline3D*)line2.gscHandle) != 0);
+				return Module1.zjv(m_p3DAnalysis, (GSC.GSGeoPolyline3D*)line1.gscHandle, (GSC.GSGeoPolyline3D*)line2.gscHandle) != 0;
 			}
 			return false;
 		}

@@ -546,7 +546,7 @@ namespace ZalveTia.Globe
             get
             {
                 // The native getter returns a byte, and any value other than zero counts as true.
-                return (m_globe.GetGSGlobeWindow().IsRotateDirAccordWithNavi() == 0 ? false : true);
+                return m_globe.GetGSGlobeWindow().IsRotateDirAccordWithNavi() != 0;
             }
             set
             {
@@ -604,7 +604,7 @@ namespace ZalveTia.Globe
         public bool HasNaviInertia(GSOGlobeControl.EnumWindowNaviType type)
         {
             // Any non-zero byte from the native side means inertia is on.
-            return (m_globe.GetGSGlobeWindow().HasNaviInertia((GSC.GS3DWindow.WindowNaviType)type) == 0 ? false : true);
+            return m_globe.GetGSGlobeWindow().HasNaviInertia((GSC.GS3DWindow.WindowNaviType)type) != 0;
         }
 
         //

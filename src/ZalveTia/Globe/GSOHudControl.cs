@@ -164,8 +164,7 @@ namespace ZalveTia.Globe
 			{
 				if(m_pHudControl != null)
 				{
-					byte bFadeOut=Module1.abdv(m_pHudControl);
-					return bFadeOut != 0;
+					return Module1.abdv(m_pHudControl) != 0;
 				}
 				else
 				{
@@ -188,8 +187,7 @@ namespace ZalveTia.Globe
 			{
 				if(m_pHudControl != null)
 				{
-					byte bOffsetFixed= Module1.abdx(m_pHudControl);
-					return bOffsetFixed != 0;
+					return Module1.abdx(m_pHudControl) != 0;
 				}
 				else
 				{
@@ -304,8 +302,7 @@ namespace ZalveTia.Globe
 			{
 				if(m_pHudControl != null)
 				{
-					byte bRectVisibility = Module1.abde(m_pHudControl);
-					return bRectVisibility != 0;
+					return Module1.abde(m_pHudControl) != 0;
 				}
 				return false;
 			}

@@ -433,8 +433,7 @@ namespace ZalveTia.Globe
 			if (m_pLayer != null)
 			{
 				// Any non-zero native result counts as true.
-				bool bReturn = (GSCNative.GSLayer_IsDestLayerFeatureAdd(m_pLayer) == 0) ? false : true;
-				return bReturn;
+				return GSCNative.GSLayer_IsDestLayerFeatureAdd(m_pLayer) != 0;
 			}
 
 			return false;

@@ -93,8 +93,7 @@ namespace ZalveTia.Globe
 			{
 				if (m_pLight != null)
 				{
-					bool bRet = (GSCNative.GSLight_GetLightOn(m_pLight) != 0);
-					return bRet;
+					return GSCNative.GSLight_GetLightOn(m_pLight) != 0;
 				}
 
 				return false;

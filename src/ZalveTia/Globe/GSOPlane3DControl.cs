@@ -290,7 +290,7 @@ namespace ZalveTia.Globe
         {
             // When rendering only while active, gaining focus switches the window into active
             // render mode.
-            if (m_bOnlyActiveRender == true)
+            if (m_bOnlyActiveRender)
                 GSC.GSCModule5.GS3DWindow_SetRenderMode((GSC.GS3DWindow*)m_plane3DScene.GetGSPlane3DWindow(), (int)GSERenderMode.RM_Active);
         }
         #endregion
