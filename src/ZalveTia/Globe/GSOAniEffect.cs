@@ -121,7 +121,7 @@ namespace ZalveTia.Globe
         public unsafe string Name
         {
             // Returns an empty string when unbound.
-            get { if (m_pEffect != null) return (string)GSOConverter.ToString(GSC.GSAniEffectM.znh(m_pEffect)); return ""; }
+            get { if (m_pEffect != null) return GSOConverter.ToString(GSC.GSAniEffectM.znh(m_pEffect)); return ""; }
         }
 
         /// <summary>

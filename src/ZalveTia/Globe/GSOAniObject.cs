@@ -86,7 +86,7 @@ namespace ZalveTia.Globe{
 		internal static unsafe GSOAniObject CreateManagedInstance(GSC.GSAniObject* pAniObject)
 		{
 			// The false flag is passed straight to CreateInstance. The returned wrapper type is
-			// chosen there, which is why callers cast it (for example to GSOLayer).
+			// chosen there.
 			return CreateInstance(pAniObject,false);
 		}
 		
@@ -239,9 +239,7 @@ namespace ZalveTia.Globe{
 						NativeMethods.gsAniGetLayer((GSC.GSAniLayer*)pAniObject);
 					if(pLayer!=(void*)0)
 					{
-						// The cast assumes CreateManagedInstance returns a GSOLayer for a layer
-						// pointer. Any other type would throw InvalidCastException.
-						return (GSOLayer)GSOLayer.CreateManagedInstance(pLayer);
+						return GSOLayer.CreateManagedInstance(pLayer);
 					}
 				}
 				return null;
@@ -329,7 +327,7 @@ namespace ZalveTia.Globe{
 						// Each read builds a new GSOFeature around the same native pointer. Two
 						// reads never return the same reference, so compare features by handle
 						// rather than by reference.
-						return new GSOFeature(pFeature,(byte)0);
+						return new GSOFeature(pFeature,0);
 					}
 				}
 				return null;
@@ -417,7 +415,7 @@ namespace ZalveTia.Globe{
 					{
 						// Each read builds a new GSOTerrain, so repeated reads are distinct
 						// managed objects over one native terrain.
-						return new GSOTerrain(pTerrain,(byte)0);
+						return new GSOTerrain(pTerrain,0);
 					}
 				}
 				return null;
@@ -1175,7 +1173,7 @@ namespace ZalveTia.Globe{
 				if(pAniObjTimeLine!=(void*)0)
 				{
 					GSC.GSAniObject* pAniObject=
-						NativeMethods.gsAniObjTimeLineGetAniObject((GSC.GSAniObjTimeLine*)pAniObjTimeLine)
+						NativeMethods.gsAniObjTimeLineGetAniObject(pAniObjTimeLine)
 						;
 					if(pAniObject!=(void*)0)
 					{
@@ -1191,11 +1189,11 @@ namespace ZalveTia.Globe{
 					if(value==null)
 					{
 						// A null value is forwarded as a null native handle rather than rejected.
-						NativeMethods.gsAniObjTimeLineSetAniObject((GSC.GSAniObjTimeLine*)pAniObjTimeLine,null);
+						NativeMethods.gsAniObjTimeLineSetAniObject(pAniObjTimeLine,null);
 					}
 					else
 					{
-						NativeMethods.gsAniObjTimeLineSetAniObject((GSC.GSAniObjTimeLine*)m_pAniObjTimeLine,value.gscHandle);
+						NativeMethods.gsAniObjTimeLineSetAniObject(m_pAniObjTimeLine,value.gscHandle);
 					}
 				}
 			}
@@ -1209,7 +1207,7 @@ namespace ZalveTia.Globe{
 				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
 				if(pAniObjTimeLine!=(void*)0)
 				{
-					return NativeMethods.gsAniObjTimeLineGetKeyFrameCount((GSC.GSAniObjTimeLine*)pAniObjTimeLine);
+					return NativeMethods.gsAniObjTimeLineGetKeyFrameCount(pAniObjTimeLine);
 				}
 				return 0;
 			}
@@ -1226,7 +1224,7 @@ namespace ZalveTia.Globe{
 				if(pAniObjTimeLine!=(void*)0)
 				{
 					return 
-					(NativeMethods.gsAniObjTimeLineIsActive((GSC.GSAniObjTimeLine*)pAniObjTimeLine)
+					(NativeMethods.gsAniObjTimeLineIsActive(pAniObjTimeLine)
 					!=0
 					);
 				}
@@ -1242,7 +1240,7 @@ namespace ZalveTia.Globe{
 				{
 					// The native call takes a byte, so true is passed as 1 and false as 0. The
 					// getter treats any nonzero value as true.
-					NativeMethods.gsAniObjTimeLineSetActive((GSC.GSAniObjTimeLine*)pAniObjTimeLine,
+					NativeMethods.gsAniObjTimeLineSetActive(pAniObjTimeLine,
 					value?(byte)1:(byte)0
 					);
 				}
@@ -1300,7 +1298,7 @@ namespace ZalveTia.Globe{
 				// KeyFrameCount returns whatever the engine reports, and false without a handle.
 				return 
 				(NativeMethods.gsAniObjTimeLineRemoveKeyFrameAt(
-				(GSC.GSAniObjTimeLine*)pAniObjTimeLine,nIndex)
+				pAniObjTimeLine,nIndex)
 				!=0
 				);
 			}
@@ -1324,7 +1322,7 @@ namespace ZalveTia.Globe{
 			if(pAniObjTimeLine!=(void*)0)
 			{
 				return 
-				(NativeMethods.gsAniObjTimeLineRemoveTailKeyFrame((GSC.GSAniObjTimeLine*)pAniObjTimeLine)
+				(NativeMethods.gsAniObjTimeLineRemoveTailKeyFrame(pAniObjTimeLine)
 				!=0
 				);
 			}
@@ -1339,7 +1337,7 @@ namespace ZalveTia.Globe{
 			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
 			if(pAniObjTimeLine!=(void*)0)
 			{
-				NativeMethods.gsAniObjTimeLineRemoveAllKeyFrames((GSC.GSAniObjTimeLine*)pAniObjTimeLine);
+				NativeMethods.gsAniObjTimeLineRemoveAllKeyFrames(pAniObjTimeLine);
 			}
 		}
 		
@@ -1358,7 +1356,7 @@ namespace ZalveTia.Globe{
 			if(pAniObjTimeLine!=(void*)0)
 			{
 				GSC.GSAniKeyFrame *pAniKeyFrame=
-					NativeMethods.gsAniObjTimeLineGetKeyFrameAt((GSC.GSAniObjTimeLine*)pAniObjTimeLine,nIndex);
+					NativeMethods.gsAniObjTimeLineGetKeyFrameAt(pAniObjTimeLine,nIndex);
 				if(pAniKeyFrame!=(void*)0)
 				{
 					return new GSOAniKeyFrame(pAniKeyFrame);
@@ -1379,7 +1377,7 @@ namespace ZalveTia.Globe{
 			if(pAniObjTimeLine!=(void*)0)
 			{
 				GSC.GSAniKeyFrame *pAniKeyFrame=
-					NativeMethods.gsAniObjTimeLineGetTailKeyFrame((GSC.GSAniObjTimeLine*)pAniObjTimeLine);
+					NativeMethods.gsAniObjTimeLineGetTailKeyFrame(pAniObjTimeLine);
 				if(pAniKeyFrame!=(void*)0)
 				{
 					return new GSOAniKeyFrame(pAniKeyFrame);
@@ -1405,7 +1403,7 @@ namespace ZalveTia.Globe{
 			{
 				// This is the same native call as the KeyFrameCount property, so both always
 				// agree.
-				return NativeMethods.gsAniObjTimeLineGetKeyFrameCount((GSC.GSAniObjTimeLine*)pAniObjTimeLine);
+				return NativeMethods.gsAniObjTimeLineGetKeyFrameCount(pAniObjTimeLine);
 			}
 			return 0;
 		}

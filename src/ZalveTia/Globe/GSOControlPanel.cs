@@ -40,11 +40,11 @@ namespace ZalveTia.Globe
 		{
 			get
 			{
-				return GSC._GSHudControl.GetFadeOut((GSC.GSHudControl *)(IntPtr)this.m_pControlPanel) != 0;
+				return GSC._GSHudControl.GetFadeOut((GSC.GSHudControl *)this.m_pControlPanel) != 0;
 			}
 			set
 			{
-				GSC._GSHudControl.SetFadeOut((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel, value ? ((byte)1) : ((byte)0));
+				GSC._GSHudControl.SetFadeOut((GSC.GSHudControl*)this.m_pControlPanel, value ? ((byte)1) : ((byte)0));
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace ZalveTia.Globe
 			get
 			{
 				// The native opacity is read back, scaled to 0..100 and rounded.
-				return (int)Math.Round(GSC._GSHudControl.GetMaxOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel) * 100.0);
+				return (int)Math.Round(GSC._GSHudControl.GetMaxOpaque((GSC.GSHudControl*)this.m_pControlPanel) * 100.0);
 			}
 			// Input is clamped to 0..100 and stored as a fraction: -5 becomes 0, 150 becomes 1,
 			// and 40 becomes 0.4.
@@ -75,7 +75,7 @@ namespace ZalveTia.Globe
 						num = (float)value / 100f;
 					}
 				}
-				GSC._GSHudControl.SetMaxOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel, num);
+				GSC._GSHudControl.SetMaxOpaque((GSC.GSHudControl*)this.m_pControlPanel, num);
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace ZalveTia.Globe
 		{
 			get
 			{
-				return (int)Math.Round(GSC._GSHudControl.GetMinOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel) * 100.0);
+				return (int)Math.Round(GSC._GSHudControl.GetMinOpaque((GSC.GSHudControl*)this.m_pControlPanel) * 100.0);
 			}
 			set
 			{
@@ -103,7 +103,7 @@ namespace ZalveTia.Globe
 						num = (float)value / 100f;
 					}
 				}
-				GSC._GSHudControl.SetMinOpaque((GSC.GSHudControl*)(IntPtr)this.m_pControlPanel, num);
+				GSC._GSHudControl.SetMinOpaque((GSC.GSHudControl*)this.m_pControlPanel, num);
 			}
 		}
 

@@ -47,7 +47,7 @@ namespace ZalveTia.Globe
 			{
 				// The mode is converted by its integer value, so EnumDistanceMeasureMode must keep
 				// the same numbering as the native mode enum.
-				GSC._GSRulerDistance.SetMeasureMode(this.m_pRulerDistance, (GSC.GSRulerDistance.DistanceMeasureMode)((int)value));
+				GSC._GSRulerDistance.SetMeasureMode(this.m_pRulerDistance, (GSC.GSRulerDistance.DistanceMeasureMode)value);
 			}
 		}
 

@@ -243,7 +243,7 @@ namespace ZalveTia.Globe
 					{
 						// Wraps the control's own style with flag 0; the wrapper reflects later
 						// changes to the control's style.
-						return new GSOTextStyle(pTextStyle, (byte)0);
+						return new GSOTextStyle(pTextStyle, 0);
 					}
 				}
 				return null;
@@ -271,7 +271,7 @@ namespace ZalveTia.Globe
 					GSC.GSTextStyle *pTextStyle = Module1.abdb(m_pHudControl);
 					if(pTextStyle != null)
 					{
-						return new GSOTextStyle(pTextStyle, (byte)0);
+						return new GSOTextStyle(pTextStyle, 0);
 					}
 				}
 				return null;
