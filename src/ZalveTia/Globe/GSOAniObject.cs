@@ -60,11 +60,11 @@ namespace ZalveTia.Globe{
 		public unsafe void Copy(GSOAniObject aniobject)
 		{
 			// This is a silent no-op when either wrapper has no handle or the argument is null.
-			if(m_pAniObject!=(void*)0 && aniobject!=null)
+			if(m_pAniObject!=null && aniobject!=null)
 			{
 				GSC.GSAniObject* pAniObject=
 					aniobject.m_pAniObject;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					NativeMethods.gsAniObjectCopy(pAniObject,m_pAniObject);
 				}
@@ -233,11 +233,11 @@ namespace ZalveTia.Globe{
 		public unsafe GSOLayer Layer{
 			get{
 				GSC.GSAniObject* pAniObject=m_pAniObject;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					GSC.GSLayer* pLayer=
 						NativeMethods.gsAniGetLayer((GSC.GSAniLayer*)pAniObject);
-					if(pLayer!=(void*)0)
+					if(pLayer!=null)
 					{
 						return GSOLayer.CreateManagedInstance(pLayer);
 					}
@@ -246,7 +246,7 @@ namespace ZalveTia.Globe{
 			}
 			set{
 				GSC.GSAniObject* pAniObject=m_pAniObject;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					if(value==null)
 					{
@@ -318,11 +318,11 @@ namespace ZalveTia.Globe{
 		public unsafe ZalveTia.Data.GSOFeature Feature{
 			get{
 				GSC.GSAniObject* pAniObject=m_pAniObject;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					GSC.GSFeature* pFeature=
 						NativeMethods.gsAniGetFeature((GSC.GSAniFeature*)pAniObject);
-					if(pFeature!=(void*)0)
+					if(pFeature!=null)
 					{
 						// Each read builds a new GSOFeature around the same native pointer. Two
 						// reads never return the same reference, so compare features by handle
@@ -334,7 +334,7 @@ namespace ZalveTia.Globe{
 			}
 			set{
 				GSC.GSAniObject* pAniObject=m_pAniObject;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					if(value==null)
 					{
@@ -407,11 +407,11 @@ namespace ZalveTia.Globe{
 		public unsafe GSOTerrain Terrain{
 			get{
 				GSC.GSAniObject* pAniObject=m_pAniObject;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					GSC.GSTerrain* pTerrain=
 						NativeMethods.gsAniGetTerrain((GSC.GSAniTerrain*)pAniObject);
-					if(pTerrain!=(void*)0)
+					if(pTerrain!=null)
 					{
 						// Each read builds a new GSOTerrain, so repeated reads are distinct
 						// managed objects over one native terrain.
@@ -422,7 +422,7 @@ namespace ZalveTia.Globe{
 			}
 			set{
 				GSC.GSAniObject* pAniObject=m_pAniObject;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					if(value==null)
 					{
@@ -642,7 +642,7 @@ namespace ZalveTia.Globe{
 		public unsafe string AudioPath{
 			get{
 				GSC.GSAniObject* pAniObject=m_pAniObject;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					return GSOConverter.ToString(
 					NativeMethods.gsAniAudioGetPath((GSC.GSAniAudio*)pAniObject)
@@ -698,7 +698,7 @@ namespace ZalveTia.Globe{
 			get{
 				GSC.GSAniBreakPoint* pAniBreakPoint=
 						m_pAniBreakPoint;
-				if(pAniBreakPoint!=(void*)0)
+				if(pAniBreakPoint!=null)
 				{
 					return NativeMethods.gsAniBreakPointGetFrame(pAniBreakPoint);
 				}
@@ -708,7 +708,7 @@ namespace ZalveTia.Globe{
 			set{
 				GSC.GSAniBreakPoint* pAniBreakPoint=
 						m_pAniBreakPoint;
-				if(pAniBreakPoint!=(void*)0)
+				if(pAniBreakPoint!=null)
 				{
 					NativeMethods.gsAniBreakPointSetFrame(pAniBreakPoint,value);
 				}
@@ -722,7 +722,7 @@ namespace ZalveTia.Globe{
 			get{
 				GSC.GSAniBreakPoint* pAniBreakPoint=
 						m_pAniBreakPoint;
-				if(pAniBreakPoint!=(void*)0)
+				if(pAniBreakPoint!=null)
 				{
 					return NativeMethods.gsAniBreakPointGetDuration(pAniBreakPoint);
 				}
@@ -732,7 +732,7 @@ namespace ZalveTia.Globe{
 			set{
 				GSC.GSAniBreakPoint* pAniBreakPoint=
 						m_pAniBreakPoint;
-				if(pAniBreakPoint!=(void*)0)
+				if(pAniBreakPoint!=null)
 				{
 					NativeMethods.gsAniBreakPointSetDuration(pAniBreakPoint,value);
 				}
@@ -868,13 +868,13 @@ namespace ZalveTia.Globe{
 		public unsafe GSOAniObject this[int index]{
 			get{
 				GSC.GSAniObject* pAniObject=m_pAniObject;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					GSC.GSAniObject* pObj=
 						NativeMethods.gsAniObjGroupGetAt((GSC.GSAniObjGroup*)pAniObject,index);
 					// An index the engine does not resolve gives null here instead of an
 					// exception, so check the result.
-					if(pObj!=(void*)0)
+					if(pObj!=null)
 					{
 						return GSOAniObject.CreateManagedInstance(pObj);
 					}
@@ -889,7 +889,7 @@ namespace ZalveTia.Globe{
 		public unsafe int Length{
 			get{
 				GSC.GSAniObject* pAniObject=m_pAniObject;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					return NativeMethods.gsAniObjGroupGetCount((GSC.GSAniObjGroup*)pAniObject);
 				}
@@ -908,7 +908,7 @@ namespace ZalveTia.Globe{
 				// aniObject must not be null. Its gscHandle is read without a check, so null
 				// throws NullReferenceException before the group is touched.
 				GSC.GSAniObject* pAniObject=aniObject.gscHandle;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					// The group receives the pointer returned by gsAniObjectCopyNew, never the
 					// caller's handle. The returned wrapper points at that new object, so later
@@ -934,7 +934,7 @@ namespace ZalveTia.Globe{
 			if(m_pAniObject!=null)
 			{
 				GSC.GSAniObject* pAniObject=aniObject.gscHandle;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					GSC.GSAniObject* pCopiedAniObject=
 						NativeMethods.gsAniObjectCopyNew(pAniObject);
@@ -954,7 +954,7 @@ namespace ZalveTia.Globe{
 			if(m_pAniObject!=null)
 			{
 				GSC.GSAniObject* pAniObject=aniObject.gscHandle;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					GSC.GSAniObject* pCopiedAniObject=
 						NativeMethods.gsAniObjectCopyNew(pAniObject);
@@ -975,7 +975,7 @@ namespace ZalveTia.Globe{
 			if(m_pAniObject!=null)
 			{
 				GSC.GSAniObject* pAniObject=aniObject.gscHandle;
-				if(pAniObject!=(void*)0)
+				if(pAniObject!=null)
 				{
 					GSC.GSAniObject* pCopiedAniObject=
 						NativeMethods.gsAniObjectCopyNew(pAniObject);
@@ -1001,7 +1001,7 @@ namespace ZalveTia.Globe{
 		public unsafe bool RemoveAt(int nIndex)
 		{
 			GSC.GSAniObject* pAniObject=m_pAniObject;
-			if(pAniObject!=(void*)0)
+			if(pAniObject!=null)
 			{
 				// Any nonzero native result counts as removed. A wrapper without a handle returns
 				// false without calling the engine.
@@ -1027,7 +1027,7 @@ namespace ZalveTia.Globe{
 		public unsafe bool RemoveTail()
 		{
 			GSC.GSAniObject* pAniObject=m_pAniObject;
-			if(pAniObject!=(void*)0)
+			if(pAniObject!=null)
 			{
 				return 
 				(NativeMethods.gsAniObjGroupRemoveTail((GSC.GSAniObjGroup*)pAniObject)
@@ -1051,7 +1051,7 @@ namespace ZalveTia.Globe{
 		public unsafe bool RemoveHead()
 		{
 			GSC.GSAniObject* pAniObject=m_pAniObject;
-			if(pAniObject!=(void*)0)
+			if(pAniObject!=null)
 			{
 				return 
 				(NativeMethods.gsAniObjGroupRemoveHead((GSC.GSAniObjGroup*)pAniObject)
@@ -1067,7 +1067,7 @@ namespace ZalveTia.Globe{
 		public unsafe void RemoveAll()
 		{
 			GSC.GSAniObject* pAniObject=m_pAniObject;
-			if(pAniObject!=(void*)0)
+			if(pAniObject!=null)
 			{
 				NativeMethods.gsAniObjGroupRemoveAll((GSC.GSAniObjGroup*)pAniObject);
 			}
@@ -1083,10 +1083,10 @@ namespace ZalveTia.Globe{
 		public unsafe GSOAniObject GetTail()
 		{
 			GSC.GSAniObject* pAniObject=m_pAniObject;
-			if(pAniObject!=(void*)0)
+			if(pAniObject!=null)
 			{
 				GSC.GSAniObject* pObj=NativeMethods.gsAniObjGroupGetTail((GSC.GSAniObjGroup*)pAniObject);
-				if(pObj!=(void*)0)
+				if(pObj!=null)
 				{
 					return GSOAniObject.CreateManagedInstance(pObj);
 				}
@@ -1104,10 +1104,10 @@ namespace ZalveTia.Globe{
 		public unsafe GSOAniObject GetHead()
 		{
 			GSC.GSAniObject* pAniObject=m_pAniObject;
-			if(pAniObject!=(void*)0)
+			if(pAniObject!=null)
 			{
 				GSC.GSAniObject* pObj=NativeMethods.gsAniObjGroupGetHead((GSC.GSAniObjGroup*)pAniObject);
-				if(pObj!=(void*)0)
+				if(pObj!=null)
 				{
 					return GSOAniObject.CreateManagedInstance(pObj);
 				}
@@ -1170,12 +1170,12 @@ namespace ZalveTia.Globe{
 		public unsafe GSOAniObject AniObject{
 			get{
 				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-				if(pAniObjTimeLine!=(void*)0)
+				if(pAniObjTimeLine!=null)
 				{
 					GSC.GSAniObject* pAniObject=
 						NativeMethods.gsAniObjTimeLineGetAniObject(pAniObjTimeLine)
 						;
-					if(pAniObject!=(void*)0)
+					if(pAniObject!=null)
 					{
 						return GSOAniObject.CreateManagedInstance(pAniObject);
 					}
@@ -1184,7 +1184,7 @@ namespace ZalveTia.Globe{
 			}
 			set{
 				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-				if(pAniObjTimeLine!=(void*)0)
+				if(pAniObjTimeLine!=null)
 				{
 					if(value==null)
 					{
@@ -1205,7 +1205,7 @@ namespace ZalveTia.Globe{
 		public unsafe int KeyFrameCount{
 			get{
 				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-				if(pAniObjTimeLine!=(void*)0)
+				if(pAniObjTimeLine!=null)
 				{
 					return NativeMethods.gsAniObjTimeLineGetKeyFrameCount(pAniObjTimeLine);
 				}
@@ -1221,7 +1221,7 @@ namespace ZalveTia.Globe{
 			[return: MarshalAs(UnmanagedType.U1)]
 			get{
 				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-				if(pAniObjTimeLine!=(void*)0)
+				if(pAniObjTimeLine!=null)
 				{
 					return 
 					(NativeMethods.gsAniObjTimeLineIsActive(pAniObjTimeLine)
@@ -1236,7 +1236,7 @@ namespace ZalveTia.Globe{
 			[param: MarshalAs(UnmanagedType.U1)]
 			set{
 				GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-				if(pAniObjTimeLine!=(void*)0)
+				if(pAniObjTimeLine!=null)
 				{
 					// The native call takes a byte, so true is passed as 1 and false as 0. The
 					// getter treats any nonzero value as true.
@@ -1292,7 +1292,7 @@ namespace ZalveTia.Globe{
 		public unsafe bool RemoveKeyFrameAt(int nIndex)
 		{
 			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-			if(pAniObjTimeLine!=(void*)0)
+			if(pAniObjTimeLine!=null)
 			{
 				// Any nonzero native result counts as removed. For example, an index past
 				// KeyFrameCount returns whatever the engine reports, and false without a handle.
@@ -1319,7 +1319,7 @@ namespace ZalveTia.Globe{
 		public unsafe bool RemoveTailKeyFrame()
 		{
 			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-			if(pAniObjTimeLine!=(void*)0)
+			if(pAniObjTimeLine!=null)
 			{
 				return 
 				(NativeMethods.gsAniObjTimeLineRemoveTailKeyFrame(pAniObjTimeLine)
@@ -1335,7 +1335,7 @@ namespace ZalveTia.Globe{
 		public unsafe void RemoveAllKeyFrames()
 		{
 			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-			if(pAniObjTimeLine!=(void*)0)
+			if(pAniObjTimeLine!=null)
 			{
 				NativeMethods.gsAniObjTimeLineRemoveAllKeyFrames(pAniObjTimeLine);
 			}
@@ -1353,11 +1353,11 @@ namespace ZalveTia.Globe{
 		public unsafe GSOAniKeyFrame GetKeyFrameAt(int nIndex)
 		{
 			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-			if(pAniObjTimeLine!=(void*)0)
+			if(pAniObjTimeLine!=null)
 			{
 				GSC.GSAniKeyFrame *pAniKeyFrame=
 					NativeMethods.gsAniObjTimeLineGetKeyFrameAt(pAniObjTimeLine,nIndex);
-				if(pAniKeyFrame!=(void*)0)
+				if(pAniKeyFrame!=null)
 				{
 					return new GSOAniKeyFrame(pAniKeyFrame);
 				}
@@ -1374,11 +1374,11 @@ namespace ZalveTia.Globe{
 		public unsafe GSOAniKeyFrame GetTailKeyFrame()
 		{
 			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-			if(pAniObjTimeLine!=(void*)0)
+			if(pAniObjTimeLine!=null)
 			{
 				GSC.GSAniKeyFrame *pAniKeyFrame=
 					NativeMethods.gsAniObjTimeLineGetTailKeyFrame(pAniObjTimeLine);
-				if(pAniKeyFrame!=(void*)0)
+				if(pAniKeyFrame!=null)
 				{
 					return new GSOAniKeyFrame(pAniKeyFrame);
 				}
@@ -1399,7 +1399,7 @@ namespace ZalveTia.Globe{
 		public unsafe int GetKeyFrameCount()
 		{
 			GSC.GSAniObjTimeLine* pAniObjTimeLine=m_pAniObjTimeLine;
-			if(pAniObjTimeLine!=(void*)0)
+			if(pAniObjTimeLine!=null)
 			{
 				// This is the same native call as the KeyFrameCount property, so both always
 				// agree.
