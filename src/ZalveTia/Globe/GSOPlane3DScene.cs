@@ -158,13 +158,11 @@ namespace ZalveTia.Globe
         }
         public unsafe System.Drawing.Point SceneToScreen(GSOPoint3d pnt)
         {
-            System.Drawing.Point result = new System.Drawing.Point(0, 0);
-            return result;
+            return new System.Drawing.Point(0, 0);
         }
         public unsafe GSOPoint3d ScreenToScene(int x, int y)
         {
-            GSOPoint3d result = new GSOPoint3d(0.0, 0.0, 0.0);
-            return result;
+            return new GSOPoint3d(0.0, 0.0, 0.0);
         }
         internal unsafe GSC.GSPlane3DWindow* GetGSPlane3DWindow()
         {

@@ -16,10 +16,7 @@ namespace ZalveTia.Globe
         /// <returns></returns>
         internal static unsafe GSOTrackTool CreateManagedInstance(GSC.GSTrackTool* pTrackTool)
         {
-            GSOTrackTool obj = null;
-            if (pTrackTool == null)
-                return obj;
-            return obj;
+            return null;
         }
 
 
