@@ -149,11 +149,11 @@ namespace ZalveTia.Globe
 				return null;
 			}
 
-			GSOGeometry geoAnalysis = GSOGeometry.CreateManagedInstance((GSC.GSGeometry*)Module1.zjf(m_p3DAnalysis,(GSC.GSGeoPolyline3D *)geoPolyline.gscHandle, dFromDistance, dToDistance, nSubIndex, dGlobeRadius, (byte)(bDistIgnoreZ ? 1 : 0)));
-			if(geoAnalysis!= null)
+			GSOGeometry geoSegment = GSOGeometry.CreateManagedInstance((GSC.GSGeometry*)Module1.zjf(m_p3DAnalysis,(GSC.GSGeoPolyline3D *)geoPolyline.gscHandle, dFromDistance, dToDistance, nSubIndex, dGlobeRadius, (byte)(bDistIgnoreZ ? 1 : 0)));
+			if(geoSegment!= null)
 			{
 				// The cast throws if native code returns a geometry that is not a 3D polyline.
-				return (GSOGeoPolyline3D)geoAnalysis;
+				return (GSOGeoPolyline3D)geoSegment;
 			}
 			return null;
 		}
@@ -176,10 +176,10 @@ namespace ZalveTia.Globe
 			}
 
 			// Defaults: first sub-line, globe radius 6378137 metres, and z taken into account.
-			GSOGeometry geoAnalysis = GSOGeometry.CreateManagedInstance((GSC.GSGeometry*)Module1.zjf(m_p3DAnalysis,(GSC.GSGeoPolyline3D *)geoPolyline.gscHandle, dFromDistance, dToDistance, 0, 6378137.0, (byte)0));
-			if(geoAnalysis!= null)
+			GSOGeometry geoSegment = GSOGeometry.CreateManagedInstance((GSC.GSGeometry*)Module1.zjf(m_p3DAnalysis,(GSC.GSGeoPolyline3D *)geoPolyline.gscHandle, dFromDistance, dToDistance, 0, 6378137.0, (byte)0));
+			if(geoSegment!= null)
 			{
-				return (GSOGeoPolyline3D)geoAnalysis;
+				return (GSOGeoPolyline3D)geoSegment;
 			}
 			return null;
 		}

@@ -878,10 +878,10 @@ namespace ZalveTia.Globe
             get {
                 // Each read makes a new GSOCameraState and copies the native start state into it,
                 // so changing the returned object does not change the effect.
-                GSOCameraState pStatus=new GSOCameraState();
+                GSOCameraState cameraState=new GSOCameraState();
                 if (m_pEffect != null)
-                    GSC.GSCameraStateM.zkp(pStatus.gscHandle, GSC.GSAniEffectCameraStateChangeM.zko((GSC.GSAniEffectCameraStateChange*)m_pEffect));
-                return pStatus;
+                    GSC.GSCameraStateM.zkp(cameraState.gscHandle, GSC.GSAniEffectCameraStateChangeM.zko((GSC.GSAniEffectCameraStateChange*)m_pEffect));
+                return cameraState;
             }
             set
             {
@@ -897,12 +897,12 @@ namespace ZalveTia.Globe
         {
             get
             {
-                GSOCameraState pStatus = new GSOCameraState();
+                GSOCameraState cameraState = new GSOCameraState();
                 // Copies the native end state into a new object. Edits must be assigned back
                 // through the setter to take effect.
                 if (m_pEffect != null)
-                    GSC.GSCameraStateM.zkp(pStatus.gscHandle, GSC.GSAniEffectCameraStateChangeM.zkm((GSC.GSAniEffectCameraStateChange*)m_pEffect));
-                return pStatus;                
+                    GSC.GSCameraStateM.zkp(cameraState.gscHandle, GSC.GSAniEffectCameraStateChangeM.zkm((GSC.GSAniEffectCameraStateChange*)m_pEffect));
+                return cameraState;                
             }
             set
             {

@@ -45,9 +45,9 @@ namespace ZalveTia.Globe
             m_bDisposable = false;
         }
 
-        unsafe internal GSOLayers(GSC.GSLayers* pLayer)
+        unsafe internal GSOLayers(GSC.GSLayers* pLayers)
         {
-            m_pLayers = pLayer;
+            m_pLayers = pLayers;
             m_bDisposable = false;
         }
 

@@ -161,8 +161,8 @@ namespace ZalveTia.Globe
                     SetBitmapCursor(icon.ToBitmap(), 0, icon.Height);
                     break;
                 case GSOCursor.SelectObject:
-                    Bitmap icon1 = (Bitmap)res.GetObject("Cursor_SelectObject");
-                    SetBitmapCursor(icon1, 3, 3);
+                    Bitmap selectObjectBitmap = (Bitmap)res.GetObject("Cursor_SelectObject");
+                    SetBitmapCursor(selectObjectBitmap, 3, 3);
                     break;
                 case GSOCursor.MoveObject:
                     MemoryStream moveStream = new MemoryStream((byte[])res.GetObject("Cursor_MoveObj"));
@@ -182,8 +182,8 @@ namespace ZalveTia.Globe
                     this.Cursor = new Cursor(scaleIcon);
                     break;
                 case GSOCursor.Arrow3D:
-                    Bitmap icon2 = (Bitmap)res.GetObject("Arrow3D2");
-                    SetBitmapCursor(icon2, 3, 3);
+                    Bitmap arrow3DBitmap = (Bitmap)res.GetObject("Arrow3D2");
+                    SetBitmapCursor(arrow3DBitmap, 3, 3);
                     break;
                 default:
                     break;

@@ -33,9 +33,9 @@ namespace ZalveTia.Globe
                 {
                     // The native style is wrapped as a general style and then cast. The cast
                     // throws if the wrapper is not a polygon 3D style.
-                    ZalveTia.Data.GSOStyle pStyle=ZalveTia.Data.GSOStyle.CreateManagedInstance((GSC.GSStyle*)GSC.GSTrackRectToolM.acec((GSC.GSTrackRectTool*)m_pTrackTool));
-                    if (pStyle != null)
-                        return (ZalveTia.Data.GSOPolygonStyle3D)(pStyle);
+                    ZalveTia.Data.GSOStyle style=ZalveTia.Data.GSOStyle.CreateManagedInstance((GSC.GSStyle*)GSC.GSTrackRectToolM.acec((GSC.GSTrackRectTool*)m_pTrackTool));
+                    if (style != null)
+                        return (ZalveTia.Data.GSOPolygonStyle3D)(style);
                 }
                 // Null when the tool is unbound or the native side has no style.
                 return null;
@@ -63,9 +63,9 @@ namespace ZalveTia.Globe
                 {
                     // Same wrap-then-cast as PolygonStyle, but it reads the style used while
                     // tracking is in progress.
-                    ZalveTia.Data.GSOStyle pStyle = ZalveTia.Data.GSOStyle.CreateManagedInstance((GSC.GSStyle*)GSC.GSTrackRectToolM.acea((GSC.GSTrackRectTool*)m_pTrackTool));
-                    if (pStyle != null)
-                        return (ZalveTia.Data.GSOPolygonStyle3D)(pStyle);
+                    ZalveTia.Data.GSOStyle style = ZalveTia.Data.GSOStyle.CreateManagedInstance((GSC.GSStyle*)GSC.GSTrackRectToolM.acea((GSC.GSTrackRectTool*)m_pTrackTool));
+                    if (style != null)
+                        return (ZalveTia.Data.GSOPolygonStyle3D)(style);
                 }
                 return null;
             }

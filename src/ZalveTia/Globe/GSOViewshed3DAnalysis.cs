@@ -25,9 +25,9 @@ namespace ZalveTia.Globe
         /// <summary>
         /// Wraps an existing analysis without taking ownership; this class never frees it.
         /// </summary>
-        unsafe internal GSOViewshed3DAnalysis(GSC.GSViewshed3DAnalysis *pViewshedAnalysis)
+        unsafe internal GSOViewshed3DAnalysis(GSC.GSViewshed3DAnalysis *pViewshed3DAnalysis)
         {
-            m_pViewshed3DAnalysis = pViewshedAnalysis;
+            m_pViewshed3DAnalysis = pViewshed3DAnalysis;
         }
 
         /// <summary>
