@@ -1079,28 +1079,10 @@ namespace ZalveTia.Globe
         {
             // This loads the image straight from the path. A missing or unreadable file makes the
             // Bitmap constructor throw, and no cursor is changed. nCursorIDS is not used in this
-            // body.
+            // body. The image is shifted for its hotspot as SetBitmapCursor does.
             using (Bitmap cursor = new Bitmap(strImagePath))
             {
-                if (nHotX >= 0 && nHotY >= 0)
-                {
-                    // This uses the same centring scheme as SetBitmapCursor. A 16x16 image with
-                    // hotspot (0,0) is drawn at (16,16) on a 32x32 canvas, so its top-left corner sits
-                    // at the centre.
-                    using (Bitmap cursor2 = new Bitmap(cursor.Width * 2, cursor.Height * 2))
-                    using (Graphics g = Graphics.FromImage(cursor2))
-                    {
-                        g.Clear(System.Drawing.Color.FromArgb(0, 0, 0, 0));
-                        g.DrawImage(cursor, cursor.Width - nHotX, cursor.Height - nHotY, cursor.Width, cursor.Height);
-                        IntPtr curHIcon = cursor2.GetHicon();
-                        ApplyCursorIcon(curHIcon);
-                    }
-                }
-                else
-                {
-                    IntPtr curHIcon = cursor.GetHicon();
-                    ApplyCursorIcon(curHIcon);
-                }
+                SetBitmapCursor(cursor, nHotX, nHotY);
             }
         }
         # endregion
